@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Touchselect: MonoBehaviour
+public partial class Touchselect: touchselect2
 {
 	void  OnGUI ()
 	{
@@ -546,7 +546,7 @@ public partial class Touchselect: MonoBehaviour
 			// pop-ups use the shared PosX/PosY and LenghX/HeighY values rather than being centred.
 			GUI.Window (0, new Rect (PosX, PosY, LenghX, HeighY), DoWindow, NameObject);
 		}
-		if (showPictureb == true) GUI.Button (new Rect (PicX, PicY, PicSizeX, PicSizeY), aTexture);
+		if (showPictureb == true) GUI.Button (new Rect (PicX, PicY, PicSizeX, PicSizeY), aTextureb);
 		if (showPicture2b == true) GUI.Button(new Rect (PicX2, PicY2, PicSizeX2, PicSizeY2), aTexture2b);
 		if (doWindowb)
 		{
@@ -666,7 +666,7 @@ public partial class Touchselect: MonoBehaviour
 		{
 			GUI.Window (0, new Rect (PosX, PosY, LenghX, HeighY), DoWindowu, NameObjectu);
 		}
-		if (showPicture == true) GUI.Button (new Rect (PicX, PicY, PicSizeX, PicSizeY), aTexturev);
+		if (showPicturev == true) GUI.Button (new Rect (PicX, PicY, PicSizeX, PicSizeY), aTexturev);
 		if (showPicture2v == true) GUI.Button(new Rect (PicX2, PicY2, PicSizeX2, PicSizeY2), aTexture2v);
 		if (doWindowv)
 		{

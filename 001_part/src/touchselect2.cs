@@ -716,7 +716,7 @@ public partial class touchselect2 : MonoBehaviour
         // The first and second pictures of every topic use the same two rectangles (PicX..,
         // PicX2..). Topics therefore replace one another on screen rather than stacking side by
         // side.
-        if (showPictureb) GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTexture);
+        if (showPictureb) GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTextureb);
         if (showPicture2b) GUI.Button(new Rect(PicX2, PicY2, PicSizeX2, PicSizeY2), aTexture2b);
 
 
@@ -856,7 +856,7 @@ public partial class touchselect2 : MonoBehaviour
             if (doWindowu)
             GUI.Window(0, new Rect(PosX, PosY, LenghX, HeighY), DoWindowu, NameObjectu);
 
-        if (showPicture) GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTexturev);
+        if (showPicturev) GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTexturev);
         if (showPicture2v) GUI.Button(new Rect(PicX2, PicY2, PicSizeX2, PicSizeY2), aTexture2v);
 
 

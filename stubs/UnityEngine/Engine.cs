@@ -37,7 +37,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			objects.Clear(); coroutines.Clear(); invokes.Clear(); started.Clear(); touching.Clear(); Events.Clear();
-			hovered = pressed = null; frame = 0; Time.time = 0f; Time.deltaTime = 0f;
+			hovered = pressed = null; frame = 0; Time.time = 0f; Time.deltaTime = 0f; Screen.width = 1024; Screen.height = 768;
 			Input.held.Clear(); Input.before.Clear(); Input.wheel = 0f; Input.pointer = Input.pointerBefore = Vector3.zero;
 			GUI.Reset(); PlayerPrefs.Forget();
 		}

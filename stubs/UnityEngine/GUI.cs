@@ -157,7 +157,7 @@ namespace UnityEngine
 		public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
 		{
 			if (!inOnGUI) return scrollPosition;
-			Add("scrollview", position, "");
+			Add("scrollview", position, "scrolled " + scrollPosition);
 			Rect screen = new Rect(position.x + offset.x, position.y + offset.y, position.width, position.height);
 			if (pass == Pass.Event && Input.wheel != 0f && !wheelUsed && screen.Contains(pointer) && clip.Contains(pointer))
 			{

@@ -33,7 +33,7 @@ namespace UnityEngine
 		internal static IEnumerable<Collider> Colliders() => Live.SelectMany(g => g.components.OfType<Collider>()).Where(c => c.enabled).ToList();
 		static List<MonoBehaviour> Scripts() => Live.SelectMany(g => g.components.OfType<MonoBehaviour>()).Where(m => m.enabled).ToList();
 
-		// Empties the scene and sets time, input and the GUI back to their start.
+		// Empties the scene and sets time, the screen, input and the GUI back to their start.
 		public static void Reset()
 		{
 			objects.Clear(); coroutines.Clear(); invokes.Clear(); started.Clear(); touching.Clear(); Events.Clear();

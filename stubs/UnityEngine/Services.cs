@@ -129,7 +129,7 @@ namespace UnityEngine
 	{
 		static Dictionary<string, string> values;
 		public static string FilePath { get; set; } =
-			Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "cell-course", "PlayerPrefs.json");
+			Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "cell-course", "PlayerPrefs.json");
 
 		static Dictionary<string, string> Values => values ??= File.Exists(FilePath)
 			? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)) : new Dictionary<string, string>();

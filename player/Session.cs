@@ -96,7 +96,8 @@ namespace Player
 		public static GameObject Find(string name) =>
 			Engine.Objects.LastOrDefault(g => g.name == name) ?? throw new ArgumentException("no object " + name);
 
-		// object NAME [at X Y Z] [size X Y Z] [layer N] [tag T] [trigger]: a box with a renderer.
+		// object NAME [at X Y Z] [size X Y Z] [layer N] [tag T] [trigger]: a box with a renderer. NAME
+		// and T may have spaces, as Unity's names and tags may.
 		void NewObject(string[] w)
 		{
 			int i = 0;
@@ -112,7 +113,7 @@ namespace Player
 					case "at": g.transform.position = Vec(w[i..(i += 3)]); break;
 					case "size": g.transform.localScale = Vec(w[i..(i += 3)]); break;
 					case "layer": g.layer = Int(w[i++]); break;
-					case "tag": g.tag = w[i++]; break;
+					case "tag": int t = i; while (i < w.Length && !Keywords.Contains(w[i])) i++; g.tag = string.Join(" ", w[t..i]); break;
 					case "trigger": box.isTrigger = true; break;
 					default: throw new ArgumentException("unknown word " + w[i - 1]);
 				}

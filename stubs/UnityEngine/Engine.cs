@@ -33,9 +33,10 @@ namespace UnityEngine
 		internal static IEnumerable<Collider> Colliders() => Live.SelectMany(g => g.components.OfType<Collider>()).Where(c => c.enabled).ToList();
 		static List<MonoBehaviour> Scripts() => Live.SelectMany(g => g.components.OfType<MonoBehaviour>()).Where(m => m.enabled).ToList();
 
-		// Empties the scene and sets time, input and the GUI back to their start.
+		// Empties the scene and sets time, input, the screen and the GUI back to their start.
 		public static void Reset()
 		{
+			Screen.width = 1024; Screen.height = 768;
 			objects.Clear(); coroutines.Clear(); invokes.Clear(); started.Clear(); touching.Clear(); Events.Clear();
 			hovered = pressed = null; frame = 0; Time.time = 0f; Time.deltaTime = 0f;
 			Input.held.Clear(); Input.before.Clear(); Input.wheel = 0f; Input.pointer = Input.pointerBefore = Vector3.zero;

@@ -124,6 +124,15 @@ namespace UnityEngine
 			c.frame = frame;
 		}
 
+		// As in Unity, a coroutine waiting on one that finishes goes on in the same frame.
+		static void Resume(Coroutine c)
+		{
+			Advance(c);
+			if (!c.done) return;
+			coroutines.Remove(c);
+			foreach (var w in coroutines.Where(w => w.waiting == c).ToList()) Resume(w);
+		}
+
 		static bool Ready(Coroutine c) => c.waiting switch
 		{
 			WaitForSeconds _ => Time.time >= c.resumeAt - 1e-4f,
@@ -149,7 +158,7 @@ namespace UnityEngine
 			foreach (var c in coroutines.ToList())
 			{
 				if (!c.owner.gameObject.activeInHierarchy) coroutines.Remove(c);
-				else if (Ready(c)) { Advance(c); if (c.done) coroutines.Remove(c); }
+				else if (!c.done && Ready(c)) Resume(c);
 			}
 			foreach (var m in Scripts()) Send(m, "LateUpdate");
 			foreach (var a in Live.SelectMany(g => g.components.OfType<Animation>()).Where(a => a.enabled)) a.Advance(Step);

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class AnimControlfastforward : MonoBehaviour {
+public class AnimControlFastforward : MonoBehaviour {
      public Animation anim;
  
      public GameObject SecretDoor;

@@ -205,7 +205,7 @@ namespace UnityEngine
 			foreach (var s in states.Where(s => s.enabled))
 			{
 				s.time += dt * s.speed;
-				if (s.time > s.length && wrapMode != WrapMode.Loop && wrapMode != WrapMode.ClampForever) { s.time = s.length; s.enabled = false; }
+				if ((s.time > s.length || s.time < 0f) && wrapMode != WrapMode.Loop && wrapMode != WrapMode.ClampForever) { s.time = Math.Clamp(s.time, 0f, s.length); s.enabled = false; }
 			}
 		}
 	}
@@ -220,7 +220,8 @@ namespace UnityEngine
 		public float time { get; private set; }
 		public void SetFloat(string name, float value) => floats[name] = value;
 		public float GetFloat(string name) => floats.TryGetValue(name, out float v) ? v : 0f;
-		public void Play(string stateName, int layer, float normalizedTime) { this.stateName = stateName; time = normalizedTime; }
+		// An empty name (hash 0) keeps the current state and only sets its time.
+		public void Play(string stateName, int layer, float normalizedTime) { if (stateName != "") this.stateName = stateName; time = normalizedTime; }
 		internal void Advance(float dt) => time += dt * speed * (floats.TryGetValue("Direction", out float d) ? d : 1f);
 	}
 

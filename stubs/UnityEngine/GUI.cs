@@ -1,7 +1,8 @@
 // Stand-in for Unity's immediate-mode GUI. Each OnGUI pass records what is drawn, with screen
-// rects; a click (press and release) lands on the topmost control under the pointer (windows above
-// plain controls), a clicked text control takes the focus and typed text, DragWindow moves its
-// window and the wheel scrolls the view under the pointer.
+// rects; a click (press and release) lands on a control under the pointer in the topmost window
+// (windows above plain controls; of overlapping controls the first drawn takes it, as in Unity), a
+// clicked text control takes the focus and typed text, DragWindow moves its window and the wheel
+// scrolls the view under the pointer.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -60,7 +61,7 @@ namespace UnityEngine
 				for (int i = 0; i < layout.Count; i++)
 				{
 					Drawn d = layout[i];
-					if (Interactive(d) && d.Rect.Contains(pointer) && d.Clip.Contains(pointer) && (top < 0 || d.Layer >= layout[top].Layer)) top = i;
+					if (Interactive(d) && d.Rect.Contains(pointer) && d.Clip.Contains(pointer) && (top < 0 || d.Layer > layout[top].Layer || d.Layer == layout[top].Layer && layout[top].Kind == "window")) top = i;
 				}
 				if (press)
 				{

@@ -33,11 +33,11 @@ namespace UnityEngine
 		internal static IEnumerable<Collider> Colliders() => Live.SelectMany(g => g.components.OfType<Collider>()).Where(c => c.enabled).ToList();
 		static List<MonoBehaviour> Scripts() => Live.SelectMany(g => g.components.OfType<MonoBehaviour>()).Where(m => m.enabled).ToList();
 
-		// Empties the scene and sets time, input and the GUI back to their start.
+		// Empties the scene and sets time, the screen, input and the GUI back to their start.
 		public static void Reset()
 		{
 			objects.Clear(); coroutines.Clear(); invokes.Clear(); started.Clear(); touching.Clear(); Events.Clear();
-			hovered = pressed = null; frame = 0; Time.time = 0f; Time.deltaTime = 0f;
+			hovered = pressed = null; frame = 0; Time.time = 0f; Time.deltaTime = 0f; Screen.width = 1024; Screen.height = 768;
 			Input.held.Clear(); Input.before.Clear(); Input.wheel = 0f; Input.pointer = Input.pointerBefore = Vector3.zero;
 			GUI.Reset(); PlayerPrefs.Forget();
 		}

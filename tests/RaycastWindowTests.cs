@@ -70,7 +70,7 @@ public class RaycastWindowTests
 		Assert.False(CameraOn("cam2"));
 
 		s = Play("object nucleus layer 9\nadd NucleusViewer\nset DetailCamera.Camera.enabled false\nkey return");
-		Assert.Empty(Engine.Events.Where(e => e.StartsWith("scene")));
+		Assert.DoesNotContain(Engine.Events, e => e.StartsWith("scene"));
 		s.Run("click 512 384");
 		Assert.True(CameraOn("DetailCamera"));
 		s.Run("key return");

@@ -15,7 +15,7 @@ namespace Player
 				if (line.Trim().Length == 0 || line.TrimStart().StartsWith("#")) continue;
 				if (args.Length > 0) Console.WriteLine("> " + line);
 				try { session.Exec(line); }
-				catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidOperationException) { Console.WriteLine("? " + e.Message); }
+				catch (Exception e) { Console.WriteLine("? " + e.Message); }
 			}
 			return 0;
 		}

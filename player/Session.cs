@@ -42,7 +42,11 @@ namespace Player
 				case "object": NewObject(w.Skip(1).ToArray()); break;
 				case "move": Find(string.Join(" ", w[1..^3])).transform.position = Vec(w[^3..]); break;
 				case "add": Add(w.Skip(1).ToArray()); break;
-				case "set": Set(w[1], rest.Substring(w[1].Length).Trim()); break;
+				case "set":
+					// The path ends at its first word with a dot, as NAME may have spaces.
+					int last = Array.FindIndex(w, 1, word => word.Contains('.'));
+					Set(string.Join(" ", w[1..(last + 1)]), rest.Substring(rest.IndexOf(w[last]) + w[last].Length).Trim());
+					break;
 				case "mouse": Engine.Pointer(Float(w[1]), Float(w[2])); Engine.Frame(); break;
 				case "click":
 					string button = "mouse " + (w.Length > 3 ? (w[3] == "right" ? 1 : 2) : 0);
@@ -50,7 +54,9 @@ namespace Player
 					Press(button);
 					break;
 				case "drag":
+					// The pointer rests on X1 Y1 for a frame before the press, as a person's would.
 					Engine.Pointer(Float(w[1]), Float(w[2]));
+					Engine.Frame();
 					Engine.Hold("mouse 0");
 					Engine.Frame();
 					for (int i = 1; i <= 4; i++)

@@ -71,14 +71,15 @@ public class AnimationTests
 	public void MixerSetsSpeedByTagRewindsOnStopAndSwitchesScreens()
 	{
 		var s = Play("object movie at 0 -50 0\nadd Animation on movie\nadd animationmixer on movie\nobject bpause at 0 0 10 tag pause\n" +
-			"object bfast at 2 0 10 tag fastforward\nobject bstop at 4 0 10 tag stop\nobject minimisescreen at 100 0 10\nmove camfull1 100 0 0\nseconds 1.5\nclick 645 384");
+			"object bfast at 2 0 10 tag fastforward\nobject bstop at 4 0 10 tag stop\nobject minimisescreen at 100 0 10\nmove camfull1 100 0 0\nseconds 1.5");
+		Camera cam12 = Player.Session.Find("cam12").GetComponent<Camera>();
+		Assert.False(cam12.enabled || Player.Session.Find("camfull1").GetComponent<Camera>().enabled || Player.Session.Find("miniscreen").activeSelf);
+		s.Run("click 645 384");
 		Assert.Equal(2f, Clip("movie").speed);
-		Assert.True(Player.Session.Find("camfull1").GetComponent<Camera>().enabled);
 		s.Run("click 512 384");
 		Assert.Equal(0f, Clip("movie").speed);
 		Assert.Equal(new[] { "log: bfast", "log: minimisescreen", "log: bpause" }, Engine.Events);
-		Assert.False(Player.Session.Find("camfull1").GetComponent<Camera>().enabled);
-		Assert.False(Player.Session.Find("miniscreen").activeSelf);
+		Assert.True(cam12.enabled);
 		s.Run("click 778 384");
 		Assert.Equal(0.5f, Clip("movie").speed);
 		Assert.True(Clip("movie").time < 0.05f);

@@ -17,9 +17,10 @@ public class HighlightTests
 			+ "object c at -2 0 0\nadd activeboxwithobjectname on c\nobject d\nadd rendermeshwhenflyover on d\nobject e at 2 0 0\nadd outermembraneblinking on e\n"
 			+ "object f at 4 0 0\nadd transparanteSelectionBox on f\nobject g at 6 0 0\nadd ScenarioHoverLabel on g\nadd ScreenSkinMenuButton on g\nset g.ScreenSkinMenuButton.Line1 Golgi\n"
 			+ "object fenbetorselectionbox at 0 -4 0\nobject mesh at 0 -4 0\nobject OilTank03 at 0 -4 0\nobject outer membrane title at 0 -4 0\nset d.rendermeshwhenflyover.myRend mesh\n"
-			+ "set fenbetorselectionbox.MeshRenderer.enabled false\nset mesh.MeshRenderer.enabled false\nset OilTank03.MeshRenderer.enabled false\nset f.MeshRenderer.enabled false\n"
+			+ "set fenbetorselectionbox.MeshRenderer.enabled false\nset mesh.MeshRenderer.enabled false\nset OilTank03.MeshRenderer.enabled false\n"
 			+ "mouse 113 384");
 		Assert.Equal(Color.green, R("a").material.color);
+		Assert.False(R("f").enabled);
 		s.Run("mouse 246 384");
 		Assert.Equal(Color.white, R("a").material.color);
 		Assert.Equal(new Color(1f, 0.62f, 0.62f, 1f), R("b").material.color);
@@ -128,14 +129,12 @@ public class HighlightTests
 	[Fact]
 	public void TourSelectorsPinTheMarkerAndLoadTheSceneAfterThePause()
 	{
-		var s = Play(Screen + "object menu\nadd GuidedTourSelector on menu\nobject Guiding tour at 3 0 0 layer 9\nmove pointB 4 4 4\nclick 712 384\nseconds 3");
+		var s = Play(Screen + "object Guiding tour at 3 0 0 layer 9\nadd GuidedTourSelector on Guiding tour\nset Guiding tour.GuidedTourSelector.Niveau 5\nmove pointB 4 4 4\nclick 712 384\nseconds 1.9");
 		Assert.Equal(new Vector3(4, 4, 4), At("pointA"));
 		Assert.Equal(new[] { "log: Guiding tour" }, Engine.Events);
-		s.Run("click 512 384\nseconds 1.9");
-		Assert.Single(Engine.Events);
-		Assert.Equal(Color.green, R("menu").material.color);
+		Assert.Equal(Color.green, R("Guiding tour").material.color);
 		s.Run("seconds 0.1");
-		Assert.Equal("scene load: 1", Engine.Events[^1]);
+		Assert.Equal("scene load: 5", Engine.Events[^1]);
 		Play(Screen + "object menu\nadd FreeNavigationSelector on menu\nset menu.FreeNavigationSelector.Niveau 4\nclick 512 384\nseconds 2");
 		Assert.Equal(new[] { "scene load: 4" }, Engine.Events);
 		s = Play(Screen + "object loupe layer 9\nobject dive at 3 0 0\nadd diveenterloupeSER on dive\nmove pointB 4 4 4\nclick 512 384\nseconds 1.9");

@@ -27,9 +27,12 @@ public class LinkTests
 	}
 
 	[Fact]
-	public void DelayedLoaderLoadsAfterSecSeconds()
+	public void SceneStartsAsMainLeavesItAndDelayedLoaderLoadsAfterSecSeconds()
 	{
-		Play("add DelayedLevelLoader\nset DelayedLevelLoader.DelayedLevelLoader.sec 2\nseconds 1.9");
+		Play("object cell at 0 0 0 size 2 2 2\nadd NewBehaviourScript on cell\nadd CisternaInfoWindow\nset CisternaInfoWindow.CisternaInfoWindow.doWindow true\n" +
+			"add DelayedLevelLoader\nset DelayedLevelLoader.DelayedLevelLoader.sec 2\nseconds 1.9");
+		Assert.False(Player.Session.Find("cam2").GetComponent<Camera>().enabled);
+		Assert.DoesNotContain(GUI.Shown, d => d.Kind == "window");
 		Assert.Empty(Engine.Events);
 		Player.Session.Frames(10);
 		Assert.Equal(new[] { "scene load: 1" }, Engine.Events);

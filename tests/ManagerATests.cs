@@ -21,7 +21,7 @@ public class ManagerATests
 			if (Regex.IsMatch(f.Name, @"^Line1(\D\w*)?$")) c += $"set host.{manager}.{f.Name} {f.Name}\n";
 			if (f.FieldType == typeof(Transform) && f.Name.StartsWith("pointB")) c += $"move {f.Name} 0 5 0\n";
 		}
-		return Play(c + more);
+		return Play(c + more + "\nframes 1");
 	}
 
 	static void Click(Player.Session s, int part, string button = "")
@@ -57,6 +57,7 @@ public class ManagerATests
 	{
 		var s = Scene("CellMapController", "nucleustxt;cytosoltxt", "set host.CellMapController.maincam Main Camera");
 		const string cams = "NucleusCamera TransGolgiCamera GeneralInfoCamera";
+		Assert.Equal("", On(cams));
 		Open(s, 0, "nucleus to cytosole", "Line1");
 		Assert.Equal("NucleusCamera", On(cams));
 		Assert.Equal(B, At("pointAobt"));
@@ -73,6 +74,7 @@ public class ManagerATests
 	public void DNApackingSwitchesCloseUpCamerasAndPinsTheMarker()
 	{
 		var s = Scene("DNApackingWindowManager", "brindummy;test27B33");
+		Assert.Equal("", On("cam2 cam3 cam4"));
 		Open(s, 0, "trans cisterna", "Line1");
 		Assert.Equal("cam2", On("cam2 cam3 cam4"));
 		Assert.Equal(B, At("pointA"));
@@ -89,6 +91,7 @@ public class ManagerATests
 	{
 		var s = Scene("Membranestructuremanager", "lipidtext;memprot");
 		const string cams = "LipidCamera MembraneProteinCamera";
+		Assert.Equal("", On(cams));
 		Open(s, 0, "trans cisterna", "Line1");
 		Assert.Equal("LipidCamera", On(cams));
 		Assert.Equal((1024 - 570) / 2, GUI.Shown.First(d => d.Kind == "window").Rect.x);
@@ -217,6 +220,7 @@ public class ManagerATests
 	{
 		var s = Scene("mitochondrionushapeandmobilitywindowmanager", "fission and fusion text layer 9;nucleolus layer 9");
 		const string cams = "CisternaCamera NucleolusCamera NuclearLaminaCamera";
+		Assert.Equal("", On(cams));
 		Open(s, 0, "trans cisterna", "Line1");
 		Assert.Equal("CisternaCamera", On(cams));
 		Press(s, "close");

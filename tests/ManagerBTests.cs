@@ -76,6 +76,7 @@ public class ManagerBTests
 	{
 		var s = Scene("centrosomewindowmanager", "select4,cartwheelbox,appendage tag appendicebox",
 			".Line1b Cartwheel\nmove pointB2 2 2 2\nmove pointBobt 3 3 3\nmove pointAobtpivot -6 0 0");
+		Assert.False(On("cam2") || On("cam3"));
 		Click(s, 1);
 		Assert.Equal(("trans Golgi network (20, 234, 400x300)", "Cartwheel"), (Window, Lines.Single()));
 		Assert.Equal((true, false, new Vector3(2, 2, 2), new Vector3(3, 3, 3)), (On("cam2"), On("cam3"), At("pointA"), At("pointAobt")));
@@ -171,6 +172,7 @@ public class ManagerBTests
 	public void ProteinInsertionPanelsSwitchTheirCameras()
 	{
 		var s = Scene("windowmanagerproteininsertion", "nucleustxt,indicator1,generalinfo", ".Line1 Import\n.Line1c Inserted\nmove pointBcam 3 3 3");
+		Assert.False(On("Panel1Camera") || On("Panel3CameraA") || On("Panel3CameraB"));
 		Click(s, 0);
 		Assert.Equal(("nucleus to cytosole (0, 234, 400x300)", "Import", true, B), (Window, Lines.Single(), On("Panel1Camera"), At("pointA")));
 		Click(s, 1);
@@ -187,6 +189,7 @@ public class ManagerBTests
 	{
 		var s = Scene("windowmanagergeneralsignalingsecondcam", "Plane01,Plane02,indicator2",
 			".Line1 Signal in\n.CloseX2d 90\nmove Main Camera 50 0 -10\nmove camscene 0 0 -10\nset myRend1.MeshRenderer.enabled false\nmove pointC 2 2 2");
+		Assert.False(On("CisGolgiCamera"));
 		Click(s, 0);
 		Assert.Equal(("nucleus to cytosole (20, 284, 170x200)", "Signal in", true, B), (Window, Lines.Single(), Shown("myRend1"), At("pointA")));
 		Click(s, 1);

@@ -48,7 +48,7 @@ public class RaycastWindowTests
 	[Fact]
 	public void CameraWindowOpensWindowPictureAndCloseUpCameraAndRightClickClosesThem()
 	{
-		var s = Play("object riboslow2 layer 9\nadd ThreeTargetInfoWindow\nset cam2.Camera.enabled false\n"
+		var s = Play("object riboslow2 layer 9\nadd ThreeTargetInfoWindow\n"
 			+ "set ThreeTargetInfoWindow.ThreeTargetInfoWindow.NameObject Ribosome\nset ThreeTargetInfoWindow.ThreeTargetInfoWindow.Line1 80S\nclick 512 384");
 		Assert.Equal(new Rect(0, 10, 170, 200), Window().Rect);
 		Assert.Contains(GUI.Shown, d => d.Kind == "label" && d.Text == "80S");
@@ -62,14 +62,14 @@ public class RaycastWindowTests
 	[Fact]
 	public void ClosingPathsSwitchTheCameraOffAndNucleusEnterLoadsOnlyWhileOpen()
 	{
-		var s = Play("object box\nadd NewBehaviourScript on box\nset cam2.Camera.enabled false\nclick 512 384");
+		var s = Play("object box\nadd NewBehaviourScript on box\nclick 512 384");
 		Assert.NotNull(Window());
 		Assert.True(CameraOn("cam2"));
 		s.Run("key left alt");
 		Assert.Null(Window());
 		Assert.False(CameraOn("cam2"));
 
-		s = Play("object nucleus layer 9\nadd NucleusViewer\nset DetailCamera.Camera.enabled false\nkey return");
+		s = Play("object nucleus layer 9\nadd NucleusViewer\nkey return");
 		Assert.DoesNotContain(Engine.Events, e => e.StartsWith("scene"));
 		s.Run("click 512 384");
 		Assert.True(CameraOn("DetailCamera"));

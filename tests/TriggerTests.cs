@@ -18,13 +18,16 @@ public class TriggerTests
 	}
 
 	[Fact]
-	public void LeavingZoneReversesEnterAndZoneRendererFollowsVisibility()
+	public void ZoneStartsOnItsSetOuterModelAndLeavingReversesEnter()
 	{
-		var s = Play("object zone at 0 0 5 size 4 4 4 trigger\nadd LodSwitchSingle on zone\nobject Camera at 0 0 5\nframes 1");
-		Assert.True(Player.Session.Find("LODInner").activeSelf);
+		var s = Play("object zone at 0 0 5 size 4 4 4 trigger\nadd LodSwitchSingle on zone\nobject mito detail at 10 20 30\nobject mito simple at -10 20 30\n" +
+			"set zone.LodSwitchSingle.LODInner mito detail\nset zone.LodSwitchSingle.LODOuter mito simple\nframes 1");
+		Assert.False(Player.Session.Find("mito detail").activeSelf);
+		s.Run("object Camera at 0 0 5\nframes 1");
+		Assert.True(Player.Session.Find("mito detail").activeSelf);
 		s.Run("move Camera 0 0 20\nset zone.LodSwitchSingle.IsTriggerzoneVisible false\nframes 1");
-		Assert.False(Player.Session.Find("LODInner").activeSelf);
-		Assert.True(Player.Session.Find("LODOuter").activeSelf);
+		Assert.False(Player.Session.Find("mito detail").activeSelf);
+		Assert.True(Player.Session.Find("mito simple").activeSelf);
 		Assert.False(Player.Session.Find("zone").GetComponent<Renderer>().enabled);
 	}
 

@@ -238,7 +238,7 @@ public class CisternaInfoWindow : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Main is not a Unity message, so these resets run only if something calls it.
+	/// Unity runs Main when the object is loaded, so the scene starts with these resets.
 	/// </summary>
 	public virtual void Main()
 	{

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Loads scene Niveau sec seconds after Start schedules it. The default is scene 1 after 5 s.
+/// Loads scene Niveau sec seconds after Main schedules it. The default is scene 1 after 5 s.
 /// </summary>
 [System.Serializable]
 public class DelayedLevelLoader : MonoBehaviour {
@@ -19,6 +19,6 @@ public class DelayedLevelLoader : MonoBehaviour {
 	/// <summary>
 	/// Invoke calls by method name, so renaming Load breaks the call silently.
 	/// </summary>
-	public virtual void Start() =>
+	public virtual void Main() =>
 		Invoke("Load", sec);
 }

@@ -227,7 +227,7 @@ public class GolgiNetworkInfoWindow : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Main is not a Unity message, so these resets run only when called explicitly.
+	/// Unity runs Main when the object is loaded, so the scene starts with these resets.
 	/// </summary>
 	public virtual void Main()
 	{

@@ -727,8 +727,7 @@ public class InfoPanel : MonoBehaviour
     }
 
     /// <summary>
-    /// Main is not a Unity message, so this reset runs only if something calls it. If it is called,
-    /// AptCamera must be assigned, or the call throws.
+    /// Unity runs Main when the object is loaded, so AptCamera must be assigned, or the call throws.
     /// </summary>
     public void Main()
     {

@@ -2312,8 +2312,7 @@ GetComponent<Renderer>().material.color = Color.white;
 
 
 /// <summary>
-/// Clears every window and picture flag. Unity does not call a method named Main on its own, so
-/// this only runs when something calls it.
+/// Clears every window and picture flag. Unity runs Main when the object is loaded.
 /// </summary>
 public void Main ()
 {

@@ -129,8 +129,7 @@ public class NewBehaviourScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Main is not a Unity message and nothing shown calls it, so cam2 is not disabled at startup
-    /// by this method.
+    /// Unity runs Main when the object is loaded, so cam2 starts disabled.
     /// </summary>
     public void  Main()
     {

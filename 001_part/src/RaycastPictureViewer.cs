@@ -155,8 +155,7 @@ public class RaycastPictureViewer : MonoBehaviour {
 	}	
 	
 	/// <summary>
-	/// Unity does not call a method named Main by itself, so this reset runs only if something
-	/// calls it.
+	/// Unity runs Main when the object is loaded, so the scene starts with this reset.
 	/// </summary>
 	public void Main() 
 	{

@@ -2266,8 +2266,8 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     }
 
     /// <summary>
-    /// Clears every window and picture flag. Unity does not call a method named Main by itself, so
-    /// this only runs when something invokes it. Until then the flags keep their serialized values.
+    /// Clears every window and picture flag. Unity runs Main when the object is loaded, after the
+    /// serialized values are in place.
     /// </summary>
     public virtual void Main()
     {

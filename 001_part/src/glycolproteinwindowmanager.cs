@@ -1148,8 +1148,8 @@ public class glycolproteinwindowmanager : MonoBehaviour	{
 	}
 	
 	/// <summary>
-	/// This clears every window and picture flag but leaves the markers where they are. Unity does
-	/// not call a method by this name on its own, so it runs only if something invokes it.
+	/// This clears every window and picture flag but leaves the markers where they are. Unity runs
+	/// Main when the object is loaded.
 	/// </summary>
 	public void Main(){
 		doWindow = false;

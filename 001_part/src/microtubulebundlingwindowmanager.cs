@@ -2037,7 +2037,6 @@ public class microtubulebundlingwindowmanager : MonoBehaviour
 	
 	/// <summary>
 	/// This only resets all panel and picture flags to false, and nothing in this class calls it.
-	/// Unity does not call a method named Main by itself.
 	/// </summary>
 	public virtual void Main()
     {

@@ -645,8 +645,7 @@ public class referenceswindow : MonoBehaviour
 		GetComponent<Renderer>().material.color = Color.white;
 	}
 	/// <summary>
-	/// Not a Unity message, so nothing here calls it automatically. AptCamera must be assigned
-	/// before it runs.
+	/// Unity runs Main when the object is loaded. AptCamera must be assigned before it runs.
 	/// </summary>
 	public virtual void  Main (){
 		doWindow = false;

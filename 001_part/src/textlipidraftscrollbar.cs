@@ -629,8 +629,7 @@ public class textlipidraftscrollbar : UnityEngine.MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Main is not one of Unity's message names, so this reset runs only if something calls it. If
-	/// it does run and AptCamera is unassigned, AptCamera.enabled throws.
+	/// Unity runs Main when the object is loaded. If AptCamera is unassigned, AptCamera.enabled throws.
 	/// </summary>
 	public virtual void Main()
 	{

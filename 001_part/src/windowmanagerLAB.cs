@@ -1582,8 +1582,7 @@ public class windowmanagerLAB : MonoBehaviour
     }
 
     /// <summary>
-    /// Nothing in the shown code calls Main, and Unity does not call a method named Main on its
-    /// own. These flags reset only when some other code calls it.
+    /// Unity runs Main when the object is loaded, so the scene starts with these flags reset.
     /// </summary>
     public virtual void Main()
     {

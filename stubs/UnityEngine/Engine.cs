@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's player loop: the one entry (Frame) that the host and the tests
-// call. It sends the scripts' messages by reflection (public or not; `Main` is not a Unity message
-// and is never sent), runs coroutines and Invoke, sends the mouse, trigger and collision messages,
+// call. It sends the scripts' messages by reflection (public or not; `Main`, UnityScript's code
+// outside functions, runs when the object is loaded, after Awake), runs coroutines and Invoke, sends the mouse, trigger and collision messages,
 // advances animations, runs the GUI passes, and records what the scripts ask of the outside world
 // (scene loads, opened URLs, log lines, errors).
 using System;
@@ -16,6 +16,7 @@ namespace UnityEngine
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		internal static readonly List<(MonoBehaviour owner, string method, float at)> invokes = new List<(MonoBehaviour, string, float)>();
+		static readonly List<MonoBehaviour> placed = new List<MonoBehaviour>();
 		static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 		static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
 		static Collider hovered, pressed;
@@ -36,7 +37,7 @@ namespace UnityEngine
 		// Empties the scene and sets time, the screen, input and the GUI back to their start.
 		public static void Reset()
 		{
-			objects.Clear(); coroutines.Clear(); invokes.Clear(); started.Clear(); touching.Clear(); Events.Clear();
+			objects.Clear(); placed.Clear(); coroutines.Clear(); invokes.Clear(); started.Clear(); touching.Clear(); Events.Clear();
 			hovered = pressed = null; frame = 0; Time.time = 0f; Time.deltaTime = 0f; Screen.width = 1024; Screen.height = 768;
 			Input.held.Clear(); Input.before.Clear(); Input.wheel = 0f; Input.pointer = Input.pointerBefore = Vector3.zero;
 			GUI.Reset(); PlayerPrefs.Forget();
@@ -56,16 +57,20 @@ namespace UnityEngine
 		public static void Type(string text) => GUI.typed += text;
 		public static void Backspace() => GUI.backspace = true;
 
-		// Puts a component on an object, as a scene or AddComponent does; a script gets Awake.
+		// Puts a component on an object, as a scene does: a script gets Awake and Main at the start of
+		// the next frame, once the host has handed it its Inspector values.
 		public static void Attach(GameObject g, Component c)
 		{
 			g.Attach(c);
-			Added(c);
+			if (c is MonoBehaviour m) placed.Add(m);
 		}
 
+		// A component that the scripts create while running (AddComponent, Instantiate) gets them at once.
 		internal static void Added(Component c)
 		{
-			if (c is MonoBehaviour m) Send(m, "Awake");
+			if (!(c is MonoBehaviour m)) return;
+			Send(m, "Awake");
+			Send(m, "Main");
 		}
 
 		static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
@@ -146,6 +151,9 @@ namespace UnityEngine
 			frame++;
 			Time.deltaTime = Step;
 			Time.time = (float)(frame * (double)Step);
+			var loaded = placed.ToList();
+			placed.Clear();
+			loaded.ForEach(Added);
 			foreach (var m in Scripts().Where(m => started.Add(m))) Send(m, "Start");
 			Contacts();
 			MouseMessages();

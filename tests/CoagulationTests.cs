@@ -25,6 +25,16 @@ public class CoagulationTests
 	}
 
 	[Fact]
+	public void TopicScrollsDownToItsLastLine()
+	{
+		const string set = "set touchselect2.touchselect2.";
+		var s = Play(Topic("touchselect2", "b", "doWindow") + $"\n{set}Line26b line 26\n{set}Line27b line 27\n{set}Line30b line 30\nscreen 1024 768\nmouse 50 100");
+		Assert.DoesNotContain(GUI.Shown, d => d.Visible && d.Text == "line 26");
+		s.Run("wheel 30");
+		Assert.Equal(new[] { "line 26", "line 27", "line 30" }, GUI.Shown.Where(d => d.Visible && d.Kind == "label" && d.Text != "").Select(d => d.Text));
+	}
+
+	[Fact]
 	public void PathwayTopicIsCentredAndSizedByItsOwnBandWhilePlainTopicSitsAtPosXY()
 	{
 		Play(Topic("touchselect2", "apt", "doWindow"));

@@ -120,10 +120,10 @@ public class HighlightTests
 		s.Run("click 10 10 right");
 		Assert.Equal(new Vector3(1, 1, 1), At("pointA"));
 		Assert.Equal(Color.white, R("c").material.color);
-		s = Play(Screen + "object Sphere1 layer 9\nadd PointLerpController\nmove pointB 5 5 5\nmove pointApivot 1 1 1\nclick 10 10 right");
-		Assert.Equal(new Vector3(1, 1, 1), At("pointA"));
-		s.Run("click 512 384\nmove pointB 7 7 7\nframes 1");
+		s = Play(Screen + "object Sphere1 layer 9\nadd PointLerpController\nmove pointB 5 5 5\nmove pointApivot 1 1 1\nclick 512 384\nmove pointB 7 7 7\nframes 1");
 		Assert.Equal(new Vector3(7, 7, 7), At("pointA"));
+		s.Run("click 10 10 right\nframes 3");
+		Assert.Equal(new Vector3(1, 1, 1), At("pointA"));
 	}
 
 	[Fact]

@@ -26,6 +26,7 @@ public class PointLerpController : MonoBehaviour
     {
         if (Input.GetButtonDown("Fire2"))
         {
+            StopAllCoroutines();
             pointA.position = pointApivot.position;
         }
         if (Input.GetMouseButtonDown(0))
@@ -41,7 +42,7 @@ public class PointLerpController : MonoBehaviour
                 string name = raycastHit.collider.gameObject.name;
                 if (name == "Sphere1")
                 {
-                    // The loop never exits; each further click starts another.
+                    // The loop runs until Fire2 stops it; each further click starts another.
                     StartCoroutine(MoveTowardPointB());
                 }
             }

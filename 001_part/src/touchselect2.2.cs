@@ -281,7 +281,7 @@ public partial class touchselect2
     bool TopicWindow(int width, int height, int closeX, int closeY, params string[] lines)
     {
         int[] rows = { l1, l2, l3, l4, l5, l6, l7, l8, l9, l10, l11, l12, l13, l14, l15, l16, l17, l18, l19, l20, l21, l22, l23, l24, l25, l26, l27, l28, l29, l30 };
-        scrollPosition = GUI.BeginScrollView(new Rect(0, 0, width, height), scrollPosition, new Rect(0, 0, scrollsizeX, scrollsizeY));
+        scrollPosition = GUI.BeginScrollView(new Rect(0, 0, width, height), scrollPosition, new Rect(0, 0, scrollsizeX, scrollsizeY + 290));
         for (int i = 0; i < lines.Length; i++)
             GUI.Label(new Rect(5, rows[i], width, taille), string.Empty + lines[i], myStyle);
         GUI.EndScrollView();

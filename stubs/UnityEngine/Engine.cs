@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's player loop: the one entry (Frame) that the host and the tests
 // call. It sends the scripts' messages by reflection (public or not; `Main`, UnityScript's code
-// outside functions, runs when the object is loaded, after Awake), runs coroutines and Invoke, sends the mouse, trigger and collision messages,
-// advances animations, runs the GUI passes, and records what the scripts ask of the outside world
+// outside functions, runs when the object is loaded, after Awake), runs coroutines and Invoke,
+// sends the mouse, trigger and collision messages, advances animations, runs the GUI passes, and
+// records what the scripts ask of the outside world
 // (scene loads, opened URLs, log lines, errors).
 using System;
 using System.Collections;

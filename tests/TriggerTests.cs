@@ -44,7 +44,7 @@ public class TriggerTests
 	[Fact]
 	public void SliderReachesPointBAndBall2PutsBall1BackAtSpawn()
 	{
-		var s = Play("object slider\nadd CollisionBallResetter on slider\nmove pointB 4 0 0\nmove spawn 0 5 0\nmove ball1 9 9 9\nseconds 1");
+		var s = Play("object slider\nadd CollisionBallResetter on slider\nmove pointB 4 0 0\nmove spawn 0 5 0\nmove ball1 9 9 9\nframes 51");
 		Assert.Equal(new Vector3(4f, 0f, 0f), Player.Session.Find("slider").transform.position);
 		s.Run("object ball2 at 4.5 0 0\nframes 1");
 		Assert.Equal(new Vector3(0f, 5f, 0f), Player.Session.Find("ball1").transform.position);

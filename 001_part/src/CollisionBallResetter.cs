@@ -12,9 +12,10 @@ public class CollisionBallResetter : MonoBehaviour {
 	// Use this for initialization
 	public virtual IEnumerator  Start () {
 		pointA = transform.position;
+		float startTime = Time.time;
 		while (true) {
-			// i comes from game time, so after one second at speed 1 this stays clamped at pointB.
-			float i= Time.time * speed;
+			// i counts from when this coroutine started, so the move runs from pointA to pointB.
+			float i= (Time.time - startTime) * speed;
 			transform.position = Vector3.Lerp(pointA, pointB.position, i);
 			yield return null;
 		}

@@ -139,7 +139,7 @@ public class ManagerATests
 	[Fact]
 	public void RibosomePartWindowsMovePointAAndGeneralitiesMovesPointA1()
 	{
-		var s = Scene("RibosomeWindowManager", "small subunit tag Ribo40S;generalities title");
+		var s = Scene("RibosomeWindowManager", "small subunit tag Ribo40S;generalities title;intermembrane title;arrow tag arrowinterspace", "set arrow.MeshRenderer.enabled false");
 		Open(s, 0, "trans cisterna", "Line1");
 		Assert.Equal(B, At("pointA"));
 		Open(s, 1, "APTT", "Line1apt");
@@ -148,6 +148,11 @@ public class ManagerATests
 		Press(s, "close");
 		Assert.Empty(Windows());
 		Assert.Equal(Vector3.zero, At("pointA1"));
+		// The interspace window shows its arrows; opening another part's window hides them.
+		Open(s, 2, "interspace", "Line1f12");
+		Assert.True(Shown("arrow"));
+		Open(s, 0, "trans cisterna", "Line1");
+		Assert.False(Shown("arrow"));
 	}
 
 	[Fact]

@@ -1153,6 +1153,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
             {
                 // Logs the name of every clicked object, including ones that match no window.
                 UnityEngine.Debug.Log(hit.collider.gameObject.name);
+                bool f12WasOpen = this.doWindowf12;
                 // These checks are separate ifs, not else-if. An object that met two conditions,
                 // such as a tag here and one of the names further down, would run both branches,
                 // and the later one would decide which window stays open.
@@ -1378,6 +1379,14 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
                     this.doWindowf12 = true;
                     this.showPicturef12 = false;
                     this.showPicture2f12 = false;
+                }
+                if (f12WasOpen && !this.doWindowf12)
+                {
+                    UnityEngine.GameObject[] arrowsToHide = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
+                    for (int index = 0; index < arrowsToHide.Length; index++)
+                    {
+                        arrowsToHide[index].GetComponent<UnityEngine.Renderer>().enabled = false;
+                    }
                 }
             }
         }

@@ -42,9 +42,9 @@ public class MotionTests
 	public void LeftDragTurnsCubeThingByPointerMotion()
 	{
 		// Mouse X/Y are a tenth of the pointer's motion in pixels.
-		var s = Play("object handle\nobject cube at 3 0 0\nadd RotateOnMouseDrag on handle\nset handle.RotateOnMouseDrag.cubeThing cube\nset handle.RotateOnMouseDrag.speed 10\ndrag 100 100 100 60");
+		var s = Play("object handle\nobject cube at 3 0 0\nadd RotateOnMouseDrag on handle\nset handle.RotateOnMouseDrag.cubeThing cube\nset handle.RotateOnMouseDrag.speed 10\ndrag 100 100 140 100");
 		Turned(new Vector3(0f, 40f, 0f), "cube");
-		s.Run("mouse 300 300\ndrag 100 100 130 100");
+		s.Run("mouse 300 300\ndrag 100 100 100 70");
 		Turned(new Vector3(-30f, 40f, 0f), "cube");
 		Turned(Vector3.zero, "handle");
 	}

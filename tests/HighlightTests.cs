@@ -42,10 +42,11 @@ public class HighlightTests
 		Assert.False(R("f").enabled);
 		Assert.Equal(Color.green, R("g").material.color);
 		Assert.Contains(GUI.Shown, d => d.Kind == "button" && d.Text == "Golgi" && d.Rect.Equals(new Rect(0, 364, 150, 40)));
-		// The release calls OnGUI outside a GUI pass: nothing more is drawn and no error.
+		Assert.DoesNotContain(GUI.Shown, d => d.Kind == "label");
+		// The release shows the caption from then on, with no error.
 		s.Run("click 911 384\nmouse 1000 700");
 		Assert.Equal(Color.white, R("g").material.color);
-		Assert.Equal(new[] { "label" }, GUI.Shown.Select(d => d.Kind));
+		Assert.Equal(new[] { "label Creazione scenario..." }, GUI.Shown.Select(d => d.Kind + " " + d.Text));
 		Assert.Empty(Engine.Events);
 	}
 

@@ -4,15 +4,17 @@ using System;
 [Serializable]
 public class ScenarioHoverLabel : UnityEngine.MonoBehaviour
 {
+	private bool showLabel = false;
 	
 	public void OnGUI()
 	{
 		GUIStyle labelStyle = new GUIStyle();
     	labelStyle.fontSize = 50;
     	labelStyle.normal.textColor = Color.white;
-		// Because this runs from OnGUI, the label is drawn on every GUI pass from the start, not
-		// only after a click.
-		GUI.Label(new Rect(200,200,600,100), "Creazione scenario...",labelStyle);
+		// Because this runs from OnGUI, the label is drawn on every GUI pass, but only after a
+		// click.
+		if (showLabel)
+			GUI.Label(new Rect(200,200,600,100), "Creazione scenario...",labelStyle);
 	}
 
 	public void OnMouseEnter()
@@ -29,9 +31,8 @@ public class ScenarioHoverLabel : UnityEngine.MonoBehaviour
 
 	public void OnMouseUp()
 	{
-		// A call from outside the GUI pass shows nothing extra, since the label is already drawn
-		// every frame.
-		OnGUI();
+		// The label is drawn by OnGUI during the GUI pass once this flag is set.
+		showLabel = true;
 	}
 
 	public void Main()

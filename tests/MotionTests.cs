@@ -108,13 +108,17 @@ public class MotionTests
 	}
 
 	[Fact]
-	public void UnpausedMoversRestartAtOnceOrFollowGameTime()
+	public void UnpausedMoversRestartAtOnceOrLerpFromTheirStart()
 	{
 		var s = Play("object p\nadd PointToPointMover on p\nmove pointB 0 4 0\nobject t\nadd TimeLerpMover on t\nmove pointB 10 0 0\nset t.TimeLerpMover.speed 0.5\nframes 25");
 		Near(new Vector3(0f, 2f, 0f), At("p"));
-		Near(new Vector3(10f * 0.5f * 25 * Engine.Step, 0f, 0f), At("t"));
+		// Start runs in frame 1, so 24 steps have passed since.
+		Near(new Vector3(10f * 0.5f * 24 * Engine.Step, 0f, 0f), At("t"));
 		s.Run("frames 27");
 		Near(new Vector3(0f, 4f * Engine.Step, 0f), At("p"));
+		// A mover that starts a second into play still glides.
+		s.Run("object late\nadd TimeLerpMover on late\nmove pointB 0 0 10\nframes 26");
+		Near(new Vector3(0f, 0f, 5f), At("late"));
 		s.Run("seconds 2");
 		Near(new Vector3(10f, 0f, 0f), At("t"));
 	}

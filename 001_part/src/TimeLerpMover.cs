@@ -10,10 +10,11 @@ public class TimeLerpMover : MonoBehaviour {
 	// Use this for initialization
 	public virtual IEnumerator  Start () {
 		pointA = transform.position;
+		float startTime = Time.time;
 		while (true) {
-			// Time.time counts from game start, not from this Start. With speed 1, after one
-			// second of play i is at least 1, Lerp clamps, and the object stays on pointB.
-			float i= Time.time * speed;
+			// Time.time counts from game start, not from this Start, so the elapsed time is
+			// measured from startTime. Once i reaches 1, Lerp clamps and the object stays on pointB.
+			float i= (Time.time - startTime) * speed;
 			transform.position = Vector3.Lerp(pointA, pointB.position, i);
 			yield return null;
 		}

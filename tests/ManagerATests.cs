@@ -223,7 +223,8 @@ public class ManagerATests
 	[Fact]
 	public void UShapePanelsSwitchTheirNamedCameras()
 	{
-		var s = Scene("mitochondrionushapeandmobilitywindowmanager", "fission and fusion text layer 9;nucleolus layer 9");
+		var s = Scene("mitochondrionushapeandmobilitywindowmanager", "fission and fusion text layer 9;nucleolus layer 9;intermembrane title layer 9;arrow tag arrowinterspace",
+			"set arrow.MeshRenderer.enabled false\nset host.mitochondrionushapeandmobilitywindowmanager.CloseX2f12 85");
 		const string cams = "CisternaCamera NucleolusCamera NuclearLaminaCamera";
 		Assert.Equal("", On(cams));
 		Open(s, 0, "trans cisterna", "Line1");
@@ -235,6 +236,12 @@ public class ManagerATests
 		Open(s, 1, "cis Golgi network", "Line1d");
 		Assert.Equal("NucleolusCamera", On(cams));
 		Assert.Equal(B, At("pointA"));
+		// "more..." closes the interspace window and hides its arrows, as "close" does.
+		Open(s, 2, "interspace", "Line1f12");
+		Assert.True(Shown("arrow"));
+		Press(s, "more...");
+		Assert.Empty(Windows());
+		Assert.False(Shown("arrow"));
 	}
 
 	[Fact]

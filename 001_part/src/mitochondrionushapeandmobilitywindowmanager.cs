@@ -355,6 +355,8 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 				// Every hit's object name goes to the console. This lets you read the exact string
 				// each branch below must match.
 				Debug.Log(hit.collider.gameObject.name);
+				bool matrixWasOpen = doWindowf1;
+				bool interspaceWasOpen = doWindowf12;
 				// Branches match the collider's GameObject name exactly, including case and
 				// spaces. Renaming an object in the scene silently disconnects its panel. Each
 				// branch sets exactly one doWindow flag, clears all picture flags, and enables at
@@ -609,6 +611,16 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 					doWindowf12 = true;
 					showPicturef12 = false;
 					showPicture2f12 = false;
+				}
+				if (matrixWasOpen && !doWindowf1)
+				{
+					foreach (GameObject arrow in GameObject.FindGameObjectsWithTag("arrowmatrix"))
+						arrow.GetComponent<Renderer>().enabled = false;
+				}
+				if (interspaceWasOpen && !doWindowf12)
+				{
+					foreach (GameObject arrow in GameObject.FindGameObjectsWithTag("arrowinterspace"))
+						arrow.GetComponent<Renderer>().enabled = false;
 				}
 			}
 		}
@@ -1038,6 +1050,11 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		}
 		if (GUI.Button(new Rect(CloseX2f1, CloseY2f1, 80f, 25f), "more..."))
 		{
+			array = GameObject.FindGameObjectsWithTag("arrowmatrix");
+			foreach (GameObject gameObject3 in array)
+			{
+				gameObject3.GetComponent<Renderer>().enabled = false;
+			}
 			pointA.position = pointApivot.position;
 			doWindowf1 = false;
 		}
@@ -1091,6 +1108,11 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		}
 		if (GUI.Button(new Rect(CloseX2f12, CloseY2f12, 80f, 25f), "more..."))
 		{
+			array = GameObject.FindGameObjectsWithTag("arrowinterspace");
+			foreach (GameObject gameObject3 in array)
+			{
+				gameObject3.GetComponent<Renderer>().enabled = false;
+			}
 			pointA.position = pointApivot.position;
 			doWindowf12 = false;
 		}

@@ -16,8 +16,8 @@ public class HighlightTests
 		var s = Play(Screen + "object a at -6 0 0\nadd HoverHighlight on a\nobject b at -4 0 0\nadd changeColorNumbersWhenMouseEnter on b\n"
 			+ "object c at -2 0 0\nadd activeboxwithobjectname on c\nobject d\nadd rendermeshwhenflyover on d\nobject e at 2 0 0\nadd outermembraneblinking on e\n"
 			+ "object f at 4 0 0\nadd transparanteSelectionBox on f\nobject g at 6 0 0\nadd ScenarioHoverLabel on g\nadd ScreenSkinMenuButton on g\nset g.ScreenSkinMenuButton.Line1 Golgi\n"
-			+ "object fenbetorselectionbox at 0 -4 0\nobject mesh at 0 -4 0\nobject OilTank03 at 0 -4 0\nobject outer membrane title at 0 -4 0\nset d.rendermeshwhenflyover.myRend mesh\n"
-			+ "set fenbetorselectionbox.MeshRenderer.enabled false\nset mesh.MeshRenderer.enabled false\nset OilTank03.MeshRenderer.enabled false\n"
+			+ "object fenbetorselectionbox at 0 -4 0\nobject mesh at 0 -4 0\nobject outer membrane title at 0 -4 0\nset d.rendermeshwhenflyover.myRend mesh\n"
+			+ "set fenbetorselectionbox.MeshRenderer.enabled false\nset mesh.MeshRenderer.enabled false\nset outer membrane title.MeshRenderer.enabled false\n"
 			+ "mouse 113 384");
 		Assert.Equal(Color.green, R("a").material.color);
 		Assert.False(R("f").enabled);
@@ -33,7 +33,7 @@ public class HighlightTests
 		Assert.True(R("mesh").enabled);
 		s.Run("mouse 645 384");
 		Assert.False(R("mesh").enabled);
-		Assert.True(R("OilTank03").enabled);
+		Assert.True(R("outer membrane title").enabled);
 		Assert.Equal(Color.green, R("e").material.color);
 		s.Run("mouse 778 384");
 		Assert.False(R("outer membrane title").enabled);

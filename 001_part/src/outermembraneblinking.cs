@@ -10,9 +10,9 @@ public class outermembraneblinking : MonoBehaviour
     public void  OnMouseEnter()
     {
         GetComponent<Renderer>().material.color = Color.green;
-        // The object enabled here differs from the one hidden on exit; Find returns null when no
+        // The object enabled here is the same one hidden on exit; Find returns null when no
         // active object has that name, and the next line then throws.
-        var SphereEx2 = GameObject.Find("OilTank03");
+        var SphereEx2 = GameObject.Find("outer membrane title");
                 SphereEx2.GetComponent<Renderer>().enabled = true;
     }
 

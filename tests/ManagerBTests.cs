@@ -188,10 +188,13 @@ public class ManagerBTests
 	public void SignalingPanelsAreClickedThroughCamscene()
 	{
 		var s = Scene("windowmanagergeneralsignalingsecondcam", "Plane01,Plane02,indicator2",
-			".Line1 Signal in\n.CloseX2d 90\nmove Main Camera 50 0 -10\nmove camscene 0 0 -10\nset myRend1.MeshRenderer.enabled false\nmove pointC 2 2 2");
+			".Line1 Signal in\n.CloseX2d 90\n.CloseX2bb 90\nmove Main Camera 50 0 -10\nmove camscene 0 0 -10\nset myRend1.MeshRenderer.enabled false\nmove pointC 2 2 2");
 		Assert.False(On("CisGolgiCamera"));
 		Click(s, 0);
 		Assert.Equal(("nucleus to cytosole (20, 284, 170x200)", "Signal in", true, B), (Window, Lines.Single(), Shown("myRend1"), At("pointA")));
+		// "Intracellular receptor" swaps this panel for the receptor panel.
+		s.Run("click 140 471");
+		Assert.Equal(("interspace (427, 284, 170x200)", true), (Window, On("IntracellularReceptorCamera")));
 		Click(s, 1);
 		Assert.Equal(("trans Golgi network (20, 284, 170x200)", new Vector3(2, 2, 2)), (Window, At("pointA")));
 		Click(s, 2);

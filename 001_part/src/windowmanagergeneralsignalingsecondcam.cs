@@ -2148,9 +2148,10 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 			this.IntracellularReceptorCamera.enabled = true;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowf13 = true;
-			// This clears the generalinfo panel's flag so that it does not compete for window id
-			// 0.
+			// This closes the generalinfo panel and this one so that neither competes for window
+			// id 0.
 			this.doWindowf15 = false;
+			this.doWindow = false;
 		}
 		if (GUI.Button(new Rect((float)this.CloseX3bb, (float)this.CloseY3bb, 160f, 25f), "cell-surface receptor"))
 		{

@@ -419,6 +419,8 @@ public class DNApackingWindowManager : MonoBehaviour
                 // Logs the name of every object clicked, including objects with no matching
                 // branch.
                 Debug.Log(hit.collider.gameObject.name);
+                bool matrixWasOpen = doWindowf1;
+                bool interspaceWasOpen = doWindowf12;
                 // Matching uses the exact GameObject name, including case and spaces. Renaming an
                 // object in the scene breaks the link to its panel. Each branch sets one doWindow
                 // flag true and all the others false, which keeps the shared window ID 0 unique.
@@ -662,6 +664,10 @@ public class DNApackingWindowManager : MonoBehaviour
 					showPicturef12=false;
 					showPicture2f12=false;
                 }
+                if (matrixWasOpen && !doWindowf1)
+                    foreach( var arrow in GameObject.FindGameObjectsWithTag ("arrowmatrix")) {arrow.GetComponent<Renderer>().enabled = false;}
+                if (interspaceWasOpen && !doWindowf12)
+                    foreach( var arrow in GameObject.FindGameObjectsWithTag ("arrowinterspace")) {arrow.GetComponent<Renderer>().enabled = false;}
 
             }      
         }      
@@ -1280,8 +1286,8 @@ if (Screen.width >1334)
 		pointA.position = Vector3.Lerp (pointA.position, pointB.position, time);
         if (GUI.Button(new Rect (CloseX,CloseY, 80, 25), "close"))
                {
-						// The arrows are hidden again only through this button. Switching to
-						// another part by clicking in the scene leaves them visible.
+						// The arrows are hidden again here, or when a click in the scene opens
+						// another part.
 						var ab = GameObject.FindGameObjectsWithTag ("arrowmatrix");
 						foreach( var ObjectB in ab) {ObjectB.GetComponent<Renderer>().enabled = false;}
 					pointA.position = pointApivot.position;
@@ -1316,7 +1322,7 @@ if (Screen.width >1334)
 		GUI.EndScrollView ();
 
 		// This panel shows the interspace arrows. Each tagged object must carry a Renderer. They
-		// stay visible until this window's close button is pressed.
+		// stay visible until this window is closed.
 		var a = GameObject.FindGameObjectsWithTag ("arrowinterspace");
 		foreach( var ObjectA in a) {ObjectA.GetComponent<Renderer>().enabled = true;}
 		pointA.position = Vector3.Lerp (pointA.position, pointB.position, time);

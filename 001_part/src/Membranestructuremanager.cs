@@ -642,6 +642,8 @@ public class Membranestructuremanager : MonoBehaviour {
                 
                 //Output name of object clicked
                 Debug.Log(hit.collider.gameObject.name);
+				bool matrixWasOpen = doWindowf1;
+				bool interspaceWasOpen = doWindowf12;
 				
 				
                
@@ -975,6 +977,10 @@ public class Membranestructuremanager : MonoBehaviour {
 					showPicturef12=false;
 					showPicture2f12=false;
                 }
+				if (matrixWasOpen && !doWindowf1)
+					foreach(GameObject arrow in GameObject.FindGameObjectsWithTag("arrowmatrix")) arrow.GetComponent<Renderer>().enabled=false;
+				if (interspaceWasOpen && !doWindowf12)
+					foreach(GameObject arrow in GameObject.FindGameObjectsWithTag("arrowinterspace")) arrow.GetComponent<Renderer>().enabled=false;
 				
 
             }
@@ -2547,8 +2553,7 @@ public class Membranestructuremanager : MonoBehaviour {
 			 arrows = GameObject.FindGameObjectsWithTag("arrowmatrix");
  	
 			// The arrows are searched for again on close, so objects tagged after opening are
-			// hidden as well. Only this close button hides them; the more button leaves them
-			// visible.
+			// hidden as well.
 			foreach(GameObject arrow in arrows)
  	   		{
  		  		arrow.GetComponent<Renderer>().enabled=false; 
@@ -2559,6 +2564,7 @@ public class Membranestructuremanager : MonoBehaviour {
 			
 		}
 		if (GUI.Button (new Rect (CloseX2f1,CloseY2f1,90,35),"more...")) {
+			foreach(GameObject arrow in GameObject.FindGameObjectsWithTag("arrowmatrix")) arrow.GetComponent<Renderer>().enabled=false;
 			pointA.position=pointApivot.position;//Turn off the initial position of the top of the arrow
 			doWindowf1=false;
 		}
@@ -2628,6 +2634,7 @@ public class Membranestructuremanager : MonoBehaviour {
 			
 		}
 		if (GUI.Button (new Rect (CloseX2f12,CloseY2f12,90,35),"more...")) {
+			foreach(GameObject arrow in GameObject.FindGameObjectsWithTag("arrowinterspace")) arrow.GetComponent<Renderer>().enabled=false;
 			pointA.position=pointApivot.position;//Turn off the initial position of the top of the arrow
 			doWindowf12=false;
 		}

@@ -529,6 +529,8 @@ using UnityEngine;
         			// Logs the name of every clicked object, which shows the exact name the
         			// comparisons below must match.
         			Debug.Log(Hit.collider.gameObject.name);
+				bool matrixWasOpen = doWindowf1;
+				bool interspaceWasOpen = doWindowf12;
 
         		// nuclearbody components windows		
 				if(Hit.collider.gameObject.tag == "nucchromosomes")
@@ -837,6 +839,10 @@ using UnityEngine;
 					showPicturef12 = false;
 					showPicture2f12 = false;
 				}
+				if (matrixWasOpen && !doWindowf1)
+					foreach(GameObject ub in GameObject.FindGameObjectsWithTag("arrowmatrix")) ub.GetComponent<Renderer>().enabled=false;
+				if (interspaceWasOpen && !doWindowf12)
+					foreach(GameObject ub in GameObject.FindGameObjectsWithTag("arrowinterspace")) ub.GetComponent<Renderer>().enabled=false;
 
     		}
 		}
@@ -2094,8 +2100,8 @@ using UnityEngine;
 		
 			if (GUI.Button (new Rect (CloseX,CloseY,80,25),   "close")) 
 				{
-				// The arrows are hidden only through this button. Closing the panel by clicking
-				// another part in Update leaves them visible.
+				// The arrows are hidden here, or in Update when a click on another part closes the
+				// panel.
 				arrowmatrix = GameObject.FindGameObjectsWithTag("arrowmatrix"); 
 				foreach(GameObject ub in arrowmatrix) 
 					{
@@ -2134,7 +2140,7 @@ using UnityEngine;
       		GUI.EndScrollView();
 			GameObject[] arrowinterspace;
 			// Same rules as the matrix arrows: the tag must exist, each object needs a Renderer,
-			// and only this close button hides them.
+			// and closing the panel hides them.
 			arrowinterspace = GameObject.FindGameObjectsWithTag("arrowinterspace"); 
 			foreach(GameObject ua in arrowinterspace) 
 				{

@@ -403,6 +403,8 @@ public class SERwindowmanager : MonoBehaviour
                 // This logs the hit object's name. The checks below compare those names exactly
                 // and are case-sensitive, so renaming a scene object stops its panel from opening.
                 Debug.Log(hit.collider.gameObject.name);
+                bool matrixWasOpen = doWindowf1;
+                bool interspaceWasOpen = doWindowf12;
                 // Each branch sets one panel flag to true and all others to false, so only one
                 // text panel shows at a time. It also sets the picture flags to false, so a fresh
                 // click never shows stale images.
@@ -729,6 +731,12 @@ public class SERwindowmanager : MonoBehaviour
                     showPicturef12 = false;
                     showPicture2f12 = false;
                 }
+                if (matrixWasOpen && !doWindowf1)
+                    foreach (GameObject sphere in GameObject.FindGameObjectsWithTag("arrowmatrix"))
+                        sphere.GetComponent<Renderer>().enabled = false;
+                if (interspaceWasOpen && !doWindowf12)
+                    foreach (GameObject sphere in GameObject.FindGameObjectsWithTag("arrowinterspace"))
+                        sphere.GetComponent<Renderer>().enabled = false;
             }
         }
         // The secondary button snaps the pointer back to its resting pivot without closing any
@@ -1096,7 +1104,7 @@ public class SERwindowmanager : MonoBehaviour
             sphere.GetComponent<Renderer>().enabled = true;
 
         pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
-        // Only the close button searches the tag again and hides the arrows.
+        // The close and more... buttons search the tag again and hide the arrows.
         if (GUI.Button(new Rect(CloseXf1, CloseYf1, 80, 25), "close"))
         {
             spheres = GameObject.FindGameObjectsWithTag("arrowmatrix");
@@ -1105,9 +1113,9 @@ public class SERwindowmanager : MonoBehaviour
 
             pointA.position = pointApivot.position; doWindowf1 = false;
         }
-        // The more... button parks the pointer and hides the panel, and it does not touch the
-        // arrowmatrix renderers.
-        if (GUI.Button(new Rect(CloseX2f1, CloseY2f1, 80, 25), "more...")) { pointA.position = pointApivot.position; doWindowf1 = false; }
+        // The more... button parks the pointer and hides the panel and the arrowmatrix
+        // renderers.
+        if (GUI.Button(new Rect(CloseX2f1, CloseY2f1, 80, 25), "more...")) { foreach (GameObject sphere in GameObject.FindGameObjectsWithTag("arrowmatrix")) sphere.GetComponent<Renderer>().enabled = false; pointA.position = pointApivot.position; doWindowf1 = false; }
     }
 
 
@@ -1157,9 +1165,9 @@ public class SERwindowmanager : MonoBehaviour
                 sphere.GetComponent<Renderer>().enabled = false;
             pointA.position = pointApivot.position; doWindowf12 = false;
         }
-        // The more... button parks the pointer and hides the panel, and it does not touch the
-        // arrowinterspace renderers.
-        if (GUI.Button(new Rect(CloseX2f12, CloseY2f12, 80, 25), "more...")) { pointA.position = pointApivot.position; doWindowf12 = false; }
+        // The more... button parks the pointer and hides the panel and the arrowinterspace
+        // renderers.
+        if (GUI.Button(new Rect(CloseX2f12, CloseY2f12, 80, 25), "more...")) { foreach (GameObject sphere in GameObject.FindGameObjectsWithTag("arrowinterspace")) sphere.GetComponent<Renderer>().enabled = false; pointA.position = pointApivot.position; doWindowf12 = false; }
     }
     public void OnMouseEnter()
     {

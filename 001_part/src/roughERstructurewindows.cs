@@ -636,6 +636,8 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			{
 				// Logs the name of every object hit, whether or not it opens a panel.
 				UnityEngine.Debug.Log(raycastHit.collider.gameObject.name);
+				bool matrixWasOpen = this.doWindowf1;
+				bool interspaceWasOpen = this.doWindowf12;
 				// Branches match the exact GameObject name, so renaming a model in the scene
 				// silently disconnects it from its panel. A hit object has one name, so at most
 				// one branch runs per click.
@@ -907,6 +909,10 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 					this.showPicturef12 = false;
 					this.showPicture2f12 = false;
 				}
+				if (matrixWasOpen && !this.doWindowf1)
+					foreach (UnityEngine.GameObject arrow in UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix")) arrow.GetComponent<UnityEngine.Renderer>().enabled = false;
+				if (interspaceWasOpen && !this.doWindowf12)
+					foreach (UnityEngine.GameObject arrow in UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace")) arrow.GetComponent<UnityEngine.Renderer>().enabled = false;
 			}
 		}
 		if (UnityEngine.Input.GetButtonDown("Fire2"))
@@ -1718,6 +1724,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		}
 		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f1, (float)this.CloseY2f1, 80f, 25f), "more..."))
 		{
+			foreach (UnityEngine.GameObject arrow in UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix")) arrow.GetComponent<UnityEngine.Renderer>().enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf1 = false;
 		}
@@ -1770,6 +1777,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		}
 		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f12, (float)this.CloseY2f12, 80f, 25f), "more..."))
 		{
+			foreach (UnityEngine.GameObject arrow in UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace")) arrow.GetComponent<UnityEngine.Renderer>().enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf12 = false;
 		}

@@ -1459,107 +1459,107 @@ public class CellMapController : MonoBehaviour {
 		// The picture buttons are used only to draw a texture, so their click result is ignored.
 		// Every click branch sets these flags false.
 		if (this.showPicture){
-			GUI.Button(new Rect((float)this.NucleusPictureX, (float)this.NucleusPictureY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTexture);
+			GUI.Button(new Rect(this.NucleusPictureX, this.NucleusPictureY, this.PicSizeX, this.PicSizeY), this.aTexture);
 		}
 		if (this.showPicture2){
-			GUI.Button(new Rect((float)this.NucleusSecondPictureX, (float)this.NucleusSecondPictureY, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2);
+			GUI.Button(new Rect(this.NucleusSecondPictureX, this.NucleusSecondPictureY, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
 		}
 		if (this.doWindow){
 			// All windows share ID 0. The click branches keep at most one doWindow flag true at a
 			// time.
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindow, this.NameObject);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindow, this.NameObject);
 		}
 		if (this.showPictureb){
-			GUI.Button(new Rect((float)this.TransGolgiPictureX, (float)this.TransGolgiPictureY, (float)this.PicSizeXb, (float)this.PicSizeYb), this.aTextureb);
+			GUI.Button(new Rect(this.TransGolgiPictureX, this.TransGolgiPictureY, this.PicSizeXb, this.PicSizeYb), this.aTextureb);
 		}
 		if (this.showPicture2b){
-			GUI.Button(new Rect((float)this.TransGolgiSecondPictureX, (float)this.TransGolgiSecondPictureY, (float)this.PicSizeX2b, (float)this.PicSizeY2b), this.aTexture2b);
+			GUI.Button(new Rect(this.TransGolgiSecondPictureX, this.TransGolgiSecondPictureY, this.PicSizeX2b, this.PicSizeY2b), this.aTexture2b);
 		}
 		if (this.doWindowb){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowb, this.NameObjectb);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowb, this.NameObjectb);
 		}
 		if (this.showPicturec){
-			GUI.Button(new Rect((float)this.MedialCisternaPictureX, (float)this.MedialCisternaPictureY, (float)this.PicSizeXc, (float)this.PicSizeYc), this.aTexturec);
+			GUI.Button(new Rect(this.MedialCisternaPictureX, this.MedialCisternaPictureY, this.PicSizeXc, this.PicSizeYc), this.aTexturec);
 		}
 		if (this.showPicture2c){
-			GUI.Button(new Rect((float)this.MedialCisternaSecondPictureX, (float)this.MedialCisternaSecondPictureY, (float)this.PicSizeX2c, (float)this.PicSizeY2c), this.aTexture2c);
+			GUI.Button(new Rect(this.MedialCisternaSecondPictureX, this.MedialCisternaSecondPictureY, this.PicSizeX2c, this.PicSizeY2c), this.aTexture2c);
 		}
 		if (this.doWindowc){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowc, this.NameObjectc);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowc, this.NameObjectc);
 		}
 		if (this.showPictured){
-			GUI.Button(new Rect((float)this.CisGolgiPictureX, (float)this.CisGolgiPictureY, (float)this.PicSizeXd, (float)this.PicSizeYd), this.aTextured);
+			GUI.Button(new Rect(this.CisGolgiPictureX, this.CisGolgiPictureY, this.PicSizeXd, this.PicSizeYd), this.aTextured);
 		}
 		if (this.showPicture2d){
-			GUI.Button(new Rect((float)this.CisGolgiSecondPictureX, (float)this.CisGolgiSecondPictureY, (float)this.PicSizeX2d, (float)this.PicSizeY2d), this.aTexture2d);
+			GUI.Button(new Rect(this.CisGolgiSecondPictureX, this.CisGolgiSecondPictureY, this.PicSizeX2d, this.PicSizeY2d), this.aTexture2d);
 		}
 		if (this.doWindowd){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowd, this.NameObjectd);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowd, this.NameObjectd);
 		}
 		if (this.showPicturee){
-			GUI.Button(new Rect((float)this.CisCisternaPictureX, (float)this.CisCisternaPictureY, (float)this.PicSizeXe, (float)this.PicSizeYe), this.aTexturee);
+			GUI.Button(new Rect(this.CisCisternaPictureX, this.CisCisternaPictureY, this.PicSizeXe, this.PicSizeYe), this.aTexturee);
 		}
 		if (this.showPicture2e){
-			GUI.Button(new Rect((float)this.CisCisternaSecondPictureX, (float)this.CisCisternaSecondPictureY, (float)this.PicSizeX2e, (float)this.PicSizeY2e), this.aTexture2e);
+			GUI.Button(new Rect(this.CisCisternaSecondPictureX, this.CisCisternaSecondPictureY, this.PicSizeX2e, this.PicSizeY2e), this.aTexture2e);
 		}
 		if (this.doWindowe){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowe, this.NameObjecte);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowe, this.NameObjecte);
 		}
 		if (this.showPicturef){
-			GUI.Button(new Rect((float)this.CristaePictureX, (float)this.CristaePictureY, (float)this.PicSizeXf, (float)this.PicSizeYf), this.aTexturef);
+			GUI.Button(new Rect(this.CristaePictureX, this.CristaePictureY, this.PicSizeXf, this.PicSizeYf), this.aTexturef);
 		}
 		if (this.showPicture2f){
-			GUI.Button(new Rect((float)this.CristaeSecondPictureX, (float)this.CristaeSecondPictureY, (float)this.PicSizeX2f, (float)this.PicSizeY2f), this.aTexture2f);
+			GUI.Button(new Rect(this.CristaeSecondPictureX, this.CristaeSecondPictureY, this.PicSizeX2f, this.PicSizeY2f), this.aTexture2f);
 		}
 		if (this.doWindowf){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowf, this.NameObjectf);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowf, this.NameObjectf);
 		}
 		if (this.showPicturef1){
-			GUI.Button(new Rect((float)this.MatrixPictureX, (float)this.MatrixPictureY, (float)this.PicSizeXf1, (float)this.PicSizeYf1), this.aTexturef1);
+			GUI.Button(new Rect(this.MatrixPictureX, this.MatrixPictureY, this.PicSizeXf1, this.PicSizeYf1), this.aTexturef1);
 		}
 		if (this.showPicture2f1){
-			GUI.Button(new Rect((float)this.MatrixSecondPictureX, (float)this.MatrixSecondPictureY, (float)this.PicSizeX2f1, (float)this.PicSizeY2f1), this.aTexture2f1);
+			GUI.Button(new Rect(this.MatrixSecondPictureX, this.MatrixSecondPictureY, this.PicSizeX2f1, this.PicSizeY2f1), this.aTexture2f1);
 		}
 		if (this.doWindowf1){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowf1, this.NameObjectf1);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowf1, this.NameObjectf1);
 		}
 		if (this.showPicturef12){
-			GUI.Button(new Rect((float)this.InterspacePictureX, (float)this.InterspacePictureY, (float)this.PicSizeXf12, (float)this.PicSizeYf12), this.aTexturef12);
+			GUI.Button(new Rect(this.InterspacePictureX, this.InterspacePictureY, this.PicSizeXf12, this.PicSizeYf12), this.aTexturef12);
 		}
 		if (this.showPicture2f12){
-			GUI.Button(new Rect((float)this.InterspaceSecondPictureX, (float)this.InterspaceSecondPictureY, (float)this.PicSizeX2f12, (float)this.PicSizeY2f12), this.aTexture2f12);
+			GUI.Button(new Rect(this.InterspaceSecondPictureX, this.InterspaceSecondPictureY, this.PicSizeX2f12, this.PicSizeY2f12), this.aTexture2f12);
 		}
 		if (this.doWindowf12){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowf12, this.NameObjectf12);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowf12, this.NameObjectf12);
 		}
 		if (this.showPicturef13){
-			GUI.Button(new Rect((float)this.InterspaceSecondPictureX2, (float)this.InterspaceSecondPictureY2, (float)this.PicSizeXf13, (float)this.PicSizeYf13), this.aTexturef13);
+			GUI.Button(new Rect(this.InterspaceSecondPictureX2, this.InterspaceSecondPictureY2, this.PicSizeXf13, this.PicSizeYf13), this.aTexturef13);
 		}
 		if (this.showPicture2f13){
-			GUI.Button(new Rect((float)this.InterspaceSecondSecondPictureX, (float)this.InterspaceSecondSecondPictureY, (float)this.PicSizeX2f13, (float)this.PicSizeY2f13), this.aTexture2f13);
+			GUI.Button(new Rect(this.InterspaceSecondSecondPictureX, this.InterspaceSecondSecondPictureY, this.PicSizeX2f13, this.PicSizeY2f13), this.aTexture2f13);
 		}
 		if (this.doWindowf13){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowf13, this.NameObjectf13);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowf13, this.NameObjectf13);
 		}
 		if (this.showPicturef14){
-			GUI.Button(new Rect((float)this.InterspaceThirdPictureX, (float)this.InterspaceThirdPictureY, (float)this.PicSizeXf14, (float)this.PicSizeYf14), this.aTexturef14);
+			GUI.Button(new Rect(this.InterspaceThirdPictureX, this.InterspaceThirdPictureY, this.PicSizeXf14, this.PicSizeYf14), this.aTexturef14);
 		}
 		if (this.showPicture2f14){
-			GUI.Button(new Rect((float)this.InterspaceThirdSecondPictureX, (float)this.InterspaceThirdSecondPictureY, (float)this.PicSizeX2f14, (float)this.PicSizeY2f14), this.aTexture2f14);
+			GUI.Button(new Rect(this.InterspaceThirdSecondPictureX, this.InterspaceThirdSecondPictureY, this.PicSizeX2f14, this.PicSizeY2f14), this.aTexture2f14);
 		}
 		if (this.doWindowf14){
-			GUI.Window(0, new Rect((float)rcwidth, (float)rdcrect, (float)this.LenghX, (float)this.HeighY), this.DoWindowf14, this.NameObjectf14);
+			GUI.Window(0, new Rect(rcwidth, rdcrect, this.LenghX, this.HeighY), this.DoWindowf14, this.NameObjectf14);
 		}
 		if (this.showPicturef15){
-			GUI.Button(new Rect((float)this.GeneralInfoPictureX, (float)this.GeneralInfoPictureY, (float)this.PicSizeXf15, (float)this.PicSizeYf15), this.aTexturef15);
+			GUI.Button(new Rect(this.GeneralInfoPictureX, this.GeneralInfoPictureY, this.PicSizeXf15, this.PicSizeYf15), this.aTexturef15);
 		}
 		if (this.showPicture2f15){
-			GUI.Button(new Rect((float)this.GeneralInfoSecondPictureX, (float)this.GeneralInfoSecondPictureY, (float)this.PicSizeX2f15, (float)this.PicSizeY2f15), this.aTexture2f15);
+			GUI.Button(new Rect(this.GeneralInfoSecondPictureX, this.GeneralInfoSecondPictureY, this.PicSizeX2f15, this.PicSizeY2f15), this.aTexture2f15);
 		}
 		if (this.doWindowf15){
 			// The general-info window is centred on both axes. At 1920 by 1080 in the widest band,
 			// the top-left corner is ((1920 - 1010) / 2, (1080 - 700) / 2) = (455, 190).
-			GUI.Window(0, new Rect((float)((Screen.width - this.LenghXapt) / 2), (float)((Screen.height - this.HeighYapt) / 2), (float)this.LenghXapt, (float)this.HeighYapt), this.DoWindowf15, this.NameObjectf15);
+			GUI.Window(0, new Rect((Screen.width - this.LenghXapt) / 2, (Screen.height - this.HeighYapt) / 2, this.LenghXapt, this.HeighYapt), this.DoWindowf15, this.NameObjectf15);
 		}
 	}
 
@@ -1569,29 +1569,29 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindow(int windowID) {
 		//scroll
-		this.scrollPosition = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
+		this.scrollPosition = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
 		// Concatenating with string.Empty turns a Line field left null into an empty label instead
 		// of passing null.
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
@@ -1599,7 +1599,7 @@ public class CellMapController : MonoBehaviour {
 		// Closing turns off this part's camera and snaps both markers back to their pivots, so the
 		// next window starts its motion from the pivots. Clearing the flag stops OnGUI from
 		// drawing the window from the next event on.
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.NucleusCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1612,32 +1612,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowb(int windowID) {
 		//scroll
-		this.scrollPosition2 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition2, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19b, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20b, this.myStyle);
+		this.scrollPosition2 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition2, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19b, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20b, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.TransGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1650,32 +1650,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowc(int windowID) {
 		//scroll
-		this.scrollPosition3 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition3, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19c, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20c, this.myStyle);
+		this.scrollPosition3 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition3, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19c, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20c, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.MedialCisternaCamera.enabled = false;
 			this.MedialCisternaSecondCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -1689,32 +1689,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowd(int windowID) {
 		//scroll
-		this.scrollPosition4 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition4, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19d, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20d, this.myStyle);
+		this.scrollPosition4 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition4, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19d, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20d, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.CisGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1727,32 +1727,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowe(int windowID) {
 		//scroll
-		this.scrollPosition5 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition5, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19e, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20e, this.myStyle);
+		this.scrollPosition5 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition5, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19e, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20e, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.CisCisternaCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1765,32 +1765,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowf(int windowID) {
 		//scroll
-		this.scrollPosition6 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition6, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19f, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20f, this.myStyle);
+		this.scrollPosition6 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition6, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19f, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20f, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.CristaeCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1803,32 +1803,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowf1(int windowID) {
 		//scroll
-		this.scrollPosition7 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition7, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19f1, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20f1, this.myStyle);
+		this.scrollPosition7 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition7, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19f1, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20f1, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.MatrixCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1841,32 +1841,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowf12(int windowID) {
 		//scroll
-		this.scrollPosition8 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition8, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19f12, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20f12, this.myStyle);
+		this.scrollPosition8 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition8, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19f12, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20f12, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.InterspaceCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1879,32 +1879,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowf13(int windowID) {
 		//scroll
-		this.scrollPosition9 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition9, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19f13, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20f13, this.myStyle);
+		this.scrollPosition9 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition9, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19f13, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20f13, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.InterspaceSecondCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1917,32 +1917,32 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowf14(int windowID) {
 		//scroll
-		this.scrollPosition10 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition10, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghX, (float) 25), string.Empty + this.Line1f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghX, (float) 25), string.Empty + this.Line2f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghX, (float) 25), string.Empty + this.Line3f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghX, (float) 25), string.Empty + this.Line4f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghX, (float) 25), string.Empty + this.Line5f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghX, (float) 25), string.Empty + this.Line6f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghX, (float) 25), string.Empty + this.Line7f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghX, (float) 25), string.Empty + this.Line8f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghX, (float) 25), string.Empty + this.Line9f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghX, (float) 25), string.Empty + this.Line10f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghX, (float) 25), string.Empty + this.Line11f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghX, (float) 25), string.Empty + this.Line12f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghX, (float) 25), string.Empty + this.Line13f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghX, (float) 25), string.Empty + this.Line14f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghX, (float) 25), string.Empty + this.Line15f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghX, (float) 25), string.Empty + this.Line16f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghX, (float) 25), string.Empty + this.Line17f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghX, (float) 25), string.Empty + this.Line18f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghX, (float) 25), string.Empty + this.Line19f14, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghX, (float) 25), string.Empty + this.Line20f14, this.myStyle);
+		this.scrollPosition10 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition10, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghX, 25), string.Empty + this.Line1f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghX, 25), string.Empty + this.Line2f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghX, 25), string.Empty + this.Line3f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghX, 25), string.Empty + this.Line4f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghX, 25), string.Empty + this.Line5f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghX, 25), string.Empty + this.Line6f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghX, 25), string.Empty + this.Line7f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghX, 25), string.Empty + this.Line8f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghX, 25), string.Empty + this.Line9f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghX, 25), string.Empty + this.Line10f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghX, 25), string.Empty + this.Line11f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghX, 25), string.Empty + this.Line12f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghX, 25), string.Empty + this.Line13f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghX, 25), string.Empty + this.Line14f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghX, 25), string.Empty + this.Line15f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghX, 25), string.Empty + this.Line16f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghX, 25), string.Empty + this.Line17f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghX, 25), string.Empty + this.Line18f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghX, 25), string.Empty + this.Line19f14, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghX, 25), string.Empty + this.Line20f14, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, (float)80, (float)25), "close")){
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80, 25), "close")){
 			this.InterspaceThirdCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -1956,34 +1956,34 @@ public class CellMapController : MonoBehaviour {
 	/// </summary>
 	public void DoWindowf15(int windowID) {
 		//scroll
-		this.scrollPosition11 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghXapt, (float)this.HeighYapt), this.scrollPosition11, new Rect((float)0, (float)0, (float)(this.scrollsizeX + 300), (float)(this.scrollsizeY + 290)));
-		GUI.Label(new Rect((float)5, (float)this.RowOffset1, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line1f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset2, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line2f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset3, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line3f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset4, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line4f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset5, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line5f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset6, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line6f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset7, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line7f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset8, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line8f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset9, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line9f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset10, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line10f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset11, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line11f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset12, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line12f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset13, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line13f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset14, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line14f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset15, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line15f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset16, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line16f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset17, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line17f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset18, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line18f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset19, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line19f15, this.myStyle);
-		GUI.Label(new Rect((float)5, (float)this.RowOffset20, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line20f15, this.myStyle);
+		this.scrollPosition11 = GUI.BeginScrollView(new Rect(0, 0, this.LenghXapt, this.HeighYapt), this.scrollPosition11, new Rect(0, 0, this.scrollsizeX + 300, this.scrollsizeY + 290));
+		GUI.Label(new Rect(5, this.RowOffset1, this.LenghXwapt, this.taille), string.Empty + this.Line1f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset2, this.LenghXwapt, this.taille), string.Empty + this.Line2f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset3, this.LenghXwapt, this.taille), string.Empty + this.Line3f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset4, this.LenghXwapt, this.taille), string.Empty + this.Line4f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset5, this.LenghXwapt, this.taille), string.Empty + this.Line5f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset6, this.LenghXwapt, this.taille), string.Empty + this.Line6f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset7, this.LenghXwapt, this.taille), string.Empty + this.Line7f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset8, this.LenghXwapt, this.taille), string.Empty + this.Line8f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset9, this.LenghXwapt, this.taille), string.Empty + this.Line9f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset10, this.LenghXwapt, this.taille), string.Empty + this.Line10f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset11, this.LenghXwapt, this.taille), string.Empty + this.Line11f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset12, this.LenghXwapt, this.taille), string.Empty + this.Line12f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset13, this.LenghXwapt, this.taille), string.Empty + this.Line13f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset14, this.LenghXwapt, this.taille), string.Empty + this.Line14f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset15, this.LenghXwapt, this.taille), string.Empty + this.Line15f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset16, this.LenghXwapt, this.taille), string.Empty + this.Line16f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset17, this.LenghXwapt, this.taille), string.Empty + this.Line17f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset18, this.LenghXwapt, this.taille), string.Empty + this.Line18f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset19, this.LenghXwapt, this.taille), string.Empty + this.Line19f15, this.myStyle);
+		GUI.Label(new Rect(5, this.RowOffset20, this.LenghXwapt, this.taille), string.Empty + this.Line20f15, this.myStyle);
 		GUI.EndScrollView();
 		//fin scroll
 		this.pointAcam.position = Vector3.Lerp(this.pointAcam.position, this.pointBcam.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
 		// The button size follows the width band through CloseL and Closel, unlike the fixed 80 by
 		// 25 close buttons of the part windows.
-		if (GUI.Button(new Rect((float)this.CloseXapt, (float)this.CloseYapt, (float)this.CloseL, (float)this.Closel), "close")){
+		if (GUI.Button(new Rect(this.CloseXapt, this.CloseYapt, this.CloseL, this.Closel), "close")){
 			this.GeneralInfoCamera.enabled = false;
 			this.pointAcam.position = this.pointAcampivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;

@@ -133,7 +133,7 @@ public class CisternaInfoWindow : MonoBehaviour
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			if (Physics.Raycast(ray, out raycastHit, 1000, num))
 			{
-				Debug.Log((object)raycastHit.collider.gameObject.name);
+				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis cisterna")
 				{
 					doWindow = true;
@@ -173,7 +173,7 @@ public class CisternaInfoWindow : MonoBehaviour
 		if (doWindow)
 		{
 			// Window ID 0 is also used by the other info window; two open at once share that ID.
-			GUI.Window(0, new Rect(num, num2, LenghX, HeighY), (GUI.WindowFunction)DoWindow, NameObject);
+			GUI.Window(0, new Rect(num, num2, LenghX, HeighY), DoWindow, NameObject);
 		}
 	}
 

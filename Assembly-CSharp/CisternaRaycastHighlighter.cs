@@ -18,7 +18,7 @@ public class CisternaRaycastHighlighter : MonoBehaviour
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			if (Physics.Raycast(ray, out raycastHit, 1000, num))
 			{
-				Debug.Log((object)raycastHit.collider.gameObject.name);
+				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis cisterna")
 				{
 					(GetComponent("Renderer") as Renderer).material.color = Color.green;

@@ -132,7 +132,7 @@ public class GolgiNetworkInfoWindow : MonoBehaviour
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			if (Physics.Raycast(ray, out raycastHit, 1000, num))
 			{
-				Debug.Log((object)raycastHit.collider.gameObject.name);
+				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis Golgi network")
 				{
 					doWindow = true;
@@ -169,7 +169,7 @@ public class GolgiNetworkInfoWindow : MonoBehaviour
 		if (doWindow)
 		{
 			// Shares window ID 0 with CisternaInfoWindow, which matters if both are open together.
-			GUI.Window(0, new Rect(num, num2, LenghX, HeighY), (GUI.WindowFunction)DoWindow, NameObject);
+			GUI.Window(0, new Rect(num, num2, LenghX, HeighY), DoWindow, NameObject);
 		}
 	}
 

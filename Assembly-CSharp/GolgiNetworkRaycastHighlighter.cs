@@ -19,7 +19,7 @@ public class GolgiNetworkRaycastHighlighter : MonoBehaviour
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			if (Physics.Raycast(ray, out raycastHit, 1000, num))
 			{
-				Debug.Log((object)raycastHit.collider.gameObject.name);
+				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis Golgi network")
 				{
 					(GetComponent("Renderer") as Renderer).material.color = Color.green;

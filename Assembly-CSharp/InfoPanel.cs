@@ -255,7 +255,7 @@ public class InfoPanel : MonoBehaviour
         // OnGUI call. Values set in the Inspector or the constructor are therefore replaced as
         // soon as drawing starts. The bands are >1334, 1280 to 1334, 960 to 1279, 481 to 959,
         // exactly 480, and <480. Together they cover every width, and they do not overlap.
-        if ((float)Screen.width > 1334F)
+        if (Screen.width > 1334F)
         {
             this.scrollsizeX = 1000;
             this.scrollsizeY = 1200;
@@ -309,7 +309,7 @@ public class InfoPanel : MonoBehaviour
             // step tall. A change to one of these must be matched in the other.
             this.taille = 35;
         }
-        if ((float)Screen.width >= 1280F && (float)Screen.width <= 1334F)
+        if (Screen.width >= 1280F && Screen.width <= 1334F)
         {
             this.scrollsizeX = 1000;
             this.scrollsizeY = 1000;
@@ -360,7 +360,7 @@ public class InfoPanel : MonoBehaviour
             this.LineOffset29 = 870;
             this.LineOffset30 = 900;
         }
-        if ((float)Screen.width >= 960F && (float)Screen.width < 1280F)
+        if (Screen.width >= 960F && Screen.width < 1280F)
         {
             this.taille = 30;
             this.scrollsizeX = 800;
@@ -411,7 +411,7 @@ public class InfoPanel : MonoBehaviour
             this.LineOffset29 = 870;
             this.LineOffset30 = 900;
         }
-        if ((float)Screen.width > 480F && (float)Screen.width < 960F)
+        if (Screen.width > 480F && Screen.width < 960F)
         {
             this.scrollsizeX = 800;
             this.scrollsizeY = 800;
@@ -462,7 +462,7 @@ public class InfoPanel : MonoBehaviour
             this.LineOffset30 = 600;
             this.taille = 20;
         }
-        if ((float)Screen.width == 480F)
+        if (Screen.width == 480F)
         {
             this.scrollsizeX = 800;
             this.scrollsizeY = 800;
@@ -516,7 +516,7 @@ public class InfoPanel : MonoBehaviour
         // Only this band leaves myStyle.fontSize unchanged, so it keeps whatever size the last
         // band or the Inspector set. It also shrinks HeighYapt to 100, with the close button at
         // 80, so the button stays inside the panel.
-        if ((float)Screen.width < 480F)
+        if (Screen.width < 480F)
         {
             this.scrollsizeX = 800;
             this.scrollsizeY = 800;
@@ -568,33 +568,33 @@ public class InfoPanel : MonoBehaviour
         }
         // The skin is chosen at the same 960 pixel break as the layout bands. It must be assigned
         // before any GUI call in this method for it to apply to the windows drawn below.
-        if ((float)Screen.width >= 960F)
+        if (Screen.width >= 960F)
         {
             GUI.skin = this.MenuSkin2;
         }
-        if ((float)Screen.width < 960F)
+        if (Screen.width < 960F)
         {
             GUI.skin = this.MenuSkin1;
         }
         if (this.showPicture)
         {
-            GUI.Button(new Rect((float)this.PicX, (float)this.PicY, (float)this.PicSizeX, (float)this.PicSizeY), (Texture)this.aTexture);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexture);
         }
         if (this.showPicture2)
         {
-            GUI.Button(new Rect((float)this.PicX2, (float)this.PicY2, (float)this.PicSizeX2, (float)this.PicSizeY2), (Texture)this.aTexture2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
         }
         if (this.doWindow)
         {
-            GUI.Window(0, new Rect((float)this.PosX, (float)this.PosY, (float)this.LenghX, (float)this.HeighY), new GUI.WindowFunction(this.DoWindow), this.NameObject);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), new GUI.WindowFunction(this.DoWindow), this.NameObject);
         }
         if (this.showPictureapt)
         {
-            GUI.Button(new Rect((float)this.PicX, (float)this.PicY, (float)this.PicSizeX, (float)this.PicSizeY), (Texture)this.aTextureapt);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureapt);
         }
         if (this.showPicture2apt)
         {
-            GUI.Button(new Rect((float)this.PicX2, (float)this.PicY2, (float)this.PicSizeX2, (float)this.PicSizeY2), (Texture)this.aTexture2apt);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2apt);
         }
         // This uses window ID 0, which DoWindow also uses. Both windows are drawn only when
         // doWindow and doWindowapt are true in the same frame.
@@ -604,7 +604,7 @@ public class InfoPanel : MonoBehaviour
             // an odd remainder is dropped. Example: a width of 1366 and a LenghXapt of 1010 give
             // (1366 - 1010) / 2 = 178. If the panel is wider than the screen, the result is
             // negative and the panel starts off the left edge.
-            GUI.Window(0, new Rect((float)((Screen.width - this.LenghXapt) / 2), (float)((Screen.height - this.HeighYapt) / 2), (float)this.LenghXapt, (float)this.HeighYapt), new GUI.WindowFunction(this.DoWindowapt), this.NameObjectapt);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXapt) / 2, (Screen.height - this.HeighYapt) / 2, this.LenghXapt, this.HeighYapt), new GUI.WindowFunction(this.DoWindowapt), this.NameObjectapt);
         }
     }
 
@@ -617,26 +617,26 @@ public class InfoPanel : MonoBehaviour
         myStyle.normal.textColor = Color.white;
         // Concatenating with the empty string turns a null line into empty text, so unset lines
         // draw nothing.
-        GUI.Label(new Rect(5F, 20F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line1), myStyle);
-        GUI.Label(new Rect(5F, 40F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line2), myStyle);
-        GUI.Label(new Rect(5F, 60F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line3), myStyle);
-        GUI.Label(new Rect(5F, 80F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line4), myStyle);
-        GUI.Label(new Rect(5F, 100F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line5), myStyle);
-        GUI.Label(new Rect(5F, 120F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line6), myStyle);
-        GUI.Label(new Rect(5F, 140F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line7), myStyle);
-        GUI.Label(new Rect(5F, 160F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line8), myStyle);
-        GUI.Label(new Rect(5F, 180F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line9), myStyle);
-        GUI.Label(new Rect(5F, 200F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line10), myStyle);
-        GUI.Label(new Rect(5F, 220F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line11), myStyle);
-        GUI.Label(new Rect(5F, 240F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line12), myStyle);
-        GUI.Label(new Rect(5F, 260F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line13), myStyle);
-        GUI.Label(new Rect(5F, 280F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line14), myStyle);
-        GUI.Label(new Rect(5F, 300F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line15), myStyle);
-        GUI.Label(new Rect(5F, 320F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line16), myStyle);
-        GUI.Label(new Rect(5F, 340F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line17), myStyle);
-        GUI.Label(new Rect(5F, 360F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line18), myStyle);
-        GUI.Label(new Rect(5F, 380F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line19), myStyle);
-        GUI.Label(new Rect(5F, 400F, (float)this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line20), myStyle);
+        GUI.Label(new Rect(5F, 20F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line1), myStyle);
+        GUI.Label(new Rect(5F, 40F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line2), myStyle);
+        GUI.Label(new Rect(5F, 60F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line3), myStyle);
+        GUI.Label(new Rect(5F, 80F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line4), myStyle);
+        GUI.Label(new Rect(5F, 100F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line5), myStyle);
+        GUI.Label(new Rect(5F, 120F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line6), myStyle);
+        GUI.Label(new Rect(5F, 140F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line7), myStyle);
+        GUI.Label(new Rect(5F, 160F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line8), myStyle);
+        GUI.Label(new Rect(5F, 180F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line9), myStyle);
+        GUI.Label(new Rect(5F, 200F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line10), myStyle);
+        GUI.Label(new Rect(5F, 220F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line11), myStyle);
+        GUI.Label(new Rect(5F, 240F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line12), myStyle);
+        GUI.Label(new Rect(5F, 260F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line13), myStyle);
+        GUI.Label(new Rect(5F, 280F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line14), myStyle);
+        GUI.Label(new Rect(5F, 300F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line15), myStyle);
+        GUI.Label(new Rect(5F, 320F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line16), myStyle);
+        GUI.Label(new Rect(5F, 340F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line17), myStyle);
+        GUI.Label(new Rect(5F, 360F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line18), myStyle);
+        GUI.Label(new Rect(5F, 380F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line19), myStyle);
+        GUI.Label(new Rect(5F, 400F, this.LenghX, 25F), RuntimeServices.op_Addition(string.Empty, this.Line20), myStyle);
         // This re-applies green on every GUI event while the window is open, so the object stays
         // highlighted even after the pointer leaves it.
         this.GetComponent<Renderer>().material.color = Color.green;
@@ -645,7 +645,7 @@ public class InfoPanel : MonoBehaviour
         this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
         // Unlike the scrolling panel, this close button has a fixed size of 80 by 25 instead of
         // CloseL and Closel.
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80F, 25F), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80F, 25F), "close"))
         {
             this.pointA.position = this.pointApivot.position;
             this.doWindow = false;
@@ -659,47 +659,47 @@ public class InfoPanel : MonoBehaviour
         // Example: at the widest layout, 1200 + 290 = 1490 pixels of content inside a 200 pixel
         // tall view. The scroll position is written back to the field, so it is kept between
         // frames and between openings of the panel.
-        this.scrollPosition = GUI.BeginScrollView(new Rect(0F, 0F, (float)this.LenghXapt, (float)this.HeighYapt), this.scrollPosition, new Rect(0F, 0F, (float)this.scrollsizeX, (float)(this.scrollsizeY + 290)));
+        this.scrollPosition = GUI.BeginScrollView(new Rect(0F, 0F, this.LenghXapt, this.HeighYapt), this.scrollPosition, new Rect(0F, 0F, this.scrollsizeX, this.scrollsizeY + 290));
         // Each line sits at its LineOffset from the band in effect. All labels share the width
         // LenghXwapt, which no band changes, so long lines can run past the visible panel width
         // and are reached by scrolling horizontally.
-        GUI.Label(new Rect(5F, (float)this.LineOffset1, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line1apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset2, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line2apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset3, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line3apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset4, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line4apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset5, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line5apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset6, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line6apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset7, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line7apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset8, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line8apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset9, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line9apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset10, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line10apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset11, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line11apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset12, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line12apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset13, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line13apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset14, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line14apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset15, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line15apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset16, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line16apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset17, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line17apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset18, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line18apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset19, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line19apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset20, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line20apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset21, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line21apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset22, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line22apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset23, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line23apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset24, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line24apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset25, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line25apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset26, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line26apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset27, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line27apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset28, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line28apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset29, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line29apt), this.myStyle);
-        GUI.Label(new Rect(5F, (float)this.LineOffset30, (float)this.LenghXwapt, (float)this.taille), RuntimeServices.op_Addition(string.Empty, this.Line30apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset1, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line1apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset2, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line2apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset3, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line3apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset4, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line4apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset5, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line5apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset6, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line6apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset7, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line7apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset8, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line8apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset9, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line9apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset10, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line10apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset11, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line11apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset12, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line12apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset13, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line13apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset14, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line14apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset15, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line15apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset16, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line16apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset17, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line17apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset18, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line18apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset19, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line19apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset20, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line20apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset21, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line21apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset22, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line22apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset23, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line23apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset24, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line24apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset25, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line25apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset26, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line26apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset27, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line27apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset28, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line28apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset29, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line29apt), this.myStyle);
+        GUI.Label(new Rect(5F, this.LineOffset30, this.LenghXwapt, this.taille), RuntimeServices.op_Addition(string.Empty, this.Line30apt), this.myStyle);
         GUI.EndScrollView();
         // This runs on every OnGUI event while the panel is open, and IMGUI sends several events
         // per frame, so the marker moves several times a frame. With time at its default of 1,
         // Lerp returns pointB's position, so the marker snaps there. Values between 0 and 1 make
         // it ease towards pointB. Lerp clamps its parameter, so values above 1 act like 1.
         this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseXapt, (float)this.CloseYapt, (float)this.CloseL, (float)this.Closel), "close"))
+        if (GUI.Button(new Rect(this.CloseXapt, this.CloseYapt, this.CloseL, this.Closel), "close"))
         {
             // Closing sends the marker back to pointApivot, not to wherever it was before it
             // moved. This must come before doWindowapt is cleared, because once the flag is false

@@ -12,7 +12,7 @@ public class MeshVisibilityToggle : MonoBehaviour
 	{
 		// Looked up every frame, so a missing MeshRenderer throws here even when the key is not
 		// pressed.
-		MeshRenderer myRend = (MeshRenderer)(object)((Component)this).GetComponent(typeof(MeshRenderer));
+		MeshRenderer myRend = (MeshRenderer)(object)this.GetComponent(typeof(MeshRenderer));
 		// Each press of the O key flips the renderer once; holding the key does not repeat.
 		if (Input.GetKeyDown("o"))
 		{

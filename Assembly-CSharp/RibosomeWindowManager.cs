@@ -1410,7 +1410,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         // The six bands cover every width with no overlap: above 1334; 1280 to 1334; 960 to 1279;
         // 481 to 959; exactly 480; below 480. Changing one bound means changing the neighbouring
         // condition as well, or a width will fall into two bands or into none.
-        if ((double)UnityEngine.Screen.width > 1334.0)
+        if (UnityEngine.Screen.width > 1334.0)
         {
             // In this band the label pitch and height are 35 pixels, so 30 lines reach y = 1050.
             // The content height of 1200 leaves room below the last line.
@@ -1469,7 +1469,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         }
         // Both ends are inclusive. 1334 falls here and not in the band above, which begins
         // strictly after 1334.
-        if ((double)UnityEngine.Screen.width >= 1280.0 && (double)UnityEngine.Screen.width <= 1334.0)
+        if (UnityEngine.Screen.width >= 1280.0 && UnityEngine.Screen.width <= 1334.0)
         {
             this.scrollsizeX = 1000;
             this.scrollsizeY = 1000;
@@ -1526,7 +1526,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         }
         // This band leaves LenghXb/HeighYb and CloseX2/CloseY2 in step with the others, but those
         // values do not size any window drawn below.
-        if ((double)UnityEngine.Screen.width >= 960.0 && (double)UnityEngine.Screen.width < 1280.0)
+        if (UnityEngine.Screen.width >= 960.0 && UnityEngine.Screen.width < 1280.0)
         {
             this.taille = 30;
             this.scrollsizeX = 900;
@@ -1581,7 +1581,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         }
         // The close button moves to x = 0 in this band. The pitch drops back to 20 to match the
         // smaller font size of 20.
-        if ((double)UnityEngine.Screen.width > 480.0 && (double)UnityEngine.Screen.width < 960.0)
+        if (UnityEngine.Screen.width > 480.0 && UnityEngine.Screen.width < 960.0)
         {
             this.scrollsizeX = 900;
             this.scrollsizeY = 900;
@@ -1636,7 +1636,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         }
         // Exactly 480 gets its own layout. It differs from the 481 to 959 band mainly in the first
         // window's width and its close-button x.
-        if ((double)UnityEngine.Screen.width == 480.0)
+        if (UnityEngine.Screen.width == 480.0)
         {
             this.scrollsizeX = 900;
             this.scrollsizeY = 900;
@@ -1691,7 +1691,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         }
         // The apt window is only 100 pixels tall here. Its close button at y = 80 with height 30
         // ends at 110, just past the window edge.
-        if ((double)UnityEngine.Screen.width < 480.0)
+        if (UnityEngine.Screen.width < 480.0)
         {
             this.scrollsizeX = 900;
             this.scrollsizeY = 900;
@@ -1745,11 +1745,11 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         }
         // The skin must be assigned before any GUI.Window or GUI.Button call in this pass, because
         // IMGUI uses the current skin when each control is drawn.
-        if ((double)UnityEngine.Screen.width >= 960.0)
+        if (UnityEngine.Screen.width >= 960.0)
         {
             UnityEngine.GUI.skin = this.MenuSkin2;
         }
-        if ((double)UnityEngine.Screen.width < 960.0)
+        if (UnityEngine.Screen.width < 960.0)
         {
             UnityEngine.GUI.skin = this.MenuSkin1;
         }
@@ -1764,119 +1764,119 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         // nothing. Every showPicture flag is set to false wherever it is assigned in this code.
         if (this.showPicture)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.TransCisternaPictureX, (float)this.TransCisternaPictureY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTexture);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TransCisternaPictureX, this.TransCisternaPictureY, this.PicSizeX, this.PicSizeY), this.aTexture);
         }
         if (this.showPicture2)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.TransCisternaPicture2X, (float)this.TransCisternaPicture2Y, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TransCisternaPicture2X, this.TransCisternaPicture2Y, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
         }
         if (this.doWindow)
         {
             // All windows use ID 0. IMGUI identifies windows by ID, so only one of them should be
             // open in a frame. Update keeps it that way.
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindow), this.NameObject);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindow), this.NameObject);
         }
         if (this.showPictureb)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.TransGolgiPictureX, (float)this.TransGolgiPictureY, (float)this.PicSizeXb, (float)this.PicSizeYb), this.aTextureb);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TransGolgiPictureX, this.TransGolgiPictureY, this.PicSizeXb, this.PicSizeYb), this.aTextureb);
         }
         if (this.showPicture2b)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.TransGolgiPicture2X, (float)this.TransGolgiPicture2Y, (float)this.PicSizeX2b, (float)this.PicSizeY2b), this.aTexture2b);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TransGolgiPicture2X, this.TransGolgiPicture2Y, this.PicSizeX2b, this.PicSizeY2b), this.aTexture2b);
         }
         if (this.doWindowb)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowb), this.NameObjectb);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowb), this.NameObjectb);
         }
         if (this.showPicturec)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.MedialCisternaPictureX, (float)this.MedialCisternaPictureY, (float)this.PicSizeXc, (float)this.PicSizeYc), this.aTexturec);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.MedialCisternaPictureX, this.MedialCisternaPictureY, this.PicSizeXc, this.PicSizeYc), this.aTexturec);
         }
         if (this.showPicture2c)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.MedialCisternaPicture2X, (float)this.MedialCisternaPicture2Y, (float)this.PicSizeX2c, (float)this.PicSizeY2c), this.aTexture2c);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.MedialCisternaPicture2X, this.MedialCisternaPicture2Y, this.PicSizeX2c, this.PicSizeY2c), this.aTexture2c);
         }
         if (this.doWindowc)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowc), this.NameObjectc);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowc), this.NameObjectc);
         }
         if (this.showPictured)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CisGolgiPictureX, (float)this.CisGolgiPictureY, (float)this.PicSizeXd, (float)this.PicSizeYd), this.aTextured);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CisGolgiPictureX, this.CisGolgiPictureY, this.PicSizeXd, this.PicSizeYd), this.aTextured);
         }
         if (this.showPicture2d)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CisGolgiPicture2X, (float)this.CisGolgiPicture2Y, (float)this.PicSizeX2d, (float)this.PicSizeY2d), this.aTexture2d);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CisGolgiPicture2X, this.CisGolgiPicture2Y, this.PicSizeX2d, this.PicSizeY2d), this.aTexture2d);
         }
         if (this.doWindowd)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowd), this.NameObjectd);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowd), this.NameObjectd);
         }
         if (this.showPicturee)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CisCisternaPictureX, (float)this.CisCisternaPictureY, (float)this.PicSizeXe, (float)this.PicSizeYe), this.aTexturee);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CisCisternaPictureX, this.CisCisternaPictureY, this.PicSizeXe, this.PicSizeYe), this.aTexturee);
         }
         if (this.showPicture2e)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CisCisternaPicture2X, (float)this.CisCisternaPicture2Y, (float)this.PicSizeX2e, (float)this.PicSizeY2e), this.aTexture2e);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CisCisternaPicture2X, this.CisCisternaPicture2Y, this.PicSizeX2e, this.PicSizeY2e), this.aTexture2e);
         }
         if (this.doWindowe)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowe), this.NameObjecte);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowe), this.NameObjecte);
         }
         if (this.showPicturef)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CristaePictureX, (float)this.CristaePictureY, (float)this.PicSizeXf, (float)this.PicSizeYf), this.aTexturef);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CristaePictureX, this.CristaePictureY, this.PicSizeXf, this.PicSizeYf), this.aTexturef);
         }
         if (this.showPicture2f)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CristaePicture2X, (float)this.CristaePicture2Y, (float)this.PicSizeX2f, (float)this.PicSizeY2f), this.aTexture2f);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CristaePicture2X, this.CristaePicture2Y, this.PicSizeX2f, this.PicSizeY2f), this.aTexture2f);
         }
         if (this.doWindowf)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowf), this.NameObjectf);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowf), this.NameObjectf);
         }
         if (this.showPicturef1)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.MatrixPictureX, (float)this.MatrixPictureY, (float)this.PicSizeXf1, (float)this.PicSizeYf1), this.aTexturef1);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.MatrixPictureX, this.MatrixPictureY, this.PicSizeXf1, this.PicSizeYf1), this.aTexturef1);
         }
         if (this.showPicture2f1)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.MatrixPicture2X, (float)this.MatrixPicture2Y, (float)this.PicSizeX2f1, (float)this.PicSizeY2f1), this.aTexture2f1);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.MatrixPicture2X, this.MatrixPicture2Y, this.PicSizeX2f1, this.PicSizeY2f1), this.aTexture2f1);
         }
         if (this.doWindowf1)
         {
             // This window is placed with the shared centred-left value but sized with the apt
             // dimensions. Its left edge therefore depends on LenghX, not on LenghXapt.
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)centeredLeft, (float)centeredTop, (float)this.LenghXapt, (float)this.HeighYapt), new UnityEngine.GUI.WindowFunction(this.DoWindowf1), this.NameObjectf1);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(centeredLeft, centeredTop, this.LenghXapt, this.HeighYapt), new UnityEngine.GUI.WindowFunction(this.DoWindowf1), this.NameObjectf1);
         }
         if (this.showPictureapt)
         {
             // These apt picture buttons reuse the first window's picture rectangles, but draw the
             // apt textures.
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.TransCisternaPictureX, (float)this.TransCisternaPictureY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTextureapt);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TransCisternaPictureX, this.TransCisternaPictureY, this.PicSizeX, this.PicSizeY), this.aTextureapt);
         }
         if (this.showPicture2apt)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.TransCisternaPicture2X, (float)this.TransCisternaPicture2Y, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2apt);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TransCisternaPicture2X, this.TransCisternaPicture2Y, this.PicSizeX2, this.PicSizeY2), this.aTexture2apt);
         }
         if (this.doWindowapt)
         {
             // The apt window is centred on both axes using its own size. For example, on a 1366 by
             // 768 screen with LenghXapt 1010 and HeighYapt 700, it is placed at (178, 34).
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)((UnityEngine.Screen.width - this.LenghXapt) / 2), (float)((UnityEngine.Screen.height - this.HeighYapt) / 2), (float)this.LenghXapt, (float)this.HeighYapt), new UnityEngine.GUI.WindowFunction(this.DoWindowapt), this.NameObjectapt);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect((UnityEngine.Screen.width - this.LenghXapt) / 2, (UnityEngine.Screen.height - this.HeighYapt) / 2, this.LenghXapt, this.HeighYapt), new UnityEngine.GUI.WindowFunction(this.DoWindowapt), this.NameObjectapt);
         }
         if (this.showPicturef12)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.InterspacePictureX, (float)this.InterspacePictureY, (float)this.PicSizeXf12, (float)this.PicSizeYf12), this.aTexturef12);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.InterspacePictureX, this.InterspacePictureY, this.PicSizeXf12, this.PicSizeYf12), this.aTexturef12);
         }
         if (this.showPicture2f12)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.InterspacePicture2X, (float)this.InterspacePicture2Y, (float)this.PicSizeX2f12, (float)this.PicSizeY2f12), this.aTexture2f12);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.InterspacePicture2X, this.InterspacePicture2Y, this.PicSizeX2f12, this.PicSizeY2f12), this.aTexture2f12);
         }
         if (this.doWindowf12)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)centeredTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowf12), this.NameObjectf12);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, centeredTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowf12), this.NameObjectf12);
         }
     }
 
@@ -1889,28 +1889,28 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     {
         // The view rectangle is the window size and the content rectangle is scrollsizeX by
         // scrollsizeY. Scroll bars appear when the content is larger than the view.
-        this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
+        this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
         // Prefixing with "" makes a null line draw as empty text rather than as a missing label.
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY1, (float)this.LenghX, (float)this.taille), "" + this.Line1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY2, (float)this.LenghX, (float)this.taille), "" + this.Line2, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY3, (float)this.LenghX, (float)this.taille), "" + this.Line3, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY4, (float)this.LenghX, (float)this.taille), "" + this.Line4, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY5, (float)this.LenghX, (float)this.taille), "" + this.Line5, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY6, (float)this.LenghX, (float)this.taille), "" + this.Line6, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY7, (float)this.LenghX, (float)this.taille), "" + this.Line7, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY8, (float)this.LenghX, (float)this.taille), "" + this.Line8, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY9, (float)this.LenghX, (float)this.taille), "" + this.Line9, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY10, (float)this.LenghX, (float)this.taille), "" + this.Line10, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY11, (float)this.LenghX, (float)this.taille), "" + this.Line11, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY12, (float)this.LenghX, (float)this.taille), "" + this.Line12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY13, (float)this.LenghX, (float)this.taille), "" + this.Line13, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY14, (float)this.LenghX, (float)this.taille), "" + this.Line14, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY15, (float)this.LenghX, (float)this.taille), "" + this.Line15, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY16, (float)this.LenghX, (float)this.taille), "" + this.Line16, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY17, (float)this.LenghX, (float)this.taille), "" + this.Line17, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY18, (float)this.LenghX, (float)this.taille), "" + this.Line18, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY19, (float)this.LenghX, (float)this.taille), "" + this.Line19, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY20, (float)this.LenghX, (float)this.taille), "" + this.Line20, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY1, this.LenghX, this.taille), "" + this.Line1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY2, this.LenghX, this.taille), "" + this.Line2, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY3, this.LenghX, this.taille), "" + this.Line3, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY4, this.LenghX, this.taille), "" + this.Line4, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY5, this.LenghX, this.taille), "" + this.Line5, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY6, this.LenghX, this.taille), "" + this.Line6, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY7, this.LenghX, this.taille), "" + this.Line7, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY8, this.LenghX, this.taille), "" + this.Line8, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY9, this.LenghX, this.taille), "" + this.Line9, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY10, this.LenghX, this.taille), "" + this.Line10, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY11, this.LenghX, this.taille), "" + this.Line11, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY12, this.LenghX, this.taille), "" + this.Line12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY13, this.LenghX, this.taille), "" + this.Line13, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY14, this.LenghX, this.taille), "" + this.Line14, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY15, this.LenghX, this.taille), "" + this.Line15, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY16, this.LenghX, this.taille), "" + this.Line16, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY17, this.LenghX, this.taille), "" + this.Line17, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY18, this.LenghX, this.taille), "" + this.Line18, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY19, this.LenghX, this.taille), "" + this.Line19, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY20, this.LenghX, this.taille), "" + this.Line20, this.myStyle);
         // EndScrollView must pair with BeginScrollView before any other control is drawn outside
         // it. Otherwise the IMGUI clip stack is left unbalanced.
         UnityEngine.GUI.EndScrollView();
@@ -1919,7 +1919,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
         // The close button is always 80 by 25, whatever the band. Only its position follows
         // CloseX/CloseY.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             // The marker goes back to its rest point before the flag is cleared. If it did not,
             // the marker would stay at pointB after the window disappears.
@@ -1934,30 +1934,30 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowb(int windowID)
     {
-        this.scrollPosition2 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition2, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY1, (float)this.LenghX, (float)this.taille), "" + this.Line1b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY2, (float)this.LenghX, (float)this.taille), "" + this.Line2b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY3, (float)this.LenghX, (float)this.taille), "" + this.Line3b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY4, (float)this.LenghX, (float)this.taille), "" + this.Line4b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY5, (float)this.LenghX, (float)this.taille), "" + this.Line5b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY6, (float)this.LenghX, (float)this.taille), "" + this.Line6b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY7, (float)this.LenghX, (float)this.taille), "" + this.Line7b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY8, (float)this.LenghX, (float)this.taille), "" + this.Line8b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY9, (float)this.LenghX, (float)this.taille), "" + this.Line9b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY10, (float)this.LenghX, (float)this.taille), "" + this.Line10b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY11, (float)this.LenghX, (float)this.taille), "" + this.Line11b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY12, (float)this.LenghX, (float)this.taille), "" + this.Line12b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY13, (float)this.LenghX, (float)this.taille), "" + this.Line13b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY14, (float)this.LenghX, (float)this.taille), "" + this.Line14b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY15, (float)this.LenghX, (float)this.taille), "" + this.Line15b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY16, (float)this.LenghX, (float)this.taille), "" + this.Line16b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY17, (float)this.LenghX, (float)this.taille), "" + this.Line17b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY18, (float)this.LenghX, (float)this.taille), "" + this.Line18b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY19, (float)this.LenghX, (float)this.taille), "" + this.Line19b, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY20, (float)this.LenghX, (float)this.taille), "" + this.Line20b, this.myStyle);
+        this.scrollPosition2 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition2, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY1, this.LenghX, this.taille), "" + this.Line1b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY2, this.LenghX, this.taille), "" + this.Line2b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY3, this.LenghX, this.taille), "" + this.Line3b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY4, this.LenghX, this.taille), "" + this.Line4b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY5, this.LenghX, this.taille), "" + this.Line5b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY6, this.LenghX, this.taille), "" + this.Line6b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY7, this.LenghX, this.taille), "" + this.Line7b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY8, this.LenghX, this.taille), "" + this.Line8b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY9, this.LenghX, this.taille), "" + this.Line9b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY10, this.LenghX, this.taille), "" + this.Line10b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY11, this.LenghX, this.taille), "" + this.Line11b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY12, this.LenghX, this.taille), "" + this.Line12b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY13, this.LenghX, this.taille), "" + this.Line13b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY14, this.LenghX, this.taille), "" + this.Line14b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY15, this.LenghX, this.taille), "" + this.Line15b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY16, this.LenghX, this.taille), "" + this.Line16b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY17, this.LenghX, this.taille), "" + this.Line17b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY18, this.LenghX, this.taille), "" + this.Line18b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY19, this.LenghX, this.taille), "" + this.Line19b, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY20, this.LenghX, this.taille), "" + this.Line20b, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA.position = this.pointApivot.position;
             this.doWindowb = false;
@@ -1970,30 +1970,30 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowc(int windowID)
     {
-        this.scrollPosition3 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition3, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY1, (float)this.LenghX, (float)this.taille), "" + this.Line1c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY2, (float)this.LenghX, (float)this.taille), "" + this.Line2c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY3, (float)this.LenghX, (float)this.taille), "" + this.Line3c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY4, (float)this.LenghX, (float)this.taille), "" + this.Line4c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY5, (float)this.LenghX, (float)this.taille), "" + this.Line5c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY6, (float)this.LenghX, (float)this.taille), "" + this.Line6c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY7, (float)this.LenghX, (float)this.taille), "" + this.Line7c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY8, (float)this.LenghX, (float)this.taille), "" + this.Line8c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY9, (float)this.LenghX, (float)this.taille), "" + this.Line9c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY10, (float)this.LenghX, (float)this.taille), "" + this.Line10c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY11, (float)this.LenghX, (float)this.taille), "" + this.Line11c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY12, (float)this.LenghX, (float)this.taille), "" + this.Line12c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY13, (float)this.LenghX, (float)this.taille), "" + this.Line13c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY14, (float)this.LenghX, (float)this.taille), "" + this.Line14c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY15, (float)this.LenghX, (float)this.taille), "" + this.Line15c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY16, (float)this.LenghX, (float)this.taille), "" + this.Line16c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY17, (float)this.LenghX, (float)this.taille), "" + this.Line17c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY18, (float)this.LenghX, (float)this.taille), "" + this.Line18c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY19, (float)this.LenghX, (float)this.taille), "" + this.Line19c, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY20, (float)this.LenghX, (float)this.taille), "" + this.Line20c, this.myStyle);
+        this.scrollPosition3 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition3, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY1, this.LenghX, this.taille), "" + this.Line1c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY2, this.LenghX, this.taille), "" + this.Line2c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY3, this.LenghX, this.taille), "" + this.Line3c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY4, this.LenghX, this.taille), "" + this.Line4c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY5, this.LenghX, this.taille), "" + this.Line5c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY6, this.LenghX, this.taille), "" + this.Line6c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY7, this.LenghX, this.taille), "" + this.Line7c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY8, this.LenghX, this.taille), "" + this.Line8c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY9, this.LenghX, this.taille), "" + this.Line9c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY10, this.LenghX, this.taille), "" + this.Line10c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY11, this.LenghX, this.taille), "" + this.Line11c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY12, this.LenghX, this.taille), "" + this.Line12c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY13, this.LenghX, this.taille), "" + this.Line13c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY14, this.LenghX, this.taille), "" + this.Line14c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY15, this.LenghX, this.taille), "" + this.Line15c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY16, this.LenghX, this.taille), "" + this.Line16c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY17, this.LenghX, this.taille), "" + this.Line17c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY18, this.LenghX, this.taille), "" + this.Line18c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY19, this.LenghX, this.taille), "" + this.Line19c, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY20, this.LenghX, this.taille), "" + this.Line20c, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA.position = this.pointApivot.position;
             this.doWindowc = false;
@@ -2006,30 +2006,30 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowd(int windowID)
     {
-        this.scrollPosition4 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition4, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY1, (float)this.LenghX, (float)this.taille), "" + this.Line1d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY2, (float)this.LenghX, (float)this.taille), "" + this.Line2d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY3, (float)this.LenghX, (float)this.taille), "" + this.Line3d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY4, (float)this.LenghX, (float)this.taille), "" + this.Line4d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY5, (float)this.LenghX, (float)this.taille), "" + this.Line5d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY6, (float)this.LenghX, (float)this.taille), "" + this.Line6d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY7, (float)this.LenghX, (float)this.taille), "" + this.Line7d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY8, (float)this.LenghX, (float)this.taille), "" + this.Line8d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY9, (float)this.LenghX, (float)this.taille), "" + this.Line9d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY10, (float)this.LenghX, (float)this.taille), "" + this.Line10d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY11, (float)this.LenghX, (float)this.taille), "" + this.Line11d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY12, (float)this.LenghX, (float)this.taille), "" + this.Line12d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY13, (float)this.LenghX, (float)this.taille), "" + this.Line13d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY14, (float)this.LenghX, (float)this.taille), "" + this.Line14d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY15, (float)this.LenghX, (float)this.taille), "" + this.Line15d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY16, (float)this.LenghX, (float)this.taille), "" + this.Line16d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY17, (float)this.LenghX, (float)this.taille), "" + this.Line17d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY18, (float)this.LenghX, (float)this.taille), "" + this.Line18d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY19, (float)this.LenghX, (float)this.taille), "" + this.Line19d, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY20, (float)this.LenghX, (float)this.taille), "" + this.Line20d, this.myStyle);
+        this.scrollPosition4 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition4, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY1, this.LenghX, this.taille), "" + this.Line1d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY2, this.LenghX, this.taille), "" + this.Line2d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY3, this.LenghX, this.taille), "" + this.Line3d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY4, this.LenghX, this.taille), "" + this.Line4d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY5, this.LenghX, this.taille), "" + this.Line5d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY6, this.LenghX, this.taille), "" + this.Line6d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY7, this.LenghX, this.taille), "" + this.Line7d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY8, this.LenghX, this.taille), "" + this.Line8d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY9, this.LenghX, this.taille), "" + this.Line9d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY10, this.LenghX, this.taille), "" + this.Line10d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY11, this.LenghX, this.taille), "" + this.Line11d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY12, this.LenghX, this.taille), "" + this.Line12d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY13, this.LenghX, this.taille), "" + this.Line13d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY14, this.LenghX, this.taille), "" + this.Line14d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY15, this.LenghX, this.taille), "" + this.Line15d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY16, this.LenghX, this.taille), "" + this.Line16d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY17, this.LenghX, this.taille), "" + this.Line17d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY18, this.LenghX, this.taille), "" + this.Line18d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY19, this.LenghX, this.taille), "" + this.Line19d, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY20, this.LenghX, this.taille), "" + this.Line20d, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA.position = this.pointApivot.position;
             this.doWindowd = false;
@@ -2042,30 +2042,30 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowe(int windowID)
     {
-        this.scrollPosition5 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition5, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY1, (float)this.LenghX, (float)this.taille), "" + this.Line1e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY2, (float)this.LenghX, (float)this.taille), "" + this.Line2e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY3, (float)this.LenghX, (float)this.taille), "" + this.Line3e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY4, (float)this.LenghX, (float)this.taille), "" + this.Line4e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY5, (float)this.LenghX, (float)this.taille), "" + this.Line5e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY6, (float)this.LenghX, (float)this.taille), "" + this.Line6e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY7, (float)this.LenghX, (float)this.taille), "" + this.Line7e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY8, (float)this.LenghX, (float)this.taille), "" + this.Line8e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY9, (float)this.LenghX, (float)this.taille), "" + this.Line9e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY10, (float)this.LenghX, (float)this.taille), "" + this.Line10e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY11, (float)this.LenghX, (float)this.taille), "" + this.Line11e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY12, (float)this.LenghX, (float)this.taille), "" + this.Line12e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY13, (float)this.LenghX, (float)this.taille), "" + this.Line13e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY14, (float)this.LenghX, (float)this.taille), "" + this.Line14e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY15, (float)this.LenghX, (float)this.taille), "" + this.Line15e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY16, (float)this.LenghX, (float)this.taille), "" + this.Line16e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY17, (float)this.LenghX, (float)this.taille), "" + this.Line17e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY18, (float)this.LenghX, (float)this.taille), "" + this.Line18e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY19, (float)this.LenghX, (float)this.taille), "" + this.Line19e, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY20, (float)this.LenghX, (float)this.taille), "" + this.Line20e, this.myStyle);
+        this.scrollPosition5 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition5, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY1, this.LenghX, this.taille), "" + this.Line1e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY2, this.LenghX, this.taille), "" + this.Line2e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY3, this.LenghX, this.taille), "" + this.Line3e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY4, this.LenghX, this.taille), "" + this.Line4e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY5, this.LenghX, this.taille), "" + this.Line5e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY6, this.LenghX, this.taille), "" + this.Line6e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY7, this.LenghX, this.taille), "" + this.Line7e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY8, this.LenghX, this.taille), "" + this.Line8e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY9, this.LenghX, this.taille), "" + this.Line9e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY10, this.LenghX, this.taille), "" + this.Line10e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY11, this.LenghX, this.taille), "" + this.Line11e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY12, this.LenghX, this.taille), "" + this.Line12e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY13, this.LenghX, this.taille), "" + this.Line13e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY14, this.LenghX, this.taille), "" + this.Line14e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY15, this.LenghX, this.taille), "" + this.Line15e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY16, this.LenghX, this.taille), "" + this.Line16e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY17, this.LenghX, this.taille), "" + this.Line17e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY18, this.LenghX, this.taille), "" + this.Line18e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY19, this.LenghX, this.taille), "" + this.Line19e, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY20, this.LenghX, this.taille), "" + this.Line20e, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA.position = this.pointApivot.position;
             this.doWindowe = false;
@@ -2079,30 +2079,30 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowf(int windowID)
     {
-        this.scrollPosition6 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition6, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghX, 25f), "" + this.Line1f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghX, 25f), "" + this.Line2f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghX, 25f), "" + this.Line3f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghX, 25f), "" + this.Line4f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghX, 25f), "" + this.Line5f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghX, 25f), "" + this.Line6f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghX, 25f), "" + this.Line7f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghX, 25f), "" + this.Line8f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghX, 25f), "" + this.Line9f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghX, 25f), "" + this.Line10f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghX, 25f), "" + this.Line11f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghX, 25f), "" + this.Line12f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghX, 25f), "" + this.Line13f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghX, 25f), "" + this.Line14f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghX, 25f), "" + this.Line15f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghX, 25f), "" + this.Line16f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghX, 25f), "" + this.Line17f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghX, 25f), "" + this.Line18f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghX, 25f), "" + this.Line19f, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghX, 25f), "" + this.Line20f, this.myStyle);
+        this.scrollPosition6 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition6, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghX, 25f), "" + this.Line1f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghX, 25f), "" + this.Line2f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghX, 25f), "" + this.Line3f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghX, 25f), "" + this.Line4f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghX, 25f), "" + this.Line5f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghX, 25f), "" + this.Line6f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghX, 25f), "" + this.Line7f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghX, 25f), "" + this.Line8f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghX, 25f), "" + this.Line9f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghX, 25f), "" + this.Line10f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghX, 25f), "" + this.Line11f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghX, 25f), "" + this.Line12f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghX, 25f), "" + this.Line13f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghX, 25f), "" + this.Line14f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghX, 25f), "" + this.Line15f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghX, 25f), "" + this.Line16f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghX, 25f), "" + this.Line17f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghX, 25f), "" + this.Line18f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghX, 25f), "" + this.Line19f, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghX, 25f), "" + this.Line20f, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA.position = this.pointApivot.position;
             this.doWindowf = false;
@@ -2117,27 +2117,27 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     {
         // The scroll view uses LenghX/HeighY while the window is sized LenghXapt/HeighYapt. The
         // scrollable part can therefore be smaller or larger than the window.
-        this.scrollPosition7 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition7, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXapt, 25f), "" + this.Line1f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXapt, 25f), "" + this.Line2f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXapt, 25f), "" + this.Line3f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXapt, 25f), "" + this.Line4f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXapt, 25f), "" + this.Line5f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXapt, 25f), "" + this.Line6f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXapt, 25f), "" + this.Line7f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXapt, 25f), "" + this.Line8f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXapt, 25f), "" + this.Line9f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXapt, 25f), "" + this.Line10f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXapt, 25f), "" + this.Line11f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXapt, 25f), "" + this.Line12f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXapt, 25f), "" + this.Line13f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXapt, 25f), "" + this.Line14f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXapt, 25f), "" + this.Line15f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXapt, 25f), "" + this.Line16f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXapt, 25f), "" + this.Line17f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXapt, 25f), "" + this.Line18f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXapt, 25f), "" + this.Line19f1, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXapt, 25f), "" + this.Line20f1, this.myStyle);
+        this.scrollPosition7 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition7, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXapt, 25f), "" + this.Line1f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXapt, 25f), "" + this.Line2f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXapt, 25f), "" + this.Line3f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXapt, 25f), "" + this.Line4f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXapt, 25f), "" + this.Line5f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXapt, 25f), "" + this.Line6f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXapt, 25f), "" + this.Line7f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXapt, 25f), "" + this.Line8f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXapt, 25f), "" + this.Line9f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXapt, 25f), "" + this.Line10f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXapt, 25f), "" + this.Line11f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXapt, 25f), "" + this.Line12f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXapt, 25f), "" + this.Line13f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXapt, 25f), "" + this.Line14f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXapt, 25f), "" + this.Line15f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXapt, 25f), "" + this.Line16f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXapt, 25f), "" + this.Line17f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXapt, 25f), "" + this.Line18f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXapt, 25f), "" + this.Line19f1, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXapt, 25f), "" + this.Line20f1, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         // The search runs on every GUI event while the window is open. Each tagged object must
         // have a Renderer, or GetComponent returns null and setting enabled throws.
@@ -2148,7 +2148,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
             arrowsToShow[index].GetComponent<UnityEngine.Renderer>().enabled = true;
         }
         this.pointA1.position = UnityEngine.Vector3.Lerp(this.pointA1.position, this.pointB1.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXapt, (float)this.CloseYapt, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXapt, this.CloseYapt, 80f, 25f), "close"))
         {
             // The search is repeated on close, so the arrows are hidden based on the objects
             // tagged at that moment.
@@ -2173,41 +2173,41 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         // The content is 290 pixels taller than the shared scrollsizeY, to make room for lines 21
         // to 30. For example, with 35-pixel lines, line 30 at y = 1050 plus its 35-pixel height
         // ends at 1085, within 1490.
-        this.scrollPosition8 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghXapt, (float)this.HeighYapt), this.scrollPosition8, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)(this.scrollsizeY + 290)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY1, (float)this.LenghXwapt, (float)this.taille), "" + this.Line1apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY2, (float)this.LenghXwapt, (float)this.taille), "" + this.Line2apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY3, (float)this.LenghXwapt, (float)this.taille), "" + this.Line3apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY4, (float)this.LenghXwapt, (float)this.taille), "" + this.Line4apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY5, (float)this.LenghXwapt, (float)this.taille), "" + this.Line5apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY6, (float)this.LenghXwapt, (float)this.taille), "" + this.Line6apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY7, (float)this.LenghXwapt, (float)this.taille), "" + this.Line7apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY8, (float)this.LenghXwapt, (float)this.taille), "" + this.Line8apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY9, (float)this.LenghXwapt, (float)this.taille), "" + this.Line9apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY10, (float)this.LenghXwapt, (float)this.taille), "" + this.Line10apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY11, (float)this.LenghXwapt, (float)this.taille), "" + this.Line11apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY12, (float)this.LenghXwapt, (float)this.taille), "" + this.Line12apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY13, (float)this.LenghXwapt, (float)this.taille), "" + this.Line13apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY14, (float)this.LenghXwapt, (float)this.taille), "" + this.Line14apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY15, (float)this.LenghXwapt, (float)this.taille), "" + this.Line15apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY16, (float)this.LenghXwapt, (float)this.taille), "" + this.Line16apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY17, (float)this.LenghXwapt, (float)this.taille), "" + this.Line17apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY18, (float)this.LenghXwapt, (float)this.taille), "" + this.Line18apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY19, (float)this.LenghXwapt, (float)this.taille), "" + this.Line19apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY20, (float)this.LenghXwapt, (float)this.taille), "" + this.Line20apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY21, (float)this.LenghXwapt, (float)this.taille), "" + this.Line21apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY22, (float)this.LenghXwapt, (float)this.taille), "" + this.Line22apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY23, (float)this.LenghXwapt, (float)this.taille), "" + this.Line23apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY24, (float)this.LenghXwapt, (float)this.taille), "" + this.Line24apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY25, (float)this.LenghXwapt, (float)this.taille), "" + this.Line25apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY26, (float)this.LenghXwapt, (float)this.taille), "" + this.Line26apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY27, (float)this.LenghXwapt, (float)this.taille), "" + this.Line27apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY28, (float)this.LenghXwapt, (float)this.taille), "" + this.Line28apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY29, (float)this.LenghXwapt, (float)this.taille), "" + this.Line29apt, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LineY30, (float)this.LenghXwapt, (float)this.taille), "" + this.Line30apt, this.myStyle);
+        this.scrollPosition8 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghXapt, this.HeighYapt), this.scrollPosition8, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY + 290));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY1, this.LenghXwapt, this.taille), "" + this.Line1apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY2, this.LenghXwapt, this.taille), "" + this.Line2apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY3, this.LenghXwapt, this.taille), "" + this.Line3apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY4, this.LenghXwapt, this.taille), "" + this.Line4apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY5, this.LenghXwapt, this.taille), "" + this.Line5apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY6, this.LenghXwapt, this.taille), "" + this.Line6apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY7, this.LenghXwapt, this.taille), "" + this.Line7apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY8, this.LenghXwapt, this.taille), "" + this.Line8apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY9, this.LenghXwapt, this.taille), "" + this.Line9apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY10, this.LenghXwapt, this.taille), "" + this.Line10apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY11, this.LenghXwapt, this.taille), "" + this.Line11apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY12, this.LenghXwapt, this.taille), "" + this.Line12apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY13, this.LenghXwapt, this.taille), "" + this.Line13apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY14, this.LenghXwapt, this.taille), "" + this.Line14apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY15, this.LenghXwapt, this.taille), "" + this.Line15apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY16, this.LenghXwapt, this.taille), "" + this.Line16apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY17, this.LenghXwapt, this.taille), "" + this.Line17apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY18, this.LenghXwapt, this.taille), "" + this.Line18apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY19, this.LenghXwapt, this.taille), "" + this.Line19apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY20, this.LenghXwapt, this.taille), "" + this.Line20apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY21, this.LenghXwapt, this.taille), "" + this.Line21apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY22, this.LenghXwapt, this.taille), "" + this.Line22apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY23, this.LenghXwapt, this.taille), "" + this.Line23apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY24, this.LenghXwapt, this.taille), "" + this.Line24apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY25, this.LenghXwapt, this.taille), "" + this.Line25apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY26, this.LenghXwapt, this.taille), "" + this.Line26apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY27, this.LenghXwapt, this.taille), "" + this.Line27apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY28, this.LenghXwapt, this.taille), "" + this.Line28apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY29, this.LenghXwapt, this.taille), "" + this.Line29apt, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LineY30, this.LenghXwapt, this.taille), "" + this.Line30apt, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA1.position = UnityEngine.Vector3.Lerp(this.pointA1.position, this.pointB1.position, this.time);
         // This is the only close button whose size changes with the screen band.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXapt, (float)this.CloseYapt, (float)this.CloseL, (float)this.Closel), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXapt, this.CloseYapt, this.CloseL, this.Closel), "close"))
         {
             this.pointA1.position = this.pointA1pivot.position;
             this.doWindowapt = false;
@@ -2220,27 +2220,27 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowf12(int windowID)
     {
-        this.scrollPosition9 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition9, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghX, 25f), "" + this.Line1f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghX, 25f), "" + this.Line2f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghX, 25f), "" + this.Line3f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghX, 25f), "" + this.Line4f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghX, 25f), "" + this.Line5f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghX, 25f), "" + this.Line6f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghX, 25f), "" + this.Line7f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghX, 25f), "" + this.Line8f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghX, 25f), "" + this.Line9f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghX, 25f), "" + this.Line10f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghX, 25f), "" + this.Line11f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghX, 25f), "" + this.Line12f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghX, 25f), "" + this.Line13f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghX, 25f), "" + this.Line14f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghX, 25f), "" + this.Line15f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghX, 25f), "" + this.Line16f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghX, 25f), "" + this.Line17f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghX, 25f), "" + this.Line18f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghX, 25f), "" + this.Line19f12, this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghX, 25f), "" + this.Line20f12, this.myStyle);
+        this.scrollPosition9 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition9, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghX, 25f), "" + this.Line1f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghX, 25f), "" + this.Line2f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghX, 25f), "" + this.Line3f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghX, 25f), "" + this.Line4f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghX, 25f), "" + this.Line5f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghX, 25f), "" + this.Line6f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghX, 25f), "" + this.Line7f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghX, 25f), "" + this.Line8f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghX, 25f), "" + this.Line9f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghX, 25f), "" + this.Line10f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghX, 25f), "" + this.Line11f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghX, 25f), "" + this.Line12f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghX, 25f), "" + this.Line13f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghX, 25f), "" + this.Line14f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghX, 25f), "" + this.Line15f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghX, 25f), "" + this.Line16f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghX, 25f), "" + this.Line17f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghX, 25f), "" + this.Line18f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghX, 25f), "" + this.Line19f12, this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghX, 25f), "" + this.Line20f12, this.myStyle);
         UnityEngine.GUI.EndScrollView();
         // As in DoWindowf1, every object with this tag needs a Renderer component. The lookup runs
         // on every GUI event while the window is open.
@@ -2251,7 +2251,7 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
             arrowsToShow[index].GetComponent<UnityEngine.Renderer>().enabled = true;
         }
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             // The arrows are hidden before the flag is cleared. Once the flag is false this
             // function stops running, so no later pass would hide them.

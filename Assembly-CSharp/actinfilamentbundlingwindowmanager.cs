@@ -930,7 +930,7 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
                 }
                 // This runs for any hit on layer 9, even when the name matched none of the checks
                 // above, so clicking any layer-9 object shows all three filament groups again.
-                UnityEngine.GameObject[] objects = ((UnityEngine.GameObject[])UnityEngine.GameObject.FindGameObjectsWithTag("intermediatefilament"));
+                UnityEngine.GameObject[] objects = UnityEngine.GameObject.FindGameObjectsWithTag("intermediatefilament");
                 int i = 0;
                 UnityEngine.GameObject[] ItemArray = objects;
                 // The count is read once before the loop. Objects tagged after this call are not
@@ -944,7 +944,7 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
                 }
                 // Same as above for the "actine" tag; the spelling must match the tag defined in
                 // the project exactly.
-                UnityEngine.GameObject[] objects2 = ((UnityEngine.GameObject[])UnityEngine.GameObject.FindGameObjectsWithTag("actine"));
+                UnityEngine.GameObject[] objects2 = UnityEngine.GameObject.FindGameObjectsWithTag("actine");
                 int ix = 0;
                 UnityEngine.GameObject[] ItemArray2 = objects2;
                 for (int count2 = ItemArray2.Length; ix < count2; ix = ix + 1)
@@ -952,7 +952,7 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
                     ItemArray2[ix].GetComponent<UnityEngine.Renderer>().enabled = true;
                 }
                 // Same as above for the "microtubule" tag.
-                UnityEngine.GameObject[] objects3 = ((UnityEngine.GameObject[])UnityEngine.GameObject.FindGameObjectsWithTag("microtubule"));
+                UnityEngine.GameObject[] objects3 = UnityEngine.GameObject.FindGameObjectsWithTag("microtubule");
                 int iz = 0;
                 UnityEngine.GameObject[] ItemArray3 = objects3;
                 for (int count3 = ItemArray3.Length; iz < count3; iz = iz + 1)
@@ -1682,11 +1682,11 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
         // Nothing in this class sets a showPicture flag to true; they are only ever cleared.
         if (this.showPicture)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.FilaminPicX), ((float)this.FilaminPicY), ((float)this.PicSizeX), ((float)this.PicSizeY)), this.aTexture);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.FilaminPicX, this.FilaminPicY, this.PicSizeX, this.PicSizeY), this.aTexture);
         }
         if (this.showPicture2)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.FilaminPic2X), ((float)this.FilaminPic2Y), ((float)this.PicSizeX2), ((float)this.PicSizeY2)), this.aTexture2);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.FilaminPic2X, this.FilaminPic2Y, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
         }
         // A picture block is drawn before its window, and IMGUI windows are drawn above ordinary
         // controls, so an open window covers any picture that overlaps it.
@@ -1694,93 +1694,93 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
         {
             // Every window uses id 0 and the same rectangle. Only one of them should be on at a
             // time, and Update clears the others on each click.
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindow, this.NameObject);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindow, this.NameObject);
         }
         if (this.showPictureb)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.FimbrinPicX), ((float)this.FimbrinPicY), ((float)this.PicSizeXb), ((float)this.PicSizeYb)), this.aTextureb);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.FimbrinPicX, this.FimbrinPicY, this.PicSizeXb, this.PicSizeYb), this.aTextureb);
         }
         if (this.showPicture2b)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.FimbrinPic2X), ((float)this.FimbrinPic2Y), ((float)this.PicSizeX2b), ((float)this.PicSizeY2b)), this.aTexture2b);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.FimbrinPic2X, this.FimbrinPic2Y, this.PicSizeX2b, this.PicSizeY2b), this.aTexture2b);
         }
         if (this.doWindowb)
         {
             // The fimbrin window uses LenghX and HeighY like all the others, so LenghXb and
             // HeighYb do not change its size.
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowb, this.NameObjectb);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowb, this.NameObjectb);
         }
         if (this.showPicturec)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.SpectrinPicX), ((float)this.SpectrinPicY), ((float)this.PicSizeXc), ((float)this.PicSizeYc)), this.aTexturec);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.SpectrinPicX, this.SpectrinPicY, this.PicSizeXc, this.PicSizeYc), this.aTexturec);
         }
         if (this.showPicture2c)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.SpectrinPic2X), ((float)this.SpectrinPic2Y), ((float)this.PicSizeX2c), ((float)this.PicSizeY2c)), this.aTexture2c);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.SpectrinPic2X, this.SpectrinPic2Y, this.PicSizeX2c, this.PicSizeY2c), this.aTexture2c);
         }
         if (this.doWindowc)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowc, this.NameObjectc);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowc, this.NameObjectc);
         }
         if (this.showPictured)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.ErmPicX), ((float)this.ErmPicY), ((float)this.PicSizeXd), ((float)this.PicSizeYd)), this.aTextured);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.ErmPicX, this.ErmPicY, this.PicSizeXd, this.PicSizeYd), this.aTextured);
         }
         if (this.showPicture2d)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.ErmPic2X), ((float)this.ErmPic2Y), ((float)this.PicSizeX2d), ((float)this.PicSizeY2d)), this.aTexture2d);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.ErmPic2X, this.ErmPic2Y, this.PicSizeX2d, this.PicSizeY2d), this.aTexture2d);
         }
         if (this.doWindowd)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowd, this.NameObjectd);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowd, this.NameObjectd);
         }
         if (this.showPicturee)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.AlphaActininPicX), ((float)this.AlphaActininPicY), ((float)this.PicSizeXe), ((float)this.PicSizeYe)), this.aTexturee);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.AlphaActininPicX, this.AlphaActininPicY, this.PicSizeXe, this.PicSizeYe), this.aTexturee);
         }
         if (this.showPicture2e)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.AlphaActininPic2X), ((float)this.AlphaActininPic2Y), ((float)this.PicSizeX2e), ((float)this.PicSizeY2e)), this.aTexture2e);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.AlphaActininPic2X, this.AlphaActininPic2Y, this.PicSizeX2e, this.PicSizeY2e), this.aTexture2e);
         }
         if (this.doWindowe)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowe, this.NameObjecte);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowe, this.NameObjecte);
         }
         if (this.showPicturef)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.GelsolinPicX), ((float)this.GelsolinPicY), ((float)this.PicSizeXf), ((float)this.PicSizeYf)), this.aTexturef);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.GelsolinPicX, this.GelsolinPicY, this.PicSizeXf, this.PicSizeYf), this.aTexturef);
         }
         if (this.showPicture2f)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.GelsolinPic2X), ((float)this.GelsolinPic2Y), ((float)this.PicSizeX2f), ((float)this.PicSizeY2f)), this.aTexture2f);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.GelsolinPic2X, this.GelsolinPic2Y, this.PicSizeX2f, this.PicSizeY2f), this.aTexture2f);
         }
         if (this.doWindowf)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowf, this.NameObjectf);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowf, this.NameObjectf);
         }
         if (this.showPicturef1)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.TropomyosinPicX), ((float)this.TropomyosinPicY), ((float)this.PicSizeXf1), ((float)this.PicSizeYf1)), this.aTexturef1);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TropomyosinPicX, this.TropomyosinPicY, this.PicSizeXf1, this.PicSizeYf1), this.aTexturef1);
         }
         if (this.showPicture2f1)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.TropomyosinPic2X), ((float)this.TropomyosinPic2Y), ((float)this.PicSizeX2f1), ((float)this.PicSizeY2f1)), this.aTexture2f1);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.TropomyosinPic2X, this.TropomyosinPic2Y, this.PicSizeX2f1, this.PicSizeY2f1), this.aTexture2f1);
         }
         if (this.doWindowf1)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowf1, this.NameObjectf1);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowf1, this.NameObjectf1);
         }
         if (this.showPicturef12)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CappingPicX), ((float)this.CappingPicY), ((float)this.PicSizeXf12), ((float)this.PicSizeYf12)), this.aTexturef12);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CappingPicX, this.CappingPicY, this.PicSizeXf12, this.PicSizeYf12), this.aTexturef12);
         }
         if (this.showPicture2f12)
         {
-            UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CappingPic2X), ((float)this.CappingPic2Y), ((float)this.PicSizeX2f12), ((float)this.PicSizeY2f12)), this.aTexture2f12);
+            UnityEngine.GUI.Button(new UnityEngine.Rect(this.CappingPic2X, this.CappingPic2Y, this.PicSizeX2f12, this.PicSizeY2f12), this.aTexture2f12);
         }
         if (this.doWindowf12)
         {
-            UnityEngine.GUI.Window(0, new UnityEngine.Rect(((float)windowSpaceX), ((float)windowSpaceY), ((float)this.LenghX), ((float)this.HeighY)), this.DoWindowf12, this.NameObjectf12);
+            UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowSpaceX, windowSpaceY, this.LenghX, this.HeighY), this.DoWindowf12, this.NameObjectf12);
         }
     }
     /// <summary>
@@ -1792,35 +1792,35 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
         // The returned scroll position has to be stored back. Otherwise the view snaps back to the
         // top on the next GUI call. Each window keeps its own field, so each remembers its own
         // scroll position.
-        this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
+        this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
         // Concatenating with string.Empty turns a null line into "", so lines left unset in the
         // inspector draw nothing instead of failing. Each label is LenghX wide and 25 px tall.
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20), this.myStyle);
         // The close button is placed after EndScrollView, so it stays fixed in the window and does
         // not scroll with the text.
         UnityEngine.GUI.EndScrollView();
         // CloseY has to stay smaller than HeighY, or the button falls outside the window and
         // cannot be clicked. With the widest band, for example, 250 is less than 300.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             // On close, this window's marker goes back to pointApivot, but pointA3 goes to
             // pointA3pivot, a different rest point from the one Update uses for the other markers.
@@ -1835,33 +1835,33 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowb(int windowID)
     {
-        this.scrollPosition2 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition2, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19b), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20b), this.myStyle);
+        this.scrollPosition2 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition2, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19b), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20b), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         // This runs before the close check, so in the same call the close branch can immediately
         // send the markers back to their rest points.
         this.pointA2.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA2.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;
@@ -1873,31 +1873,31 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowc(int windowID)
     {
-        this.scrollPosition3 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition3, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19c), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20c), this.myStyle);
+        this.scrollPosition3 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition3, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19c), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20c), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA4.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA4.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;
@@ -1909,31 +1909,31 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowd(int windowID)
     {
-        this.scrollPosition4 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition4, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19d), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20d), this.myStyle);
+        this.scrollPosition4 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition4, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19d), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20d), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA5.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA5.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;
@@ -1946,31 +1946,31 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowe(int windowID)
     {
-        this.scrollPosition5 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition5, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19e), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20e), this.myStyle);
+        this.scrollPosition5 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition5, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19e), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20e), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA6.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA6.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;
@@ -1982,31 +1982,31 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowf(int windowID)
     {
-        this.scrollPosition6 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition6, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19f), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20f), this.myStyle);
+        this.scrollPosition6 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition6, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19f), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20f), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA7.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA7.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;
@@ -2019,31 +2019,31 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowf1(int windowID)
     {
-        this.scrollPosition7 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition7, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19f1), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20f1), this.myStyle);
+        this.scrollPosition7 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition7, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19f1), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20f1), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA8.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA8.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;
@@ -2056,31 +2056,31 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void DoWindowf12(int windowID)
     {
-        this.scrollPosition8 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(((float)0), ((float)0), ((float)this.LenghX), ((float)this.HeighY)), this.scrollPosition8, new UnityEngine.Rect(((float)0), ((float)0), ((float)this.scrollsizeX), ((float)this.scrollsizeY)));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY1), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line1f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY2), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line2f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY3), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line3f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY4), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line4f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY5), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line5f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY6), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line6f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY7), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line7f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY8), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line8f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY9), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line9f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY10), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line10f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY11), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line11f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY12), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line12f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY13), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line13f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY14), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line14f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY15), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line15f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY16), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line16f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY17), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line17f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY18), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line18f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY19), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line19f12), this.myStyle);
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)5), ((float)this.LineY20), ((float)this.LenghX), ((float)25)), (string.Empty + this.Line20f12), this.myStyle);
+        this.scrollPosition8 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition8, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY1, this.LenghX, 25), (string.Empty + this.Line1f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY2, this.LenghX, 25), (string.Empty + this.Line2f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY3, this.LenghX, 25), (string.Empty + this.Line3f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY4, this.LenghX, 25), (string.Empty + this.Line4f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY5, this.LenghX, 25), (string.Empty + this.Line5f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY6, this.LenghX, 25), (string.Empty + this.Line6f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY7, this.LenghX, 25), (string.Empty + this.Line7f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY8, this.LenghX, 25), (string.Empty + this.Line8f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY9, this.LenghX, 25), (string.Empty + this.Line9f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY10, this.LenghX, 25), (string.Empty + this.Line10f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY11, this.LenghX, 25), (string.Empty + this.Line11f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY12, this.LenghX, 25), (string.Empty + this.Line12f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY13, this.LenghX, 25), (string.Empty + this.Line13f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY14, this.LenghX, 25), (string.Empty + this.Line14f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY15, this.LenghX, 25), (string.Empty + this.Line15f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY16, this.LenghX, 25), (string.Empty + this.Line16f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY17, this.LenghX, 25), (string.Empty + this.Line17f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY18, this.LenghX, 25), (string.Empty + this.Line18f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY19, this.LenghX, 25), (string.Empty + this.Line19f12), this.myStyle);
+        UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LineY20, this.LenghX, 25), (string.Empty + this.Line20f12), this.myStyle);
         UnityEngine.GUI.EndScrollView();
         this.pointA9.position = this.pointB.position;
         this.pointA3.position = this.pointB3.position;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect(((float)this.CloseX), ((float)this.CloseY), ((float)80), ((float)25)), "close"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80, 25), "close"))
         {
             this.pointA9.position = this.pointApivot.position;
             this.pointA3.position = this.pointA3pivot.position;

@@ -768,7 +768,7 @@ public class asymmetrywindowmanager : MonoBehaviour
     public asymmetrywindowmanager()
     {
         // A factor of 1 makes the marker reach its target on the first drawn frame of a window.
-        time = ((float)(1));
+        time = 1;
         NameObject = "trans cisterna";
         LenghX = 170;
         // Window height 200. Rows below y 200, which are Line10 through Line20, fall outside the
@@ -1178,117 +1178,117 @@ public class asymmetrywindowmanager : MonoBehaviour
         {
             // The return value is ignored, so clicking a picture does nothing beyond drawing the
             // button.
-            GUI.Button(new Rect((float)(PicX), (float)(PicY), (float)(PicSizeX), (float)(PicSizeY)), 
+            GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), 
                 aTexture);
         }
         if (showPicture2)
         {
-            GUI.Button(new Rect((float)(PicX2), (float)(PicY2), (float)(PicSizeX2), (float)(PicSizeY2)), 
+            GUI.Button(new Rect(PicX2, PicY2, PicSizeX2, PicSizeY2), 
                 aTexture2);
         }
         if (doWindow)
         {
             // Window ID 0 is reused by every window. If two doWindow flags were true at once,
             // IMGUI would treat them as the same window. The one-open rule in Update avoids that.
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghX), (float)(HeighY)), new GUI.WindowFunction(DoWindow), ((string)NameObject));
+            GUI.Window(0, new Rect(num, num2, LenghX, HeighY), new GUI.WindowFunction(DoWindow), NameObject);
         }
         if (showPictureb)
         {
-            GUI.Button(new Rect((float)(TransGolgiPicX), (float)(TransGolgiPicY), (float)(PicSizeXb), (float)(PicSizeYb)), 
+            GUI.Button(new Rect(TransGolgiPicX, TransGolgiPicY, PicSizeXb, PicSizeYb), 
                 aTextureb);
         }
         if (showPicture2b)
         {
-            GUI.Button(new Rect((float)(TransGolgiPic2X), (float)(TransGolgiPic2Y), (float)(PicSizeX2b), (float)(PicSizeY2b)), 
+            GUI.Button(new Rect(TransGolgiPic2X, TransGolgiPic2Y, PicSizeX2b, PicSizeY2b), 
                 aTexture2b);
         }
         if (doWindowb)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXb), (float)(HeighYb)), new GUI.WindowFunction(DoWindowb), ((string)NameObjectb));
+            GUI.Window(0, new Rect(num, num2, LenghXb, HeighYb), new GUI.WindowFunction(DoWindowb), NameObjectb);
         }
         if (showPicturec)
         {
-            GUI.Button(new Rect((float)(MedialCisternaPicX), (float)(MedialCisternaPicY), (float)(PicSizeXc), (float)(PicSizeYc)), 
+            GUI.Button(new Rect(MedialCisternaPicX, MedialCisternaPicY, PicSizeXc, PicSizeYc), 
                 aTexturec);
         }
         if (showPicture2c)
         {
-            GUI.Button(new Rect((float)(MedialCisternaPic2X), (float)(MedialCisternaPic2Y), (float)(PicSizeX2c), (float)(PicSizeY2c)), 
+            GUI.Button(new Rect(MedialCisternaPic2X, MedialCisternaPic2Y, PicSizeX2c, PicSizeY2c), 
                 aTexture2c);
         }
         if (doWindowc)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXc), (float)(HeighYc)), new GUI.WindowFunction(DoWindowc), ((string)NameObjectc));
+            GUI.Window(0, new Rect(num, num2, LenghXc, HeighYc), new GUI.WindowFunction(DoWindowc), NameObjectc);
         }
         if (showPictured)
         {
-            GUI.Button(new Rect((float)(CisGolgiPicX), (float)(CisGolgiPicY), (float)(PicSizeXd), (float)(PicSizeYd)), 
+            GUI.Button(new Rect(CisGolgiPicX, CisGolgiPicY, PicSizeXd, PicSizeYd), 
                 aTextured);
         }
         if (showPicture2d)
         {
-            GUI.Button(new Rect((float)(CisGolgiPic2X), (float)(CisGolgiPic2Y), (float)(PicSizeX2d), (float)(PicSizeY2d)), 
+            GUI.Button(new Rect(CisGolgiPic2X, CisGolgiPic2Y, PicSizeX2d, PicSizeY2d), 
                 aTexture2d);
         }
         if (doWindowd)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXd), (float)(HeighYd)), new GUI.WindowFunction(DoWindowd), ((string)NameObjectd));
+            GUI.Window(0, new Rect(num, num2, LenghXd, HeighYd), new GUI.WindowFunction(DoWindowd), NameObjectd);
         }
         if (showPicturee)
         {
-            GUI.Button(new Rect((float)(CisCisternaPicX), (float)(CisCisternaPicY), (float)(PicSizeXe), (float)(PicSizeYe)), 
+            GUI.Button(new Rect(CisCisternaPicX, CisCisternaPicY, PicSizeXe, PicSizeYe), 
                 aTexturee);
         }
         if (showPicture2e)
         {
-            GUI.Button(new Rect((float)(CisCisternaPic2X), (float)(CisCisternaPic2Y), (float)(PicSizeX2e), (float)(PicSizeY2e)), 
+            GUI.Button(new Rect(CisCisternaPic2X, CisCisternaPic2Y, PicSizeX2e, PicSizeY2e), 
                 aTexture2e);
         }
         if (doWindowe)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXe), (float)(HeighYe)), new GUI.WindowFunction(DoWindowe), ((string)NameObjecte));
+            GUI.Window(0, new Rect(num, num2, LenghXe, HeighYe), new GUI.WindowFunction(DoWindowe), NameObjecte);
         }
         if (showPicturef)
         {
-            GUI.Button(new Rect((float)(CristaePicX), (float)(CristaePicY), (float)(PicSizeXf), (float)(PicSizeYf)), 
+            GUI.Button(new Rect(CristaePicX, CristaePicY, PicSizeXf, PicSizeYf), 
                 aTexturef);
         }
         if (showPicture2f)
         {
-            GUI.Button(new Rect((float)(CristaePic2X), (float)(CristaePic2Y), (float)(PicSizeX2f), (float)(PicSizeY2f)), 
+            GUI.Button(new Rect(CristaePic2X, CristaePic2Y, PicSizeX2f, PicSizeY2f), 
                 aTexture2f);
         }
         if (doWindowf)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXf), (float)(HeighYf)), new GUI.WindowFunction(DoWindowf), ((string)NameObjectf));
+            GUI.Window(0, new Rect(num, num2, LenghXf, HeighYf), new GUI.WindowFunction(DoWindowf), NameObjectf);
         }
         if (showPicturef1)
         {
-            GUI.Button(new Rect((float)(MatrixPicX), (float)(MatrixPicY), (float)(PicSizeXf1), (float)(PicSizeYf1)), 
+            GUI.Button(new Rect(MatrixPicX, MatrixPicY, PicSizeXf1, PicSizeYf1), 
                 aTexturef1);
         }
         if (showPicture2f1)
         {
-            GUI.Button(new Rect((float)(MatrixPic2X), (float)(MatrixPic2Y), (float)(PicSizeX2f1), (float)(PicSizeY2f1)), 
+            GUI.Button(new Rect(MatrixPic2X, MatrixPic2Y, PicSizeX2f1, PicSizeY2f1), 
                 aTexture2f1);
         }
         if (doWindowf1)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXf1), (float)(HeighYf1)), new GUI.WindowFunction(DoWindowf1), ((string)NameObjectf1));
+            GUI.Window(0, new Rect(num, num2, LenghXf1, HeighYf1), new GUI.WindowFunction(DoWindowf1), NameObjectf1);
         }
         if (showPicturef12)
         {
-            GUI.Button(new Rect((float)(InterspacePicX), (float)(InterspacePicY), (float)(PicSizeXf12), (float)(PicSizeYf12)), 
+            GUI.Button(new Rect(InterspacePicX, InterspacePicY, PicSizeXf12, PicSizeYf12), 
                 aTexturef12);
         }
         if (showPicture2f12)
         {
-            GUI.Button(new Rect((float)(InterspacePic2X), (float)(InterspacePic2Y), (float)(PicSizeX2f12), (float)(PicSizeY2f12)), 
+            GUI.Button(new Rect(InterspacePic2X, InterspacePic2Y, PicSizeX2f12, PicSizeY2f12), 
                 aTexture2f12);
         }
         if (doWindowf12)
         {
-            GUI.Window(0, new Rect((float)(num), (float)(num2), (float)(LenghXf12), (float)(HeighYf12)), new GUI.WindowFunction(DoWindowf12), ((string)NameObjectf12));
+            GUI.Window(0, new Rect(num, num2, LenghXf12, HeighYf12), new GUI.WindowFunction(DoWindowf12), NameObjectf12);
         }
     }
 
@@ -1301,77 +1301,77 @@ public class asymmetrywindowmanager : MonoBehaviour
         // A new style is built on every call, and that happens several times per frame. It gives
         // 16-point white text.
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
         // Rows are 20 pixels apart but 25 high, so adjacent label rectangles overlap by 5 pixels.
         // Labels are positioned relative to the window, not the screen.
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 40, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line2), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 60, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line3), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 80, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line4), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 100, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line5), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 120, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line6), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 140, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line7), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 160, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line8), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 180, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line9), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 200, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line10), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 220, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line11), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 240, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 260, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line13), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 280, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line14), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 300, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line15), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 320, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line16), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghX), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 340, LenghX, 
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line17), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 360, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line18), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 380, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line19), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghX),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 400, LenghX,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line20), gUIStyle);
         // This runs on every drawn pass while the window is open, so the marker is held at or
         // toward the target for as long as the window shows. With time 1 the repeated calls give
         // the same position.
-        pointA.position = Vector3.Lerp(((Vector3) pointA.position), ((Vector3) pointB.position), time);
+        pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
         // GUI.Button returns true only on the pass where the click is released over it.
-        if (GUI.Button(new Rect((float)(CloseX), (float)(CloseY), (float)(80), (float)(25)), 
-                ((string)"close")))
+        if (GUI.Button(new Rect(CloseX, CloseY, 80, 25), 
+                ("close")))
         {
             // The marker must be reset before the flag is cleared. Once doWindow is false this
             // function is no longer called, and nothing else moves the marker back except Fire2.
@@ -1380,8 +1380,8 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         // "more..." performs the same reset and close as "close", and in its default position it
         // is drawn on top of it.
-        if (GUI.Button(new Rect((float)(CloseX2), (float)(CloseY2), (float)(80), (float)(25)),
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2, CloseY2, 80, 25),
+                ("more...")))
         {
             pointA.position = pointApivot.position;
             doWindow = false;
@@ -1395,79 +1395,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowb(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXb),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty),
+        GUI.Label(new Rect(5, 20, LenghXb,
+                25), RuntimeServices.op_Addition(string.Empty,
                 Line1b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19b), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXb), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXb, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20b), gUIStyle);
         // Moves pointA2 toward pointB2. With time 1 it arrives on the first pass.
-        pointA2.position = Vector3.Lerp(((Vector3) pointA2.position), ((Vector3) pointB2.position), time);
-        if (GUI.Button(new Rect((float)(CloseXb), (float)(CloseYb), (float)(80), (float)(25)), 
-                ((string)"close")))
+        pointA2.position = Vector3.Lerp(pointA2.position, pointB2.position, time);
+        if (GUI.Button(new Rect(CloseXb, CloseYb, 80, 25), 
+                ("close")))
         {
             // Resets the marker before closing, for the same reason as in DoWindow.
             pointA2.position = pointA2pivot.position;
             doWindowb = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2b), (float)(CloseY2b), (float)(80), (float)(25)),
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2b, CloseY2b, 80, 25),
+                ("more...")))
         {
             pointA2.position = pointA2pivot.position;
             doWindowb = false;
@@ -1481,79 +1481,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowc(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19c), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXc), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXc, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20c), gUIStyle);
         // Moves pointA3 toward pointB3 on every drawn pass.
-        pointA3.position = Vector3.Lerp(((Vector3) pointA3.position), ((Vector3) pointB3.position), time);
-        if (GUI.Button(new Rect((float)(CloseXc), (float)(CloseYc), (float)(80), (float)(25)), 
-                ((string)"close")))
+        pointA3.position = Vector3.Lerp(pointA3.position, pointB3.position, time);
+        if (GUI.Button(new Rect(CloseXc, CloseYc, 80, 25), 
+                ("close")))
         {
             // The marker returns to pointA3pivot before the window stops being drawn.
             pointA3.position = pointA3pivot.position;
             doWindowc = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2c), (float)(CloseY2c), (float)(80), (float)(25)), 
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2c, CloseY2c, 80, 25), 
+                ("more...")))
         {
             pointA3.position = pointA3pivot.position;
             doWindowc = false;
@@ -1567,79 +1567,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowd(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19d), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXd), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXd, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20d), gUIStyle);
         // Moves pointA4 toward pointB4 on every drawn pass.
-        pointA4.position = Vector3.Lerp(((Vector3) pointA4.position), ((Vector3) pointB4.position), time);
-        if (GUI.Button(new Rect((float)(CloseXd), (float)(CloseYd), (float)(80), (float)(25)), 
-                ((string)"close")))
+        pointA4.position = Vector3.Lerp(pointA4.position, pointB4.position, time);
+        if (GUI.Button(new Rect(CloseXd, CloseYd, 80, 25), 
+                ("close")))
         {
             // The marker returns to pointA4pivot before the window stops being drawn.
             pointA4.position = pointA4pivot.position;
             doWindowd = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2d), (float)(CloseY2d), (float)(80), (float)(25)), 
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2d, CloseY2d, 80, 25), 
+                ("more...")))
         {
             pointA4.position = pointA4pivot.position;
             doWindowd = false;
@@ -1653,79 +1653,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowe(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19e), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXe),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXe,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20e), gUIStyle);
         // Moves pointA5 toward pointB5 on every drawn pass.
-        pointA5.position = Vector3.Lerp(((Vector3) pointA5.position), ((Vector3) pointB5.position), time);
-        if (GUI.Button(new Rect((float)(CloseXe), (float)(CloseYe), (float)(80), (float)(25)),
-                ((string)"close")))
+        pointA5.position = Vector3.Lerp(pointA5.position, pointB5.position, time);
+        if (GUI.Button(new Rect(CloseXe, CloseYe, 80, 25),
+                ("close")))
         {
             // The marker returns to pointA5pivot before the window stops being drawn.
             pointA5.position = pointA5pivot.position;
             doWindowe = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2e), (float)(CloseY2e), (float)(80), (float)(25)), 
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2e, CloseY2e, 80, 25), 
+                ("more...")))
         {
             pointA5.position = pointA5pivot.position;
             doWindowe = false;
@@ -1739,79 +1739,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowf(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19f), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXf),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXf,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20f), gUIStyle);
         // Moves pointA6 toward pointB6 on every drawn pass.
-        pointA6.position = Vector3.Lerp(((Vector3) pointA6.position), ((Vector3) pointB6.position), time);
-        if (GUI.Button(new Rect((float)(CloseXf), (float)(CloseYf), (float)(80), (float)(25)), 
-                ((string)"close")))
+        pointA6.position = Vector3.Lerp(pointA6.position, pointB6.position, time);
+        if (GUI.Button(new Rect(CloseXf, CloseYf, 80, 25), 
+                ("close")))
         {
             // The marker returns to pointA6pivot before the window stops being drawn.
             pointA6.position = pointA6pivot.position;
             doWindowf = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2f), (float)(CloseY2f), (float)(80), (float)(25)), 
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2f, CloseY2f, 80, 25), 
+                ("more...")))
         {
             pointA6.position = pointA6pivot.position;
             doWindowf = false;
@@ -1825,79 +1825,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowf1(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19f1), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXf1),
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXf1,
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20f1), gUIStyle);
         // Moves pointA7 toward pointB7 on every drawn pass.
-        pointA7.position = Vector3.Lerp(((Vector3) pointA7.position), ((Vector3) pointB7.position), time);
-        if (GUI.Button(new Rect((float)(CloseXf1), (float)(CloseYf1), (float)(80), (float)(25)),
-                ((string)"close")))
+        pointA7.position = Vector3.Lerp(pointA7.position, pointB7.position, time);
+        if (GUI.Button(new Rect(CloseXf1, CloseYf1, 80, 25),
+                ("close")))
         {
             // The marker returns to pointA7pivot before the window stops being drawn.
             pointA7.position = pointA7pivot.position;
             doWindowf1 = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2f1), (float)(CloseY2f1), (float)(80), (float)(25)),
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2f1, CloseY2f1, 80, 25),
+                ("more...")))
         {
             pointA7.position = pointA7pivot.position;
             doWindowf1 = false;
@@ -1911,79 +1911,79 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void DoWindowf12(int windowID)
     {
         GUIStyle gUIStyle = new GUIStyle();
-        gUIStyle.fontSize = ((int)16);
+        gUIStyle.fontSize = 16;
         gUIStyle.normal.textColor = Color.white;
-        GUI.Label(new Rect((float)(5), (float)(20), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 20, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line1f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(40), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 40, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line2f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(60), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 60, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line3f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(80), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 80, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line4f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(100), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 100, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line5f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(120), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 120, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line6f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(140), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 140, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line7f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(160), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 160, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line8f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(180), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 180, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line9f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(200), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 200, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line10f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(220), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 220, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line11f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(240), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 240, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line12f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(260), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 260, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line13f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(280), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 280, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line14f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(300), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 300, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line15f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(320), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 320, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line16f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(340), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 340, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line17f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(360), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 360, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line18f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(380), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 380, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line19f12), gUIStyle);
-        GUI.Label(new Rect((float)(5), (float)(400), (float)(LenghXf12), 
-                (float)(25)), RuntimeServices.op_Addition(((string)string.Empty), 
+        GUI.Label(new Rect(5, 400, LenghXf12, 
+                25), RuntimeServices.op_Addition(string.Empty, 
                 Line20f12), gUIStyle);
         // Moves pointA8 toward pointB8 on every drawn pass.
-        pointA8.position = Vector3.Lerp(((Vector3) pointA8.position), ((Vector3) pointB8.position), time);
-        if (GUI.Button(new Rect((float)(CloseXf12), (float)(CloseYf12), (float)(80), (float)(25)), 
-                ((string)"close")))
+        pointA8.position = Vector3.Lerp(pointA8.position, pointB8.position, time);
+        if (GUI.Button(new Rect(CloseXf12, CloseYf12, 80, 25), 
+                ("close")))
         {
             // The marker returns to pointA8pivot before the window stops being drawn.
             pointA8.position = pointA8pivot.position;
             doWindowf12 = false;
         }
-        if (GUI.Button(new Rect((float)(CloseX2f12), (float)(CloseY2f12), (float)(80), (float)(25)),
-                ((string)"more...")))
+        if (GUI.Button(new Rect(CloseX2f12, CloseY2f12, 80, 25),
+                ("more...")))
         {
             pointA8.position = pointA8pivot.position;
             doWindowf12 = false;

@@ -1559,11 +1559,11 @@ public class golgistructurewindowmanager : MonoBehaviour
         {
             // The picture buttons' click result is discarded, so they only display the texture.
             // They are drawn before the window, so the window draws over them.
-            GUI.Button(new Rect((float)this.PicX, (float)this.PicY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTexture);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexture);
         }
         if (this.showPicture2)
         {
-            GUI.Button(new Rect((float)this.PicX2, (float)this.PicY2, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
         }
         if (this.doWindow)
         {
@@ -1571,93 +1571,93 @@ public class golgistructurewindowmanager : MonoBehaviour
             // centred. For example, a height of 1080 and HeighY of 300 give y = (1080 - 300) / 2 =
             // 390, using integer division. Sharing the id only works while no more than one
             // doWindow flag is true.
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindow, this.NameObject);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindow, this.NameObject);
         }
         if (this.showPictureb)
         {
-            GUI.Button(new Rect((float)this.PicXb, (float)this.PicYb, (float)this.PicSizeXb, (float)this.PicSizeYb), this.aTextureb);
+            GUI.Button(new Rect(this.PicXb, this.PicYb, this.PicSizeXb, this.PicSizeYb), this.aTextureb);
         }
         if (this.showPicture2b)
         {
-            GUI.Button(new Rect((float)this.PicX2b, (float)this.PicY2b, (float)this.PicSizeX2b, (float)this.PicSizeY2b), this.aTexture2b);
+            GUI.Button(new Rect(this.PicX2b, this.PicY2b, this.PicSizeX2b, this.PicSizeY2b), this.aTexture2b);
         }
         if (this.doWindowb)
         {
             // Uses the same LenghX and HeighY rectangle as the first window, not the b-suffixed
             // sizes, so every window has the same size.
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowb, this.NameObjectb);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowb, this.NameObjectb);
         }
         if (this.showPicturec)
         {
-            GUI.Button(new Rect((float)this.PicXc, (float)this.PicYc, (float)this.PicSizeXc, (float)this.PicSizeYc), this.aTexturec);
+            GUI.Button(new Rect(this.PicXc, this.PicYc, this.PicSizeXc, this.PicSizeYc), this.aTexturec);
         }
         if (this.showPicture2c)
         {
-            GUI.Button(new Rect((float)this.PicX2c, (float)this.PicY2c, (float)this.PicSizeX2c, (float)this.PicSizeY2c), this.aTexture2c);
+            GUI.Button(new Rect(this.PicX2c, this.PicY2c, this.PicSizeX2c, this.PicSizeY2c), this.aTexture2c);
         }
         if (this.doWindowc)
         {
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowc, this.NameObjectc);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowc, this.NameObjectc);
         }
         if (this.showPictured)
         {
-            GUI.Button(new Rect((float)this.PicXd, (float)this.PicYd, (float)this.PicSizeXd, (float)this.PicSizeYd), this.aTextured);
+            GUI.Button(new Rect(this.PicXd, this.PicYd, this.PicSizeXd, this.PicSizeYd), this.aTextured);
         }
         if (this.showPicture2d)
         {
-            GUI.Button(new Rect((float)this.PicX2d, (float)this.PicY2d, (float)this.PicSizeX2d, (float)this.PicSizeY2d), this.aTexture2d);
+            GUI.Button(new Rect(this.PicX2d, this.PicY2d, this.PicSizeX2d, this.PicSizeY2d), this.aTexture2d);
         }
         if (this.doWindowd)
         {
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowd, this.NameObjectd);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowd, this.NameObjectd);
         }
         if (this.showPicturee)
         {
-            GUI.Button(new Rect((float)this.PicXe, (float)this.PicYe, (float)this.PicSizeXe, (float)this.PicSizeYe), this.aTexturee);
+            GUI.Button(new Rect(this.PicXe, this.PicYe, this.PicSizeXe, this.PicSizeYe), this.aTexturee);
         }
         if (this.showPicture2e)
         {
-            GUI.Button(new Rect((float)this.PicX2e, (float)this.PicY2e, (float)this.PicSizeX2e, (float)this.PicSizeY2e), this.aTexture2e);
+            GUI.Button(new Rect(this.PicX2e, this.PicY2e, this.PicSizeX2e, this.PicSizeY2e), this.aTexture2e);
         }
         if (this.doWindowe)
         {
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowe, this.NameObjecte);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowe, this.NameObjecte);
         }
         if (this.showPicturef)
         {
-            GUI.Button(new Rect((float)this.PicXf, (float)this.PicYf, (float)this.PicSizeXf, (float)this.PicSizeYf), this.aTexturef);
+            GUI.Button(new Rect(this.PicXf, this.PicYf, this.PicSizeXf, this.PicSizeYf), this.aTexturef);
         }
         if (this.showPicture2f)
         {
-            GUI.Button(new Rect((float)this.PicX2f, (float)this.PicY2f, (float)this.PicSizeX2f, (float)this.PicSizeY2f), this.aTexture2f);
+            GUI.Button(new Rect(this.PicX2f, this.PicY2f, this.PicSizeX2f, this.PicSizeY2f), this.aTexture2f);
         }
         if (this.doWindowf)
         {
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowf, this.NameObjectf);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf, this.NameObjectf);
         }
         if (this.showPicturef1)
         {
-            GUI.Button(new Rect((float)this.PicXf1, (float)this.PicYf1, (float)this.PicSizeXf1, (float)this.PicSizeYf1), this.aTexturef1);
+            GUI.Button(new Rect(this.PicXf1, this.PicYf1, this.PicSizeXf1, this.PicSizeYf1), this.aTexturef1);
         }
         if (this.showPicture2f1)
         {
-            GUI.Button(new Rect((float)this.PicX2f1, (float)this.PicY2f1, (float)this.PicSizeX2f1, (float)this.PicSizeY2f1), this.aTexture2f1);
+            GUI.Button(new Rect(this.PicX2f1, this.PicY2f1, this.PicSizeX2f1, this.PicSizeY2f1), this.aTexture2f1);
         }
         if (this.doWindowf1)
         {
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowf1, this.NameObjectf1);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf1, this.NameObjectf1);
         }
         if (this.showPicturef12)
         {
-            GUI.Button(new Rect((float)this.PicXf12, (float)this.PicYf12, (float)this.PicSizeXf12, (float)this.PicSizeYf12), this.aTexturef12);
+            GUI.Button(new Rect(this.PicXf12, this.PicYf12, this.PicSizeXf12, this.PicSizeYf12), this.aTexturef12);
         }
         if (this.showPicture2f12)
         {
-            GUI.Button(new Rect((float)this.PicX2f12, (float)this.PicY2f12, (float)this.PicSizeX2f12, (float)this.PicSizeY2f12), this.aTexture2f12);
+            GUI.Button(new Rect(this.PicX2f12, this.PicY2f12, this.PicSizeX2f12, this.PicSizeY2f12), this.aTexture2f12);
         }
         if (this.doWindowf12)
         {
-            GUI.Window(0, new Rect((float)20, (float)((num - this.HeighY) / 2), (float)this.LenghX, (float)this.HeighY), DoWindowf12, this.NameObjectf12);
+            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf12, this.NameObjectf12);
         }
     }
 
@@ -1669,29 +1669,29 @@ public class golgistructurewindowmanager : MonoBehaviour
     {
         // Each window keeps its own scroll position field. Reopening a window shows it scrolled to
         // where it was left.
-        this.scrollPosition = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
+        this.scrollPosition = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
         // Concatenating with string.Empty turns a null line into an empty label instead of passing
         // null.
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20, this.myStyle);
         // The close button is drawn after EndScrollView. It stays fixed in the window rather than
         // scrolling with the text.
         GUI.EndScrollView();
@@ -1699,7 +1699,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         // pointB and any reset made elsewhere is undone next call.
         this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
         // The button size is fixed at 80 by 25. CloseL and Closel are not used for it.
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             // The marker is reset before the flag is cleared. Once the flag is false, OnGUI stops
             // calling this method, so the Lerp above no longer pulls the marker back.
@@ -1713,30 +1713,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowb(int windowID)
     {
-        this.scrollPosition2 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition2, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19b, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20b, this.myStyle);
+        this.scrollPosition2 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition2, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19b, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20b, this.myStyle);
         GUI.EndScrollView();
         this.pointA2.position = Vector3.Lerp(this.pointA2.position, this.pointB2.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA2.position = this.pointA2pivot.position;
             this.doWindowb = false;
@@ -1748,30 +1748,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowc(int windowID)
     {
-        this.scrollPosition3 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition3, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19c, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20c, this.myStyle);
+        this.scrollPosition3 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition3, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19c, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20c, this.myStyle);
         GUI.EndScrollView();
         this.pointA3.position = Vector3.Lerp(this.pointA3.position, this.pointB3.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA3.position = this.pointA3pivot.position;
             this.doWindowc = false;
@@ -1784,30 +1784,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowd(int windowID)
     {
-        this.scrollPosition4 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition4, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19d, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20d, this.myStyle);
+        this.scrollPosition4 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition4, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19d, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20d, this.myStyle);
         GUI.EndScrollView();
         this.pointA4.position = Vector3.Lerp(this.pointA4.position, this.pointB4.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA4.position = this.pointA4pivot.position;
             this.doWindowd = false;
@@ -1820,30 +1820,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowe(int windowID)
     {
-        this.scrollPosition5 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition5, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19e, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20e, this.myStyle);
+        this.scrollPosition5 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition5, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19e, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20e, this.myStyle);
         GUI.EndScrollView();
         this.pointA5.position = Vector3.Lerp(this.pointA5.position, this.pointB5.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA5.position = this.pointA5pivot.position;
             this.doWindowe = false;
@@ -1856,30 +1856,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowf(int windowID)
     {
-        this.scrollPosition6 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition6, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19f, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20f, this.myStyle);
+        this.scrollPosition6 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition6, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19f, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20f, this.myStyle);
         GUI.EndScrollView();
         this.pointA6.position = Vector3.Lerp(this.pointA6.position, this.pointB6.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA6.position = this.pointA6pivot.position;
             this.doWindowf = false;
@@ -1892,30 +1892,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowf1(int windowID)
     {
-        this.scrollPosition7 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition7, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19f1, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20f1, this.myStyle);
+        this.scrollPosition7 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition7, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19f1, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20f1, this.myStyle);
         GUI.EndScrollView();
         this.pointA7.position = Vector3.Lerp(this.pointA7.position, this.pointB7.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA7.position = this.pointA7pivot.position;
             this.doWindowf1 = false;
@@ -1928,30 +1928,30 @@ public class golgistructurewindowmanager : MonoBehaviour
     /// </summary>
     public virtual void DoWindowf12(int windowID)
     {
-        this.scrollPosition8 = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)this.LenghX, (float)this.HeighY), this.scrollPosition8, new Rect((float)0, (float)0, (float)this.scrollsizeX, (float)this.scrollsizeY));
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY1, (float)this.LenghX, 25f), string.Empty + this.Line1f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY2, (float)this.LenghX, 25f), string.Empty + this.Line2f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY3, (float)this.LenghX, 25f), string.Empty + this.Line3f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY4, (float)this.LenghX, 25f), string.Empty + this.Line4f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY5, (float)this.LenghX, 25f), string.Empty + this.Line5f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY6, (float)this.LenghX, 25f), string.Empty + this.Line6f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY7, (float)this.LenghX, 25f), string.Empty + this.Line7f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY8, (float)this.LenghX, 25f), string.Empty + this.Line8f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY9, (float)this.LenghX, 25f), string.Empty + this.Line9f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY10, (float)this.LenghX, 25f), string.Empty + this.Line10f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY11, (float)this.LenghX, 25f), string.Empty + this.Line11f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY12, (float)this.LenghX, 25f), string.Empty + this.Line12f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY13, (float)this.LenghX, 25f), string.Empty + this.Line13f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY14, (float)this.LenghX, 25f), string.Empty + this.Line14f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY15, (float)this.LenghX, 25f), string.Empty + this.Line15f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY16, (float)this.LenghX, 25f), string.Empty + this.Line16f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY17, (float)this.LenghX, 25f), string.Empty + this.Line17f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY18, (float)this.LenghX, 25f), string.Empty + this.Line18f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY19, (float)this.LenghX, 25f), string.Empty + this.Line19f12, this.myStyle);
-        GUI.Label(new Rect(5f, (float)this.LineOffsetY20, (float)this.LenghX, 25f), string.Empty + this.Line20f12, this.myStyle);
+        this.scrollPosition8 = GUI.BeginScrollView(new Rect(0, 0, this.LenghX, this.HeighY), this.scrollPosition8, new Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
+        GUI.Label(new Rect(5f, this.LineOffsetY1, this.LenghX, 25f), string.Empty + this.Line1f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY2, this.LenghX, 25f), string.Empty + this.Line2f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY3, this.LenghX, 25f), string.Empty + this.Line3f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY4, this.LenghX, 25f), string.Empty + this.Line4f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY5, this.LenghX, 25f), string.Empty + this.Line5f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY6, this.LenghX, 25f), string.Empty + this.Line6f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY7, this.LenghX, 25f), string.Empty + this.Line7f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY8, this.LenghX, 25f), string.Empty + this.Line8f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY9, this.LenghX, 25f), string.Empty + this.Line9f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY10, this.LenghX, 25f), string.Empty + this.Line10f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY11, this.LenghX, 25f), string.Empty + this.Line11f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY12, this.LenghX, 25f), string.Empty + this.Line12f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY13, this.LenghX, 25f), string.Empty + this.Line13f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY14, this.LenghX, 25f), string.Empty + this.Line14f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY15, this.LenghX, 25f), string.Empty + this.Line15f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY16, this.LenghX, 25f), string.Empty + this.Line16f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY17, this.LenghX, 25f), string.Empty + this.Line17f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY18, this.LenghX, 25f), string.Empty + this.Line18f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY19, this.LenghX, 25f), string.Empty + this.Line19f12, this.myStyle);
+        GUI.Label(new Rect(5f, this.LineOffsetY20, this.LenghX, 25f), string.Empty + this.Line20f12, this.myStyle);
         GUI.EndScrollView();
         this.pointA8.position = Vector3.Lerp(this.pointA8.position, this.pointB8.position, this.time);
-        if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+        if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
         {
             this.pointA8.position = this.pointA8pivot.position;
             this.doWindowf12 = false;

@@ -15,7 +15,7 @@ UnityEngine.MonoBehaviour
 			// Only checks whether any collider lies under the cursor. The effect spawns at this
 			// object's own transform, not at the hit point.
 			if (UnityEngine.Physics.Raycast(ray0))
-			UnityEngine.Object.Instantiate(particle, ((UnityEngine.Component)this).transform.position, ((UnityEngine.Component)this).transform.rotation);
+			UnityEngine.Object.Instantiate(particle, this.transform.position, this.transform.rotation);
 		}
 	}
 

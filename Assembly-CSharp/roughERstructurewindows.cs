@@ -1261,11 +1261,11 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		int windowTop = (UnityEngine.Screen.height - this.HeighY) / 2;
 		if (this.showPicture)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX, (float)this.PicY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTexture);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexture);
 		}
 		if (this.showPicture2)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2, (float)this.PicY2, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
 		}
 		if (this.doWindow)
 		{
@@ -1273,135 +1273,135 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			// branch in Update sets exactly one doWindow flag true and clears the rest, which
 			// keeps that rule. Any new way of opening a panel has to clear the other flags the
 			// same way.
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindow), this.NameObject);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindow), this.NameObject);
 		}
 		if (this.showPictureb)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXb, (float)this.PicYb, (float)this.PicSizeXb, (float)this.PicSizeYb), this.aTextureb);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXb, this.PicYb, this.PicSizeXb, this.PicSizeYb), this.aTextureb);
 		}
 		if (this.showPicture2b)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2b, (float)this.PicY2b, (float)this.PicSizeX2b, (float)this.PicSizeY2b), this.aTexture2b);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2b, this.PicY2b, this.PicSizeX2b, this.PicSizeY2b), this.aTexture2b);
 		}
 		if (this.doWindowb)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghX, (float)this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowb), this.NameObjectb);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghX, this.HeighY), new UnityEngine.GUI.WindowFunction(this.DoWindowb), this.NameObjectb);
 		}
 		if (this.showPicturec)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXc, (float)this.PicYc, (float)this.PicSizeXc, (float)this.PicSizeYc), this.aTexturec);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXc, this.PicYc, this.PicSizeXc, this.PicSizeYc), this.aTexturec);
 		}
 		if (this.showPicture2c)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2c, (float)this.PicY2c, (float)this.PicSizeX2c, (float)this.PicSizeY2c), this.aTexture2c);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2c, this.PicY2c, this.PicSizeX2c, this.PicSizeY2c), this.aTexture2c);
 		}
 		if (this.doWindowc)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghXc, (float)this.HeighYc), new UnityEngine.GUI.WindowFunction(this.DoWindowc), this.NameObjectc);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghXc, this.HeighYc), new UnityEngine.GUI.WindowFunction(this.DoWindowc), this.NameObjectc);
 		}
 		if (this.showPictured)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXd, (float)this.PicYd, (float)this.PicSizeXd, (float)this.PicSizeYd), this.aTextured);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXd, this.PicYd, this.PicSizeXd, this.PicSizeYd), this.aTextured);
 		}
 		if (this.showPicture2d)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2d, (float)this.PicY2d, (float)this.PicSizeX2d, (float)this.PicSizeY2d), this.aTexture2d);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2d, this.PicY2d, this.PicSizeX2d, this.PicSizeY2d), this.aTexture2d);
 		}
 		if (this.doWindowd)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghXd, (float)this.HeighYd), new UnityEngine.GUI.WindowFunction(this.DoWindowd), this.NameObjectd);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghXd, this.HeighYd), new UnityEngine.GUI.WindowFunction(this.DoWindowd), this.NameObjectd);
 		}
 		if (this.showPicturee)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXe, (float)this.PicYe, (float)this.PicSizeXe, (float)this.PicSizeYe), this.aTexturee);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXe, this.PicYe, this.PicSizeXe, this.PicSizeYe), this.aTexturee);
 		}
 		if (this.showPicture2e)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2e, (float)this.PicY2e, (float)this.PicSizeX2e, (float)this.PicSizeY2e), this.aTexture2e);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2e, this.PicY2e, this.PicSizeX2e, this.PicSizeY2e), this.aTexture2e);
 		}
 		if (this.doWindowe)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghXe, (float)this.HeighYe), new UnityEngine.GUI.WindowFunction(this.DoWindowe), this.NameObjecte);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghXe, this.HeighYe), new UnityEngine.GUI.WindowFunction(this.DoWindowe), this.NameObjecte);
 		}
 		if (this.showPicturef)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXf, (float)this.PicYf, (float)this.PicSizeXf, (float)this.PicSizeYf), this.aTexturef);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXf, this.PicYf, this.PicSizeXf, this.PicSizeYf), this.aTexturef);
 		}
 		if (this.showPicture2f)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2f, (float)this.PicY2f, (float)this.PicSizeX2f, (float)this.PicSizeY2f), this.aTexture2f);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2f, this.PicY2f, this.PicSizeX2f, this.PicSizeY2f), this.aTexture2f);
 		}
 		if (this.doWindowf)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf, (float)this.HeighYf), new UnityEngine.GUI.WindowFunction(this.DoWindowf), this.NameObjectf);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghXf, this.HeighYf), new UnityEngine.GUI.WindowFunction(this.DoWindowf), this.NameObjectf);
 		}
 		if (this.showPicturef1)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXf1, (float)this.PicYf1, (float)this.PicSizeXf1, (float)this.PicSizeYf1), this.aTexturef1);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXf1, this.PicYf1, this.PicSizeXf1, this.PicSizeYf1), this.aTexturef1);
 		}
 		if (this.showPicture2f1)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2f1, (float)this.PicY2f1, (float)this.PicSizeX2f1, (float)this.PicSizeY2f1), this.aTexture2f1);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2f1, this.PicY2f1, this.PicSizeX2f1, this.PicSizeY2f1), this.aTexture2f1);
 		}
 		if (this.doWindowf1)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf1, (float)this.HeighYf1), new UnityEngine.GUI.WindowFunction(this.DoWindowf1), this.NameObjectf1);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghXf1, this.HeighYf1), new UnityEngine.GUI.WindowFunction(this.DoWindowf1), this.NameObjectf1);
 		}
 		if (this.showPicturef12)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicXf12, (float)this.PicYf12, (float)this.PicSizeXf12, (float)this.PicSizeYf12), this.aTexturef12);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicXf12, this.PicYf12, this.PicSizeXf12, this.PicSizeYf12), this.aTexturef12);
 		}
 		if (this.showPicture2f12)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2f12, (float)this.PicY2f12, (float)this.PicSizeX2f12, (float)this.PicSizeY2f12), this.aTexture2f12);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2f12, this.PicY2f12, this.PicSizeX2f12, this.PicSizeY2f12), this.aTexture2f12);
 		}
 		if (this.doWindowf12)
 		{
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf12, (float)this.HeighYf12), new UnityEngine.GUI.WindowFunction(this.DoWindowf12), this.NameObjectf12);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect(windowLeft, windowTop, this.LenghXf12, this.HeighYf12), new UnityEngine.GUI.WindowFunction(this.DoWindowf12), this.NameObjectf12);
 		}
 		if (this.showPictureapt)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX, (float)this.PicY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTextureapt);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureapt);
 		}
 		if (this.showPicture2apt)
 		{
-			UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.PicX2, (float)this.PicY2, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2apt);
+			UnityEngine.GUI.Button(new UnityEngine.Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2apt);
 		}
 		if (this.doWindowapt)
 		{
 			// This panel is centred on the screen using integer division. For example, at
 			// 1920x1080 and the widest sizes, x = (1920 - 1010) / 2 = 455 and y = (1080 - 700) / 2
 			// = 190.
-			UnityEngine.GUI.Window(0, new UnityEngine.Rect((float)((UnityEngine.Screen.width - this.LenghXapt) / 2), (float)((UnityEngine.Screen.height - this.HeighYapt) / 2), (float)this.LenghXapt, (float)this.HeighYapt), new UnityEngine.GUI.WindowFunction(this.DoWindowapt), this.NameObjectapt);
+			UnityEngine.GUI.Window(0, new UnityEngine.Rect((UnityEngine.Screen.width - this.LenghXapt) / 2, (UnityEngine.Screen.height - this.HeighYapt) / 2, this.LenghXapt, this.HeighYapt), new UnityEngine.GUI.WindowFunction(this.DoWindowapt), this.NameObjectapt);
 		}
 	}
 	public virtual void DoWindow(int windowID)
 	{
 		// scrollPosition is one field shared with DoWindowapt. Scrolling in one panel therefore
 		// carries over when the other is opened.
-		this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
+		this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
 		// Concatenating with string.Empty turns a null line into an empty label, so unset lines
 		// draw as blank rows instead of failing.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY1, (float)this.LenghX, (float)this.taille), string.Empty + this.Line1, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY2, (float)this.LenghX, (float)this.taille), string.Empty + this.Line2, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY3, (float)this.LenghX, (float)this.taille), string.Empty + this.Line3, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY4, (float)this.LenghX, (float)this.taille), string.Empty + this.Line4, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY5, (float)this.LenghX, (float)this.taille), string.Empty + this.Line5, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY6, (float)this.LenghX, (float)this.taille), string.Empty + this.Line6, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY7, (float)this.LenghX, (float)this.taille), string.Empty + this.Line7, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY8, (float)this.LenghX, (float)this.taille), string.Empty + this.Line8, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY9, (float)this.LenghX, (float)this.taille), string.Empty + this.Line9, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY10, (float)this.LenghX, (float)this.taille), string.Empty + this.Line10, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY11, (float)this.LenghX, (float)this.taille), string.Empty + this.Line11, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY12, (float)this.LenghX, (float)this.taille), string.Empty + this.Line12, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY13, (float)this.LenghX, (float)this.taille), string.Empty + this.Line13, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY14, (float)this.LenghX, (float)this.taille), string.Empty + this.Line14, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY15, (float)this.LenghX, (float)this.taille), string.Empty + this.Line15, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY16, (float)this.LenghX, (float)this.taille), string.Empty + this.Line16, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY17, (float)this.LenghX, (float)this.taille), string.Empty + this.Line17, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY18, (float)this.LenghX, (float)this.taille), string.Empty + this.Line18, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY19, (float)this.LenghX, (float)this.taille), string.Empty + this.Line19, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY20, (float)this.LenghX, (float)this.taille), string.Empty + this.Line20, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY1, this.LenghX, this.taille), string.Empty + this.Line1, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY2, this.LenghX, this.taille), string.Empty + this.Line2, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY3, this.LenghX, this.taille), string.Empty + this.Line3, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY4, this.LenghX, this.taille), string.Empty + this.Line4, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY5, this.LenghX, this.taille), string.Empty + this.Line5, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY6, this.LenghX, this.taille), string.Empty + this.Line6, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY7, this.LenghX, this.taille), string.Empty + this.Line7, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY8, this.LenghX, this.taille), string.Empty + this.Line8, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY9, this.LenghX, this.taille), string.Empty + this.Line9, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY10, this.LenghX, this.taille), string.Empty + this.Line10, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY11, this.LenghX, this.taille), string.Empty + this.Line11, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY12, this.LenghX, this.taille), string.Empty + this.Line12, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY13, this.LenghX, this.taille), string.Empty + this.Line13, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY14, this.LenghX, this.taille), string.Empty + this.Line14, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY15, this.LenghX, this.taille), string.Empty + this.Line15, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY16, this.LenghX, this.taille), string.Empty + this.Line16, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY17, this.LenghX, this.taille), string.Empty + this.Line17, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY18, this.LenghX, this.taille), string.Empty + this.Line18, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY19, this.LenghX, this.taille), string.Empty + this.Line19, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY20, this.LenghX, this.taille), string.Empty + this.Line20, this.myStyle);
 		UnityEngine.GUI.EndScrollView();
 		// time is 1 by default, so this Lerp puts pointA exactly on pointB. The window function
 		// runs on every GUI event while the panel is open, so pointA is pinned to pointB for as
@@ -1410,7 +1410,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		// The close button uses a fixed size of 80 by 25. CloseL and Closel size only the apt
 		// panel's button.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
 		{
 			// Closing turns off the helper and full-view cameras and swaps the screen objects
 			// back. The fullscreen objects are shown and the miniscreen objects are hidden.
@@ -1433,45 +1433,45 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		// The content area is 290 pixels taller than scrollsizeY so that all 30 lines can be
 		// reached. On screens wider than 1334 that is 1200 + 290 = 1490, while LabelY30 sits at
 		// 1050 plus a row height of 35.
-		this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghXapt, (float)this.HeighYapt), this.scrollPosition, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)(this.scrollsizeY + 290)));
+		this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghXapt, this.HeighYapt), this.scrollPosition, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY + 290));
 		// These labels use LenghXwapt (1024 by default) as their width rather than the panel
 		// width. Long lines then run past the visible area and are reached by scrolling
 		// horizontally.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY1, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line1apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY2, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line2apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY3, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line3apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY4, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line4apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY5, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line5apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY6, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line6apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY7, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line7apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY8, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line8apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY9, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line9apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY10, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line10apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY11, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line11apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY12, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line12apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY13, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line13apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY14, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line14apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY15, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line15apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY16, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line16apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY17, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line17apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY18, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line18apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY19, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line19apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY20, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line20apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY21, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line21apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY22, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line22apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY23, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line23apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY24, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line24apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY25, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line25apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY26, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line26apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY27, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line27apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY28, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line28apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY29, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line29apt, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, (float)this.LabelY30, (float)this.LenghXwapt, (float)this.taille), string.Empty + this.Line30apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY1, this.LenghXwapt, this.taille), string.Empty + this.Line1apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY2, this.LenghXwapt, this.taille), string.Empty + this.Line2apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY3, this.LenghXwapt, this.taille), string.Empty + this.Line3apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY4, this.LenghXwapt, this.taille), string.Empty + this.Line4apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY5, this.LenghXwapt, this.taille), string.Empty + this.Line5apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY6, this.LenghXwapt, this.taille), string.Empty + this.Line6apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY7, this.LenghXwapt, this.taille), string.Empty + this.Line7apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY8, this.LenghXwapt, this.taille), string.Empty + this.Line8apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY9, this.LenghXwapt, this.taille), string.Empty + this.Line9apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY10, this.LenghXwapt, this.taille), string.Empty + this.Line10apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY11, this.LenghXwapt, this.taille), string.Empty + this.Line11apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY12, this.LenghXwapt, this.taille), string.Empty + this.Line12apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY13, this.LenghXwapt, this.taille), string.Empty + this.Line13apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY14, this.LenghXwapt, this.taille), string.Empty + this.Line14apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY15, this.LenghXwapt, this.taille), string.Empty + this.Line15apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY16, this.LenghXwapt, this.taille), string.Empty + this.Line16apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY17, this.LenghXwapt, this.taille), string.Empty + this.Line17apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY18, this.LenghXwapt, this.taille), string.Empty + this.Line18apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY19, this.LenghXwapt, this.taille), string.Empty + this.Line19apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY20, this.LenghXwapt, this.taille), string.Empty + this.Line20apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY21, this.LenghXwapt, this.taille), string.Empty + this.Line21apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY22, this.LenghXwapt, this.taille), string.Empty + this.Line22apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY23, this.LenghXwapt, this.taille), string.Empty + this.Line23apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY24, this.LenghXwapt, this.taille), string.Empty + this.Line24apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY25, this.LenghXwapt, this.taille), string.Empty + this.Line25apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY26, this.LenghXwapt, this.taille), string.Empty + this.Line26apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY27, this.LenghXwapt, this.taille), string.Empty + this.Line27apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY28, this.LenghXwapt, this.taille), string.Empty + this.Line28apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY29, this.LenghXwapt, this.taille), string.Empty + this.Line29apt, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, this.LabelY30, this.LenghXwapt, this.taille), string.Empty + this.Line30apt, this.myStyle);
 		UnityEngine.GUI.EndScrollView();
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		// The button size comes from CloseL and Closel, which the width bands set, so it grows
 		// with the screen.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXapt, (float)this.CloseYapt, (float)this.CloseL, (float)this.Closel), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXapt, this.CloseYapt, this.CloseL, this.Closel), "close"))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowapt = false;
@@ -1479,31 +1479,31 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 	}
 	public virtual void DoWindowb(int windowID)
 	{
-		this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, (float)this.LenghX, (float)this.HeighY), this.scrollPosition, new UnityEngine.Rect(0f, 0f, (float)this.scrollsizeX, (float)this.scrollsizeY));
+		this.scrollPosition = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0f, 0f, this.LenghX, this.HeighY), this.scrollPosition, new UnityEngine.Rect(0f, 0f, this.scrollsizeX, this.scrollsizeY));
 		// Panel b uses fixed 20-pixel row offsets and a 25-pixel height, so it does not follow the
 		// screen-size bands that set LabelY and taille.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghX, 25f), string.Empty + this.Line1b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghX, 25f), string.Empty + this.Line2b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghX, 25f), string.Empty + this.Line3b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghX, 25f), string.Empty + this.Line4b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghX, 25f), string.Empty + this.Line5b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghX, 25f), string.Empty + this.Line6b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghX, 25f), string.Empty + this.Line7b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghX, 25f), string.Empty + this.Line8b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghX, 25f), string.Empty + this.Line9b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghX, 25f), string.Empty + this.Line10b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghX, 25f), string.Empty + this.Line11b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghX, 25f), string.Empty + this.Line12b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghX, 25f), string.Empty + this.Line13b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghX, 25f), string.Empty + this.Line14b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghX, 25f), string.Empty + this.Line15b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghX, 25f), string.Empty + this.Line16b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghX, 25f), string.Empty + this.Line17b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghX, 25f), string.Empty + this.Line18b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghX, 25f), string.Empty + this.Line19b, this.myStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghX, 25f), string.Empty + this.Line20b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghX, 25f), string.Empty + this.Line1b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghX, 25f), string.Empty + this.Line2b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghX, 25f), string.Empty + this.Line3b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghX, 25f), string.Empty + this.Line4b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghX, 25f), string.Empty + this.Line5b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghX, 25f), string.Empty + this.Line6b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghX, 25f), string.Empty + this.Line7b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghX, 25f), string.Empty + this.Line8b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghX, 25f), string.Empty + this.Line9b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghX, 25f), string.Empty + this.Line10b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghX, 25f), string.Empty + this.Line11b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghX, 25f), string.Empty + this.Line12b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghX, 25f), string.Empty + this.Line13b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghX, 25f), string.Empty + this.Line14b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghX, 25f), string.Empty + this.Line15b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghX, 25f), string.Empty + this.Line16b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghX, 25f), string.Empty + this.Line17b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghX, 25f), string.Empty + this.Line18b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghX, 25f), string.Empty + this.Line19b, this.myStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghX, 25f), string.Empty + this.Line20b, this.myStyle);
 		UnityEngine.GUI.EndScrollView();
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
 		{
 			// Closing panel b turns off only cam4 and leaves pointA where it is.
 			this.cam4.enabled = false;
@@ -1519,34 +1519,34 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		gUIStyle.normal.textColor = UnityEngine.Color.white;
 		// These panels have no scroll view. Lines that fall below the panel height are clipped, so
 		// with the default height of 200 only about the first nine rows show.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXc, 25f), string.Empty + this.Line1c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXc, 25f), string.Empty + this.Line2c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXc, 25f), string.Empty + this.Line3c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXc, 25f), string.Empty + this.Line4c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXc, 25f), string.Empty + this.Line5c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXc, 25f), string.Empty + this.Line6c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXc, 25f), string.Empty + this.Line7c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXc, 25f), string.Empty + this.Line8c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXc, 25f), string.Empty + this.Line9c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXc, 25f), string.Empty + this.Line10c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXc, 25f), string.Empty + this.Line11c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXc, 25f), string.Empty + this.Line12c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXc, 25f), string.Empty + this.Line13c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXc, 25f), string.Empty + this.Line14c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXc, 25f), string.Empty + this.Line15c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXc, 25f), string.Empty + this.Line16c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXc, 25f), string.Empty + this.Line17c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXc, 25f), string.Empty + this.Line18c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXc, 25f), string.Empty + this.Line19c, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXc, 25f), string.Empty + this.Line20c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXc, 25f), string.Empty + this.Line1c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXc, 25f), string.Empty + this.Line2c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXc, 25f), string.Empty + this.Line3c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXc, 25f), string.Empty + this.Line4c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXc, 25f), string.Empty + this.Line5c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXc, 25f), string.Empty + this.Line6c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXc, 25f), string.Empty + this.Line7c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXc, 25f), string.Empty + this.Line8c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXc, 25f), string.Empty + this.Line9c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXc, 25f), string.Empty + this.Line10c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXc, 25f), string.Empty + this.Line11c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXc, 25f), string.Empty + this.Line12c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXc, 25f), string.Empty + this.Line13c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXc, 25f), string.Empty + this.Line14c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXc, 25f), string.Empty + this.Line15c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXc, 25f), string.Empty + this.Line16c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXc, 25f), string.Empty + this.Line17c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXc, 25f), string.Empty + this.Line18c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXc, 25f), string.Empty + this.Line19c, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXc, 25f), string.Empty + this.Line20c, gUIStyle);
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXc, (float)this.CloseYc, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXc, this.CloseYc, 80f, 25f), "close"))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowc = false;
 		}
 		// The button width is 90, wider than the 80 used elsewhere, so its longer caption fits.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2c, (float)this.CloseY2c, 90f, 25f), "Nuclear pore"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2c, this.CloseY2c, 90f, 25f), "Nuclear pore"))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowc = false;
@@ -1560,28 +1560,28 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		UnityEngine.GUIStyle gUIStyle = new UnityEngine.GUIStyle();
 		gUIStyle.fontSize = 16;
 		gUIStyle.normal.textColor = UnityEngine.Color.white;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXd, 25f), string.Empty + this.Line1d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXd, 25f), string.Empty + this.Line2d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXd, 25f), string.Empty + this.Line3d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXd, 25f), string.Empty + this.Line4d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXd, 25f), string.Empty + this.Line5d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXd, 25f), string.Empty + this.Line6d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXd, 25f), string.Empty + this.Line7d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXd, 25f), string.Empty + this.Line8d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXd, 25f), string.Empty + this.Line9d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXd, 25f), string.Empty + this.Line10d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXd, 25f), string.Empty + this.Line11d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXd, 25f), string.Empty + this.Line12d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXd, 25f), string.Empty + this.Line13d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXd, 25f), string.Empty + this.Line14d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXd, 25f), string.Empty + this.Line15d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXd, 25f), string.Empty + this.Line16d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXd, 25f), string.Empty + this.Line17d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXd, 25f), string.Empty + this.Line18d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXd, 25f), string.Empty + this.Line19d, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXd, 25f), string.Empty + this.Line20d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXd, 25f), string.Empty + this.Line1d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXd, 25f), string.Empty + this.Line2d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXd, 25f), string.Empty + this.Line3d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXd, 25f), string.Empty + this.Line4d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXd, 25f), string.Empty + this.Line5d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXd, 25f), string.Empty + this.Line6d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXd, 25f), string.Empty + this.Line7d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXd, 25f), string.Empty + this.Line8d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXd, 25f), string.Empty + this.Line9d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXd, 25f), string.Empty + this.Line10d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXd, 25f), string.Empty + this.Line11d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXd, 25f), string.Empty + this.Line12d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXd, 25f), string.Empty + this.Line13d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXd, 25f), string.Empty + this.Line14d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXd, 25f), string.Empty + this.Line15d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXd, 25f), string.Empty + this.Line16d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXd, 25f), string.Empty + this.Line17d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXd, 25f), string.Empty + this.Line18d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXd, 25f), string.Empty + this.Line19d, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXd, 25f), string.Empty + this.Line20d, gUIStyle);
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXd, (float)this.CloseYd, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXd, this.CloseYd, 80f, 25f), "close"))
 		{
 			this.cam3.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -1589,7 +1589,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		}
 		// "more..." takes the same steps as "close" here: it hides cam3, resets pointA, and closes
 		// the panel.
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2d, (float)this.CloseY2d, 80f, 25f), "more..."))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2d, this.CloseY2d, 80f, 25f), "more..."))
 		{
 			this.cam3.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -1601,33 +1601,33 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		UnityEngine.GUIStyle gUIStyle = new UnityEngine.GUIStyle();
 		gUIStyle.fontSize = 16;
 		gUIStyle.normal.textColor = UnityEngine.Color.white;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXe, 25f), string.Empty + this.Line1e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXe, 25f), string.Empty + this.Line2e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXe, 25f), string.Empty + this.Line3e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXe, 25f), string.Empty + this.Line4e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXe, 25f), string.Empty + this.Line5e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXe, 25f), string.Empty + this.Line6e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXe, 25f), string.Empty + this.Line7e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXe, 25f), string.Empty + this.Line8e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXe, 25f), string.Empty + this.Line9e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXe, 25f), string.Empty + this.Line10e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXe, 25f), string.Empty + this.Line11e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXe, 25f), string.Empty + this.Line12e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXe, 25f), string.Empty + this.Line13e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXe, 25f), string.Empty + this.Line14e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXe, 25f), string.Empty + this.Line15e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXe, 25f), string.Empty + this.Line16e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXe, 25f), string.Empty + this.Line17e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXe, 25f), string.Empty + this.Line18e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXe, 25f), string.Empty + this.Line19e, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXe, 25f), string.Empty + this.Line20e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXe, 25f), string.Empty + this.Line1e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXe, 25f), string.Empty + this.Line2e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXe, 25f), string.Empty + this.Line3e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXe, 25f), string.Empty + this.Line4e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXe, 25f), string.Empty + this.Line5e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXe, 25f), string.Empty + this.Line6e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXe, 25f), string.Empty + this.Line7e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXe, 25f), string.Empty + this.Line8e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXe, 25f), string.Empty + this.Line9e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXe, 25f), string.Empty + this.Line10e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXe, 25f), string.Empty + this.Line11e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXe, 25f), string.Empty + this.Line12e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXe, 25f), string.Empty + this.Line13e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXe, 25f), string.Empty + this.Line14e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXe, 25f), string.Empty + this.Line15e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXe, 25f), string.Empty + this.Line16e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXe, 25f), string.Empty + this.Line17e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXe, 25f), string.Empty + this.Line18e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXe, 25f), string.Empty + this.Line19e, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXe, 25f), string.Empty + this.Line20e, gUIStyle);
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXe, (float)this.CloseYe, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXe, this.CloseYe, 80f, 25f), "close"))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowe = false;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2e, (float)this.CloseY2e, 80f, 25f), "more..."))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2e, this.CloseY2e, 80f, 25f), "more..."))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowe = false;
@@ -1638,33 +1638,33 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		UnityEngine.GUIStyle gUIStyle = new UnityEngine.GUIStyle();
 		gUIStyle.fontSize = 16;
 		gUIStyle.normal.textColor = UnityEngine.Color.white;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXf, 25f), string.Empty + this.Line1f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXf, 25f), string.Empty + this.Line2f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXf, 25f), string.Empty + this.Line3f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXf, 25f), string.Empty + this.Line4f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXf, 25f), string.Empty + this.Line5f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXf, 25f), string.Empty + this.Line6f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXf, 25f), string.Empty + this.Line7f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXf, 25f), string.Empty + this.Line8f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXf, 25f), string.Empty + this.Line9f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXf, 25f), string.Empty + this.Line10f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXf, 25f), string.Empty + this.Line11f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXf, 25f), string.Empty + this.Line12f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXf, 25f), string.Empty + this.Line13f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXf, 25f), string.Empty + this.Line14f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXf, 25f), string.Empty + this.Line15f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXf, 25f), string.Empty + this.Line16f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXf, 25f), string.Empty + this.Line17f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXf, 25f), string.Empty + this.Line18f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXf, 25f), string.Empty + this.Line19f, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXf, 25f), string.Empty + this.Line20f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXf, 25f), string.Empty + this.Line1f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXf, 25f), string.Empty + this.Line2f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXf, 25f), string.Empty + this.Line3f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXf, 25f), string.Empty + this.Line4f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXf, 25f), string.Empty + this.Line5f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXf, 25f), string.Empty + this.Line6f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXf, 25f), string.Empty + this.Line7f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXf, 25f), string.Empty + this.Line8f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXf, 25f), string.Empty + this.Line9f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXf, 25f), string.Empty + this.Line10f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXf, 25f), string.Empty + this.Line11f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXf, 25f), string.Empty + this.Line12f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXf, 25f), string.Empty + this.Line13f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXf, 25f), string.Empty + this.Line14f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXf, 25f), string.Empty + this.Line15f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXf, 25f), string.Empty + this.Line16f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXf, 25f), string.Empty + this.Line17f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXf, 25f), string.Empty + this.Line18f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXf, 25f), string.Empty + this.Line19f, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXf, 25f), string.Empty + this.Line20f, gUIStyle);
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXf, (float)this.CloseYf, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf, this.CloseYf, 80f, 25f), "close"))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf = false;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f, (float)this.CloseY2f, 80f, 25f), "more..."))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2f, this.CloseY2f, 80f, 25f), "more..."))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf = false;
@@ -1675,26 +1675,26 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		UnityEngine.GUIStyle gUIStyle = new UnityEngine.GUIStyle();
 		gUIStyle.fontSize = 16;
 		gUIStyle.normal.textColor = UnityEngine.Color.white;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXf1, 25f), string.Empty + this.Line1f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXf1, 25f), string.Empty + this.Line2f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXf1, 25f), string.Empty + this.Line3f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXf1, 25f), string.Empty + this.Line4f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXf1, 25f), string.Empty + this.Line5f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXf1, 25f), string.Empty + this.Line6f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXf1, 25f), string.Empty + this.Line7f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXf1, 25f), string.Empty + this.Line8f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXf1, 25f), string.Empty + this.Line9f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXf1, 25f), string.Empty + this.Line10f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXf1, 25f), string.Empty + this.Line11f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXf1, 25f), string.Empty + this.Line12f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXf1, 25f), string.Empty + this.Line13f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXf1, 25f), string.Empty + this.Line14f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXf1, 25f), string.Empty + this.Line15f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXf1, 25f), string.Empty + this.Line16f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXf1, 25f), string.Empty + this.Line17f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXf1, 25f), string.Empty + this.Line18f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXf1, 25f), string.Empty + this.Line19f1, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXf1, 25f), string.Empty + this.Line20f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXf1, 25f), string.Empty + this.Line1f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXf1, 25f), string.Empty + this.Line2f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXf1, 25f), string.Empty + this.Line3f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXf1, 25f), string.Empty + this.Line4f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXf1, 25f), string.Empty + this.Line5f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXf1, 25f), string.Empty + this.Line6f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXf1, 25f), string.Empty + this.Line7f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXf1, 25f), string.Empty + this.Line8f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXf1, 25f), string.Empty + this.Line9f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXf1, 25f), string.Empty + this.Line10f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXf1, 25f), string.Empty + this.Line11f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXf1, 25f), string.Empty + this.Line12f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXf1, 25f), string.Empty + this.Line13f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXf1, 25f), string.Empty + this.Line14f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXf1, 25f), string.Empty + this.Line15f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXf1, 25f), string.Empty + this.Line16f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXf1, 25f), string.Empty + this.Line17f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXf1, 25f), string.Empty + this.Line18f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXf1, 25f), string.Empty + this.Line19f1, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXf1, 25f), string.Empty + this.Line20f1, gUIStyle);
 		// The renderers of the tagged arrow markers are switched on during every GUI event while
 		// this panel is open. FindGameObjectsWithTag throws if the tag is not defined in the
 		// project's tag list.
@@ -1708,7 +1708,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			gameObject.GetComponent<UnityEngine.Renderer>().enabled = true;
 		}
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXf1, (float)this.CloseYf1, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf1, this.CloseYf1, 80f, 25f), "close"))
 		{
 			// Looking the markers up again on close hides every object that carries the tag at
 			// that moment.
@@ -1722,7 +1722,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf1 = false;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f1, (float)this.CloseY2f1, 80f, 25f), "more..."))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2f1, this.CloseY2f1, 80f, 25f), "more..."))
 		{
 			foreach (UnityEngine.GameObject arrow in UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix")) arrow.GetComponent<UnityEngine.Renderer>().enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -1734,26 +1734,26 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		UnityEngine.GUIStyle gUIStyle = new UnityEngine.GUIStyle();
 		gUIStyle.fontSize = 16;
 		gUIStyle.normal.textColor = UnityEngine.Color.white;
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, (float)this.LenghXf12, 25f), string.Empty + this.Line1f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, (float)this.LenghXf12, 25f), string.Empty + this.Line2f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, (float)this.LenghXf12, 25f), string.Empty + this.Line3f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, (float)this.LenghXf12, 25f), string.Empty + this.Line4f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, (float)this.LenghXf12, 25f), string.Empty + this.Line5f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, (float)this.LenghXf12, 25f), string.Empty + this.Line6f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, (float)this.LenghXf12, 25f), string.Empty + this.Line7f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, (float)this.LenghXf12, 25f), string.Empty + this.Line8f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, (float)this.LenghXf12, 25f), string.Empty + this.Line9f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, (float)this.LenghXf12, 25f), string.Empty + this.Line10f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, (float)this.LenghXf12, 25f), string.Empty + this.Line11f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, (float)this.LenghXf12, 25f), string.Empty + this.Line12f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, (float)this.LenghXf12, 25f), string.Empty + this.Line13f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, (float)this.LenghXf12, 25f), string.Empty + this.Line14f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, (float)this.LenghXf12, 25f), string.Empty + this.Line15f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, (float)this.LenghXf12, 25f), string.Empty + this.Line16f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, (float)this.LenghXf12, 25f), string.Empty + this.Line17f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, (float)this.LenghXf12, 25f), string.Empty + this.Line18f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, (float)this.LenghXf12, 25f), string.Empty + this.Line19f12, gUIStyle);
-		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, (float)this.LenghXf12, 25f), string.Empty + this.Line20f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 20f, this.LenghXf12, 25f), string.Empty + this.Line1f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 40f, this.LenghXf12, 25f), string.Empty + this.Line2f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 60f, this.LenghXf12, 25f), string.Empty + this.Line3f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 80f, this.LenghXf12, 25f), string.Empty + this.Line4f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 100f, this.LenghXf12, 25f), string.Empty + this.Line5f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 120f, this.LenghXf12, 25f), string.Empty + this.Line6f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 140f, this.LenghXf12, 25f), string.Empty + this.Line7f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 160f, this.LenghXf12, 25f), string.Empty + this.Line8f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 180f, this.LenghXf12, 25f), string.Empty + this.Line9f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 200f, this.LenghXf12, 25f), string.Empty + this.Line10f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 220f, this.LenghXf12, 25f), string.Empty + this.Line11f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 240f, this.LenghXf12, 25f), string.Empty + this.Line12f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 260f, this.LenghXf12, 25f), string.Empty + this.Line13f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 280f, this.LenghXf12, 25f), string.Empty + this.Line14f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 300f, this.LenghXf12, 25f), string.Empty + this.Line15f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 320f, this.LenghXf12, 25f), string.Empty + this.Line16f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 340f, this.LenghXf12, 25f), string.Empty + this.Line17f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 360f, this.LenghXf12, 25f), string.Empty + this.Line18f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 380f, this.LenghXf12, 25f), string.Empty + this.Line19f12, gUIStyle);
+		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXf12, 25f), string.Empty + this.Line20f12, gUIStyle);
 		// Same pattern as the matrix panel, but for the "arrowinterspace" tag.
 		UnityEngine.GameObject[] array = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
 		UnityEngine.GameObject[] array2 = array;
@@ -1763,7 +1763,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			gameObject.GetComponent<UnityEngine.Renderer>().enabled = true;
 		}
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXf12, (float)this.CloseYf12, 80f, 25f), "close"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf12, this.CloseYf12, 80f, 25f), "close"))
 		{
 			array = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
 			UnityEngine.GameObject[] array3 = array;
@@ -1775,7 +1775,7 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf12 = false;
 		}
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f12, (float)this.CloseY2f12, 80f, 25f), "more..."))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2f12, this.CloseY2f12, 80f, 25f), "more..."))
 		{
 			foreach (UnityEngine.GameObject arrow in UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace")) arrow.GetComponent<UnityEngine.Renderer>().enabled = false;
 			this.pointA.position = this.pointApivot.position;

@@ -11,69 +11,69 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       // The returned offset is stored in its own field, so the scroll position survives between
       // GUI events and isn't shared with other panels. The view only scrolls when scrollsizeX or
       // scrollsizeY is larger than the visible LenghXf14 by HeighYf14 area.
-      this.scrollPosition6 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, (float)this.LenghXf14, (float)this.HeighYf14), this.scrollPosition6, new UnityEngine.Rect(0, 0, (float)this.scrollsizeX, (float)this.scrollsizeY));
+      this.scrollPosition6 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghXf14, this.HeighYf14), this.scrollPosition6, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
       {
          // Label rectangles are in scroll-content coordinates. The LabelY values must stay below
          // scrollsizeY or those lines can't be scrolled into view. Concatenating with "" turns a
          // null line into an empty label instead of failing.
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY1, (float)this.LenghXf14, 25), "" + this.Line1f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY1, this.LenghXf14, 25), "" + this.Line1f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY2, (float)this.LenghXf14, 25), "" + this.Line2f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY2, this.LenghXf14, 25), "" + this.Line2f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY3, (float)this.LenghXf14, 25), "" + this.Line3f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY3, this.LenghXf14, 25), "" + this.Line3f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY4, (float)this.LenghXf14, 25), "" + this.Line4f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY4, this.LenghXf14, 25), "" + this.Line4f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY5, (float)this.LenghXf14, 25), "" + this.Line5f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY5, this.LenghXf14, 25), "" + this.Line5f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY6, (float)this.LenghXf14, 25), "" + this.Line6f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY6, this.LenghXf14, 25), "" + this.Line6f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY7, (float)this.LenghXf14, 25), "" + this.Line7f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY7, this.LenghXf14, 25), "" + this.Line7f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY8, (float)this.LenghXf14, 25), "" + this.Line8f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY8, this.LenghXf14, 25), "" + this.Line8f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY9, (float)this.LenghXf14, 25), "" + this.Line9f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY9, this.LenghXf14, 25), "" + this.Line9f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY10, (float)this.LenghXf14, 25), "" + this.Line10f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY10, this.LenghXf14, 25), "" + this.Line10f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY11, (float)this.LenghXf14, 25), "" + this.Line11f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY11, this.LenghXf14, 25), "" + this.Line11f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY12, (float)this.LenghXf14, 25), "" + this.Line12f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY12, this.LenghXf14, 25), "" + this.Line12f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY13, (float)this.LenghXf14, 25), "" + this.Line13f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY13, this.LenghXf14, 25), "" + this.Line13f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY14, (float)this.LenghXf14, 25), "" + this.Line14f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY14, this.LenghXf14, 25), "" + this.Line14f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY15, (float)this.LenghXf14, 25), "" + this.Line15f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY15, this.LenghXf14, 25), "" + this.Line15f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY16, (float)this.LenghXf14, 25), "" + this.Line16f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY16, this.LenghXf14, 25), "" + this.Line16f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY17, (float)this.LenghXf14, 25), "" + this.Line17f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY17, this.LenghXf14, 25), "" + this.Line17f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY18, (float)this.LenghXf14, 25), "" + this.Line18f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY18, this.LenghXf14, 25), "" + this.Line18f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY19, (float)this.LenghXf14, 25), "" + this.Line19f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY19, this.LenghXf14, 25), "" + this.Line19f15, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY20, (float)this.LenghXf14, 25), "" + this.Line20f15, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY20, this.LenghXf14, 25), "" + this.Line20f15, this.myStyle);
       }
       // This must pair with BeginScrollView before the close button is drawn, so the button stays
       // in window coordinates and does not scroll with the text.
@@ -86,7 +86,7 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       this.pointAobt.position = UnityEngine.Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
       // The click is handled after the Lerp on the same event, so the pivot reset below wins over
       // that event's movement.
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXf14, (float)this.CloseYf14, 80, 28), "close"))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf14, this.CloseYf14, 80, 28), "close"))
       {
          // Putting the camera and the model back on their pivots lets the next panel that opens
          // glide from the same starting point.
@@ -111,26 +111,26 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       UnityEngine.GUIStyle myStyle = new UnityEngine.GUIStyle();
       myStyle.fontSize = 16;
       myStyle.normal.textColor = UnityEngine.Color.white;
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 20, (float)this.LenghXf16, 25), "" + this.Line1f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 40, (float)this.LenghXf16, 25), "" + this.Line2f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 60, (float)this.LenghXf16, 25), "" + this.Line3f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 80, (float)this.LenghXf16, 25), "" + this.Line4f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 100, (float)this.LenghXf16, 25), "" + this.Line5f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 120, (float)this.LenghXf16, 25), "" + this.Line6f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 140, (float)this.LenghXf16, 25), "" + this.Line7f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 160, (float)this.LenghXf16, 25), "" + this.Line8f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 180, (float)this.LenghXf16, 25), "" + this.Line9f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 200, (float)this.LenghXf16, 25), "" + this.Line10f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 220, (float)this.LenghXf16, 25), "" + this.Line11f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 240, (float)this.LenghXf16, 25), "" + this.Line12f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 260, (float)this.LenghXf16, 25), "" + this.Line13f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 280, (float)this.LenghXf16, 25), "" + this.Line14f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 300, (float)this.LenghXf16, 25), "" + this.Line15f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 320, (float)this.LenghXf16, 25), "" + this.Line16f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 340, (float)this.LenghXf16, 25), "" + this.Line17f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 360, (float)this.LenghXf16, 25), "" + this.Line18f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 380, (float)this.LenghXf16, 25), "" + this.Line19f16, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 400, (float)this.LenghXf16, 25), "" + this.Line20f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 20, this.LenghXf16, 25), "" + this.Line1f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 40, this.LenghXf16, 25), "" + this.Line2f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 60, this.LenghXf16, 25), "" + this.Line3f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 80, this.LenghXf16, 25), "" + this.Line4f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 100, this.LenghXf16, 25), "" + this.Line5f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 120, this.LenghXf16, 25), "" + this.Line6f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 140, this.LenghXf16, 25), "" + this.Line7f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 160, this.LenghXf16, 25), "" + this.Line8f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 180, this.LenghXf16, 25), "" + this.Line9f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 200, this.LenghXf16, 25), "" + this.Line10f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 220, this.LenghXf16, 25), "" + this.Line11f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 240, this.LenghXf16, 25), "" + this.Line12f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 260, this.LenghXf16, 25), "" + this.Line13f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 280, this.LenghXf16, 25), "" + this.Line14f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 300, this.LenghXf16, 25), "" + this.Line15f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 320, this.LenghXf16, 25), "" + this.Line16f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 340, this.LenghXf16, 25), "" + this.Line17f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 360, this.LenghXf16, 25), "" + this.Line18f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 380, this.LenghXf16, 25), "" + this.Line19f16, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 400, this.LenghXf16, 25), "" + this.Line20f16, myStyle);
       // These are re-enabled on every event, so the structures stay visible for as long as the
       // panel is open.
       this.myRendcorti.enabled = true;
@@ -144,7 +144,7 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       this.doWindowf14 = true;
       // Close hides both renderers and snaps pointA and pointAobt back to their pivots before the
       // panel flag is cleared.
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXf16, (float)this.CloseYf16, 80, 25), "close"))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf16, this.CloseYf16, 80, 25), "close"))
       {
          this.myRendcorti.enabled = false;
          this.myRendcorti2.enabled = false;
@@ -154,7 +154,7 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       }
       // Apart from the order of the statements, this applies the same resets as close. Any extra
       // panel opened by "more..." has to be set elsewhere.
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f16, (float)this.CloseY2f16, 80, 25), "more..."))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2f16, this.CloseY2f16, 80, 25), "more..."))
       {
          this.pointA.position = this.pointApivot.position;
          this.pointAobt.position = this.pointAobtpivot.position;
@@ -175,26 +175,26 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       UnityEngine.GUIStyle myStyle = new UnityEngine.GUIStyle();
       myStyle.fontSize = 16;
       myStyle.normal.textColor = UnityEngine.Color.white;
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 20, (float)this.LenghXf17, 25), "" + this.Line1f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 40, (float)this.LenghXf17, 25), "" + this.Line2f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 60, (float)this.LenghXf17, 25), "" + this.Line3f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 80, (float)this.LenghXf17, 25), "" + this.Line4f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 100, (float)this.LenghXf17, 25), "" + this.Line5f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 120, (float)this.LenghXf17, 25), "" + this.Line6f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 140, (float)this.LenghXf17, 25), "" + this.Line7f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 160, (float)this.LenghXf17, 25), "" + this.Line8f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 180, (float)this.LenghXf17, 25), "" + this.Line9f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 200, (float)this.LenghXf17, 25), "" + this.Line10f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 220, (float)this.LenghXf17, 25), "" + this.Line11f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 240, (float)this.LenghXf17, 25), "" + this.Line12f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 260, (float)this.LenghXf17, 25), "" + this.Line13f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 280, (float)this.LenghXf17, 25), "" + this.Line14f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 300, (float)this.LenghXf17, 25), "" + this.Line15f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 320, (float)this.LenghXf17, 25), "" + this.Line16f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 340, (float)this.LenghXf17, 25), "" + this.Line17f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 360, (float)this.LenghXf17, 25), "" + this.Line18f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 380, (float)this.LenghXf17, 25), "" + this.Line19f17, myStyle);
-      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 400, (float)this.LenghXf17, 25), "" + this.Line20f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 20, this.LenghXf17, 25), "" + this.Line1f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 40, this.LenghXf17, 25), "" + this.Line2f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 60, this.LenghXf17, 25), "" + this.Line3f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 80, this.LenghXf17, 25), "" + this.Line4f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 100, this.LenghXf17, 25), "" + this.Line5f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 120, this.LenghXf17, 25), "" + this.Line6f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 140, this.LenghXf17, 25), "" + this.Line7f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 160, this.LenghXf17, 25), "" + this.Line8f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 180, this.LenghXf17, 25), "" + this.Line9f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 200, this.LenghXf17, 25), "" + this.Line10f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 220, this.LenghXf17, 25), "" + this.Line11f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 240, this.LenghXf17, 25), "" + this.Line12f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 260, this.LenghXf17, 25), "" + this.Line13f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 280, this.LenghXf17, 25), "" + this.Line14f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 300, this.LenghXf17, 25), "" + this.Line15f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 320, this.LenghXf17, 25), "" + this.Line16f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 340, this.LenghXf17, 25), "" + this.Line17f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 360, this.LenghXf17, 25), "" + this.Line18f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 380, this.LenghXf17, 25), "" + this.Line19f17, myStyle);
+      UnityEngine.GUI.Label(new UnityEngine.Rect(5, 400, this.LenghXf17, 25), "" + this.Line20f17, myStyle);
       // These are kept enabled on every event while the panel is open. Both buttons below disable
       // them again.
       this.myRendrecept.enabled = true;
@@ -205,7 +205,7 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       this.doWindowf14 = true;
       // The reset order mirrors f16: hide the renderers, return pointA and pointAobt to their
       // pivots, then drop the flag.
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseXf17, (float)this.CloseYf17, 80, 25), "close"))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf17, this.CloseYf17, 80, 25), "close"))
       {
          this.myRendrecept.enabled = false;
          this.myRendrecept2.enabled = false;
@@ -214,7 +214,7 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
          this.doWindowf17 = false;
       }
       // This performs the same resets as close. It only differs in label and position.
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX2f17, (float)this.CloseY2f17, 80, 25), "more..."))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX2f17, this.CloseY2f17, 80, 25), "more..."))
       {
          this.pointA.position = this.pointApivot.position;
          this.pointAobt.position = this.pointAobtpivot.position;
@@ -232,67 +232,67 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
    {
       // The content rectangle comes from scrollsizeX and scrollsizeY, shared with f15 and f19.
       // Changing them changes the scroll range of all three panels.
-      this.scrollPosition7 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, (float)this.LenghXf14, (float)this.HeighYf14), this.scrollPosition7, new UnityEngine.Rect(0, 0, (float)this.scrollsizeX, (float)this.scrollsizeY));
+      this.scrollPosition7 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghXf14, this.HeighYf14), this.scrollPosition7, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
       {
          // Each line follows the same null-to-empty rule as in f15.
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY1, (float)this.LenghXf14, 25), "" + this.Line1f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY1, this.LenghXf14, 25), "" + this.Line1f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY2, (float)this.LenghXf14, 25), "" + this.Line2f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY2, this.LenghXf14, 25), "" + this.Line2f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY3, (float)this.LenghXf14, 25), "" + this.Line3f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY3, this.LenghXf14, 25), "" + this.Line3f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY4, (float)this.LenghXf14, 25), "" + this.Line4f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY4, this.LenghXf14, 25), "" + this.Line4f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY5, (float)this.LenghXf14, 25), "" + this.Line5f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY5, this.LenghXf14, 25), "" + this.Line5f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY6, (float)this.LenghXf14, 25), "" + this.Line6f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY6, this.LenghXf14, 25), "" + this.Line6f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY7, (float)this.LenghXf14, 25), "" + this.Line7f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY7, this.LenghXf14, 25), "" + this.Line7f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY8, (float)this.LenghXf14, 25), "" + this.Line8f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY8, this.LenghXf14, 25), "" + this.Line8f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY9, (float)this.LenghXf14, 25), "" + this.Line9f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY9, this.LenghXf14, 25), "" + this.Line9f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY10, (float)this.LenghXf14, 25), "" + this.Line10f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY10, this.LenghXf14, 25), "" + this.Line10f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY11, (float)this.LenghXf14, 25), "" + this.Line11f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY11, this.LenghXf14, 25), "" + this.Line11f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY12, (float)this.LenghXf14, 25), "" + this.Line12f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY12, this.LenghXf14, 25), "" + this.Line12f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY13, (float)this.LenghXf14, 25), "" + this.Line13f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY13, this.LenghXf14, 25), "" + this.Line13f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY14, (float)this.LenghXf14, 25), "" + this.Line14f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY14, this.LenghXf14, 25), "" + this.Line14f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY15, (float)this.LenghXf14, 25), "" + this.Line15f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY15, this.LenghXf14, 25), "" + this.Line15f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY16, (float)this.LenghXf14, 25), "" + this.Line16f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY16, this.LenghXf14, 25), "" + this.Line16f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY17, (float)this.LenghXf14, 25), "" + this.Line17f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY17, this.LenghXf14, 25), "" + this.Line17f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY18, (float)this.LenghXf14, 25), "" + this.Line18f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY18, this.LenghXf14, 25), "" + this.Line18f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY19, (float)this.LenghXf14, 25), "" + this.Line19f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY19, this.LenghXf14, 25), "" + this.Line19f18, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY20, (float)this.LenghXf14, 25), "" + this.Line20f18, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY20, this.LenghXf14, 25), "" + this.Line20f18, this.myStyle);
       }
       // The scroll view must close before the button, so the button is not clipped or scrolled
       // with the text.
@@ -301,7 +301,7 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
       this.pointAobt.position = UnityEngine.Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
       // The button uses CloseX3 for its x position instead of CloseXf14, but shares CloseYf14 with
       // f15.
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX3, (float)this.CloseYf14, 80, 28), "close"))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX3, this.CloseYf14, 80, 28), "close"))
       {
          // Closing turns off PreviewCamera14 rather than MainCamera. It then puts the model back
          // on its pivot and hands control back to the window driven by doWindow.
@@ -318,71 +318,71 @@ public partial class signalingpathwaywindowmanager : UnityEngine.MonoBehaviour
    /// </summary>
    public virtual void DoWindowf19(int windowID)
    {
-      this.scrollPosition8 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, (float)this.LenghXf14, (float)this.HeighYf14), this.scrollPosition8, new UnityEngine.Rect(0, 0, (float)this.scrollsizeX, (float)this.scrollsizeY));
+      this.scrollPosition8 = UnityEngine.GUI.BeginScrollView(new UnityEngine.Rect(0, 0, this.LenghXf14, this.HeighYf14), this.scrollPosition8, new UnityEngine.Rect(0, 0, this.scrollsizeX, this.scrollsizeY));
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY1, (float)this.LenghXf14, 25), "" + this.Line1f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY1, this.LenghXf14, 25), "" + this.Line1f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY2, (float)this.LenghXf14, 25), "" + this.Line2f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY2, this.LenghXf14, 25), "" + this.Line2f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY3, (float)this.LenghXf14, 25), "" + this.Line3f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY3, this.LenghXf14, 25), "" + this.Line3f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY4, (float)this.LenghXf14, 25), "" + this.Line4f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY4, this.LenghXf14, 25), "" + this.Line4f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY5, (float)this.LenghXf14, 25), "" + this.Line5f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY5, this.LenghXf14, 25), "" + this.Line5f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY6, (float)this.LenghXf14, 25), "" + this.Line6f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY6, this.LenghXf14, 25), "" + this.Line6f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY7, (float)this.LenghXf14, 25), "" + this.Line7f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY7, this.LenghXf14, 25), "" + this.Line7f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY8, (float)this.LenghXf14, 25), "" + this.Line8f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY8, this.LenghXf14, 25), "" + this.Line8f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY9, (float)this.LenghXf14, 25), "" + this.Line9f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY9, this.LenghXf14, 25), "" + this.Line9f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY10, (float)this.LenghXf14, 25), "" + this.Line10f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY10, this.LenghXf14, 25), "" + this.Line10f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY11, (float)this.LenghXf14, 25), "" + this.Line11f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY11, this.LenghXf14, 25), "" + this.Line11f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY12, (float)this.LenghXf14, 25), "" + this.Line12f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY12, this.LenghXf14, 25), "" + this.Line12f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY13, (float)this.LenghXf14, 25), "" + this.Line13f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY13, this.LenghXf14, 25), "" + this.Line13f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY14, (float)this.LenghXf14, 25), "" + this.Line14f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY14, this.LenghXf14, 25), "" + this.Line14f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY15, (float)this.LenghXf14, 25), "" + this.Line15f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY15, this.LenghXf14, 25), "" + this.Line15f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY16, (float)this.LenghXf14, 25), "" + this.Line16f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY16, this.LenghXf14, 25), "" + this.Line16f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY17, (float)this.LenghXf14, 25), "" + this.Line17f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY17, this.LenghXf14, 25), "" + this.Line17f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY18, (float)this.LenghXf14, 25), "" + this.Line18f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY18, this.LenghXf14, 25), "" + this.Line18f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY19, (float)this.LenghXf14, 25), "" + this.Line19f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY19, this.LenghXf14, 25), "" + this.Line19f19, this.myStyle);
       }
       {
-         UnityEngine.GUI.Label(new UnityEngine.Rect(5, (float)this.LabelY20, (float)this.LenghXf14, 25), "" + this.Line20f19, this.myStyle);
+         UnityEngine.GUI.Label(new UnityEngine.Rect(5, this.LabelY20, this.LenghXf14, 25), "" + this.Line20f19, this.myStyle);
       }
       UnityEngine.GUI.EndScrollView();
       // The model eases toward pointBobt on each event. The camera is left where it is.
       this.pointAobt.position = UnityEngine.Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-      if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)this.CloseX3, (float)this.CloseYf14, 80, 28), "close"))
+      if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX3, this.CloseYf14, 80, 28), "close"))
       {
          // Unlike f18, closing this panel turns off MainCamera. Both panels reset the model and
          // set doWindow to true.

@@ -158,7 +158,7 @@ public class textlipidraftscrollbar : UnityEngine.MonoBehaviour
 			UnityEngine.Ray ray = UnityEngine.Camera.main.ScreenPointToRay(UnityEngine.Input.mousePosition);
 			if (UnityEngine.Physics.Raycast(ray, out hit, 1000f))
 			{
-				UnityEngine.Debug.Log((object)hit.collider.gameObject.name);
+				UnityEngine.Debug.Log(hit.collider.gameObject.name);
 				// A click on an object with this tag opens the larger, scrolling panel and hides
 				// the two pictures that belong to the smaller panel. The tint is applied to this
 				// script's own object, not to the object that was hit.

@@ -533,7 +533,7 @@ public class textmembranescrollbar : MonoBehaviour {
     	// GUI window's principle
     	if(doWindow){
     		// Window 
-    		GUI.Window(0, new Rect(PosX, PosY, LenghX, HeighY), (GUI.WindowFunction)DoWindow, NameObject);
+    		GUI.Window(0, new Rect(PosX, PosY, LenghX, HeighY), DoWindow, NameObject);
 	    }
 	    // The scrollable panel's pictures reuse the main picture rectangles. The apt position
 	    // fields are not read here.
@@ -545,7 +545,7 @@ public class textmembranescrollbar : MonoBehaviour {
     	}
     	if(doWindowapt){
     		// Window 
-    		GUI.Window(0, new Rect((Screen.width - LenghXapt) / 2, (Screen.height - HeighYapt) / 2, LenghXapt, HeighYapt), (GUI.WindowFunction)DoWindowapt, NameObjectapt);
+    		GUI.Window(0, new Rect((Screen.width - LenghXapt) / 2, (Screen.height - HeighYapt) / 2, LenghXapt, HeighYapt), DoWindowapt, NameObjectapt);
 	    }
     }
     

@@ -162,10 +162,10 @@ public class textsidemembranescrollbar : MonoBehaviour
             if (Physics.Raycast(cameraPointerRay, out hit, 1000f))
             {
                 // Logs the name of every hit object, not only matching ones.
-                Debug.Log(((Component)hit.collider).gameObject.name);
+                Debug.Log(hit.collider.gameObject.name);
                 // Matches the exact GameObject name, including the space and lower case. Renaming
                 // the object in the scene stops the panel opening.
-                if (((Component)hit.collider).gameObject.name == "generalities title")
+                if (hit.collider.gameObject.name == "generalities title")
                 {
                     doWindowapt = true;
                     showPicture = false;
@@ -503,17 +503,17 @@ public class textsidemembranescrollbar : MonoBehaviour
         // branches. For example, height 1080 with HeighY 800 gives (1080 - 800) / 2 = 140.
         PosY = (Screen.height - HeighY) / 2;
         if (showPicture)
-            GUI.Button(new Rect(((int)PicX), ((int)PicY), ((int)PicSizeX), ((int)PicSizeY)), aTexture);
+            GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTexture);
         if (showPicture2)
-            GUI.Button(new Rect(((int)PicX2), ((int)PicY2), ((int)PicSizeX2), ((int)PicSizeY2)), aTexture2);
+            GUI.Button(new Rect(PicX2, PicY2, PicSizeX2, PicSizeY2), aTexture2);
         if (doWindow)
-            GUI.Window(0, new Rect(((int)PosX), ((int)PosY), ((int)LenghX), ((int)HeighY)), DoWindow, NameObject);
+            GUI.Window(0, new Rect(PosX, PosY, LenghX, HeighY), DoWindow, NameObject);
         if (showPictureapt)
-            GUI.Button(new Rect(((int)PicX), ((int)PicY), ((int)PicSizeX), ((int)PicSizeY)), aTextureapt);
+            GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTextureapt);
         if (showPicture2apt)
-            GUI.Button(new Rect(((int)PicX2), ((int)PicY2), ((int)PicSizeX2), ((int)PicSizeY2)), aTexture2apt);
+            GUI.Button(new Rect(PicX2, PicY2, PicSizeX2, PicSizeY2), aTexture2apt);
         if (doWindowapt)
-            GUI.Window(0, new Rect(((int)PosX), ((int)PosY), ((int)LenghX), ((int)HeighY)), DoWindowapt, NameObjectapt);
+            GUI.Window(0, new Rect(PosX, PosY, LenghX, HeighY), DoWindowapt, NameObjectapt);
     }
     public virtual void DoWindow(int windowID)
     {
@@ -524,26 +524,26 @@ public class textsidemembranescrollbar : MonoBehaviour
         myStyle.normal.textColor = new Color(1, 1, 1, 1);
         // Rows are fixed 20 px steps, not LineYPos, so this panel does not scale its line spacing
         // with screen width.
-        GUI.Label(new Rect(((int)5), ((int)20), ((int)LenghX), ((int)25)), (string.Empty) + (Line1), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)40), ((int)LenghX), ((int)25)), (string.Empty) + (Line2), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)60), ((int)LenghX), ((int)25)), (string.Empty) + (Line3), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)80), ((int)LenghX), ((int)25)), (string.Empty) + (Line4), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)100), ((int)LenghX), ((int)25)), (string.Empty) + (Line5), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)120), ((int)LenghX), ((int)25)), (string.Empty) + (Line6), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)140), ((int)LenghX), ((int)25)), (string.Empty) + (Line7), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)160), ((int)LenghX), ((int)25)), (string.Empty) + (Line8), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)180), ((int)LenghX), ((int)25)), (string.Empty) + (Line9), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)200), ((int)LenghX), ((int)25)), (string.Empty) + (Line10), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)220), ((int)LenghX), ((int)25)), (string.Empty) + (Line11), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)240), ((int)LenghX), ((int)25)), (string.Empty) + (Line12), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)260), ((int)LenghX), ((int)25)), (string.Empty) + (Line13), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)280), ((int)LenghX), ((int)25)), (string.Empty) + (Line14), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)300), ((int)LenghX), ((int)25)), (string.Empty) + (Line15), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)320), ((int)LenghX), ((int)25)), (string.Empty) + (Line16), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)340), ((int)LenghX), ((int)25)), (string.Empty) + (Line17), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)360), ((int)LenghX), ((int)25)), (string.Empty) + (Line18), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)380), ((int)LenghX), ((int)25)), (string.Empty) + (Line19), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)400), ((int)LenghX), ((int)25)), (string.Empty) + (Line20), myStyle);
+        GUI.Label(new Rect(5, 20, LenghX, 25), (string.Empty) + (Line1), myStyle);
+        GUI.Label(new Rect(5, 40, LenghX, 25), (string.Empty) + (Line2), myStyle);
+        GUI.Label(new Rect(5, 60, LenghX, 25), (string.Empty) + (Line3), myStyle);
+        GUI.Label(new Rect(5, 80, LenghX, 25), (string.Empty) + (Line4), myStyle);
+        GUI.Label(new Rect(5, 100, LenghX, 25), (string.Empty) + (Line5), myStyle);
+        GUI.Label(new Rect(5, 120, LenghX, 25), (string.Empty) + (Line6), myStyle);
+        GUI.Label(new Rect(5, 140, LenghX, 25), (string.Empty) + (Line7), myStyle);
+        GUI.Label(new Rect(5, 160, LenghX, 25), (string.Empty) + (Line8), myStyle);
+        GUI.Label(new Rect(5, 180, LenghX, 25), (string.Empty) + (Line9), myStyle);
+        GUI.Label(new Rect(5, 200, LenghX, 25), (string.Empty) + (Line10), myStyle);
+        GUI.Label(new Rect(5, 220, LenghX, 25), (string.Empty) + (Line11), myStyle);
+        GUI.Label(new Rect(5, 240, LenghX, 25), (string.Empty) + (Line12), myStyle);
+        GUI.Label(new Rect(5, 260, LenghX, 25), (string.Empty) + (Line13), myStyle);
+        GUI.Label(new Rect(5, 280, LenghX, 25), (string.Empty) + (Line14), myStyle);
+        GUI.Label(new Rect(5, 300, LenghX, 25), (string.Empty) + (Line15), myStyle);
+        GUI.Label(new Rect(5, 320, LenghX, 25), (string.Empty) + (Line16), myStyle);
+        GUI.Label(new Rect(5, 340, LenghX, 25), (string.Empty) + (Line17), myStyle);
+        GUI.Label(new Rect(5, 360, LenghX, 25), (string.Empty) + (Line18), myStyle);
+        GUI.Label(new Rect(5, 380, LenghX, 25), (string.Empty) + (Line19), myStyle);
+        GUI.Label(new Rect(5, 400, LenghX, 25), (string.Empty) + (Line20), myStyle);
         // Also re-applied on every GUI event, so the highlight stays on while the window is open,
         // even after OnMouseExit sets it to white.
         GetComponent<Renderer>().material.color = Color.green;
@@ -551,7 +551,7 @@ public class textsidemembranescrollbar : MonoBehaviour
         // pointB.position, so pointA jumps there at once. A value between 0 and 1 would instead
         // move it that fraction of the remaining distance on each event.
         pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
-        if (GUI.Button(new Rect(((int)CloseX), ((int)CloseY), ((int)80), ((int)25)), "close"))
+        if (GUI.Button(new Rect(CloseX, CloseY, 80, 25), "close"))
         {
             // Closing puts pointA back at the pivot and clears the highlight. This undoes what the
             // repeated Lerp and colour calls did while the window was open.
@@ -566,43 +566,43 @@ public class textsidemembranescrollbar : MonoBehaviour
         // widths over 1334 it is 1200 + 290 = 1490 px tall inside a 700 px view, which leaves room
         // for line 30 at y 1050 plus its 35 px height. The returned scrollPosition must be stored
         // back in the field; otherwise the scroll would reset on every GUI event.
-        scrollPosition = GUI.BeginScrollView(new Rect(((int)0), ((int)0), ((int)LenghXapt), ((int)HeighYapt)), scrollPosition, new Rect(((int)0), ((int)0), ((int)scrollsizeX), ((int)(scrollsizeY + 290))));
+        scrollPosition = GUI.BeginScrollView(new Rect(0, 0, LenghXapt, HeighYapt), scrollPosition, new Rect(0, 0, scrollsizeX, scrollsizeY + 290));
         // Concatenating with string.Empty turns an unset (null) line into an empty string, so
         // unused lines draw nothing.
-        GUI.Label(new Rect(((int)5), ((int)LineYPos1), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line1apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos2), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line2apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos3), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line3apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos4), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line4apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos5), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line5apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos6), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line6apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos7), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line7apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos8), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line8apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos9), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line9apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos10), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line10apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos11), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line11apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos12), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line12apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos13), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line13apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos14), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line14apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos15), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line15apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos16), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line16apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos17), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line17apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos18), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line18apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos19), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line19apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos20), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line20apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos21), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line21apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos22), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line22apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos23), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line23apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos24), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line24apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos25), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line25apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos26), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line26apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos27), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line27apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos28), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line28apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos29), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line29apt), myStyle);
-        GUI.Label(new Rect(((int)5), ((int)LineYPos30), ((int)LenghXwapt), ((int)taille)), (string.Empty) + (Line30apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos1, LenghXwapt, taille), (string.Empty) + (Line1apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos2, LenghXwapt, taille), (string.Empty) + (Line2apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos3, LenghXwapt, taille), (string.Empty) + (Line3apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos4, LenghXwapt, taille), (string.Empty) + (Line4apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos5, LenghXwapt, taille), (string.Empty) + (Line5apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos6, LenghXwapt, taille), (string.Empty) + (Line6apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos7, LenghXwapt, taille), (string.Empty) + (Line7apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos8, LenghXwapt, taille), (string.Empty) + (Line8apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos9, LenghXwapt, taille), (string.Empty) + (Line9apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos10, LenghXwapt, taille), (string.Empty) + (Line10apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos11, LenghXwapt, taille), (string.Empty) + (Line11apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos12, LenghXwapt, taille), (string.Empty) + (Line12apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos13, LenghXwapt, taille), (string.Empty) + (Line13apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos14, LenghXwapt, taille), (string.Empty) + (Line14apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos15, LenghXwapt, taille), (string.Empty) + (Line15apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos16, LenghXwapt, taille), (string.Empty) + (Line16apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos17, LenghXwapt, taille), (string.Empty) + (Line17apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos18, LenghXwapt, taille), (string.Empty) + (Line18apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos19, LenghXwapt, taille), (string.Empty) + (Line19apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos20, LenghXwapt, taille), (string.Empty) + (Line20apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos21, LenghXwapt, taille), (string.Empty) + (Line21apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos22, LenghXwapt, taille), (string.Empty) + (Line22apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos23, LenghXwapt, taille), (string.Empty) + (Line23apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos24, LenghXwapt, taille), (string.Empty) + (Line24apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos25, LenghXwapt, taille), (string.Empty) + (Line25apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos26, LenghXwapt, taille), (string.Empty) + (Line26apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos27, LenghXwapt, taille), (string.Empty) + (Line27apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos28, LenghXwapt, taille), (string.Empty) + (Line28apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos29, LenghXwapt, taille), (string.Empty) + (Line29apt), myStyle);
+        GUI.Label(new Rect(5, LineYPos30, LenghXwapt, taille), (string.Empty) + (Line30apt), myStyle);
         GUI.EndScrollView();
         // Same move as in DoWindow, repeated on every GUI event while this panel is open.
         pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
-        if (GUI.Button(new Rect(((int)CloseX), ((int)CloseY), ((int)CloseL), ((int)Closel)), "close"))
+        if (GUI.Button(new Rect(CloseX, CloseY, CloseL, Closel), "close"))
         {
             // Same restore as the plain window: pivot position and white colour.
             pointA.position = pointApivot.position;

@@ -1932,160 +1932,160 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		int windowTop = (Screen.height - this.HeighY) / 2;
 		// With a 1920-pixel-wide screen, LenghXf15 170 and demiX15 2, x = (1920 − 170) / 2 = 875,
 		// which is horizontal centre.
-		float generalInfoX = (float)(Screen.width - this.LenghXf15) / this.demiX15;
+		float generalInfoX = (Screen.width - this.LenghXf15) / this.demiX15;
 		// The vertical position uses demiX, not demiX15, so the two axes can be tuned separately.
-		float generalInfoY = (float)(Screen.height - this.HeighYf15) / this.demiX;
+		float generalInfoY = (Screen.height - this.HeighYf15) / this.demiX;
 		// The f13 and f14 panels share this position, so whichever is open appears centred.
-		float interspaceX = (float)(Screen.width - this.LenghXf14) / this.demiX14;
-		float interspaceY = (float)(Screen.height - this.HeighYf14) / this.demiX;
+		float interspaceX = (Screen.width - this.LenghXf14) / this.demiX14;
+		float interspaceY = (Screen.height - this.HeighYf14) / this.demiX;
 		if (this.showPicture)
 		{
 			// The picture is drawn as a button so that it can show a texture. Its click result is
 			// discarded.
-			GUI.Button(new Rect((float)this.NucleusPictureX, (float)this.NucleusPictureY, (float)this.PicSizeX, (float)this.PicSizeY), this.aTexture);
+			GUI.Button(new Rect(this.NucleusPictureX, this.NucleusPictureY, this.PicSizeX, this.PicSizeY), this.aTexture);
 		}
 		if (this.showPicture2)
 		{
-			GUI.Button(new Rect((float)this.NucleusPicture2X, (float)this.NucleusPicture2Y, (float)this.PicSizeX2, (float)this.PicSizeY2), this.aTexture2);
+			GUI.Button(new Rect(this.NucleusPicture2X, this.NucleusPicture2Y, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
 		}
 		if (this.doWindow)
 		{
 			// Window id 0 is shared by every panel. This only works because the flags keep a
 			// single panel open at a time.
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghX, (float)this.HeighY), this.DoWindow, this.NameObject);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghX, this.HeighY), this.DoWindow, this.NameObject);
 		}
 		if (this.showPictureb)
 		{
-			GUI.Button(new Rect((float)this.TransGolgiPictureX, (float)this.TransGolgiPictureY, (float)this.PicSizeXb, (float)this.PicSizeYb), this.aTextureb);
+			GUI.Button(new Rect(this.TransGolgiPictureX, this.TransGolgiPictureY, this.PicSizeXb, this.PicSizeYb), this.aTextureb);
 		}
 		if (this.showPicture2b)
 		{
-			GUI.Button(new Rect((float)this.TransGolgiPicture2X, (float)this.TransGolgiPicture2Y, (float)this.PicSizeX2b, (float)this.PicSizeY2b), this.aTexture2b);
+			GUI.Button(new Rect(this.TransGolgiPicture2X, this.TransGolgiPicture2Y, this.PicSizeX2b, this.PicSizeY2b), this.aTexture2b);
 		}
 		if (this.doWindowb)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXb, (float)this.HeighYb), this.DoWindowb, this.NameObjectb);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXb, this.HeighYb), this.DoWindowb, this.NameObjectb);
 		}
 		if (this.showPicturec)
 		{
-			GUI.Button(new Rect((float)this.MedialCisternaPictureX, (float)this.MedialCisternaPictureY, (float)this.PicSizeXc, (float)this.PicSizeYc), this.aTexturec);
+			GUI.Button(new Rect(this.MedialCisternaPictureX, this.MedialCisternaPictureY, this.PicSizeXc, this.PicSizeYc), this.aTexturec);
 		}
 		if (this.showPicture2c)
 		{
-			GUI.Button(new Rect((float)this.MedialCisternaPicture2X, (float)this.MedialCisternaPicture2Y, (float)this.PicSizeX2c, (float)this.PicSizeY2c), this.aTexture2c);
+			GUI.Button(new Rect(this.MedialCisternaPicture2X, this.MedialCisternaPicture2Y, this.PicSizeX2c, this.PicSizeY2c), this.aTexture2c);
 		}
 		if (this.doWindowc)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXc, (float)this.HeighYc), this.DoWindowc, this.NameObjectc);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXc, this.HeighYc), this.DoWindowc, this.NameObjectc);
 		}
 		if (this.showPictured)
 		{
-			GUI.Button(new Rect((float)this.CisGolgiPictureX, (float)this.CisGolgiPictureY, (float)this.PicSizeXd, (float)this.PicSizeYd), this.aTextured);
+			GUI.Button(new Rect(this.CisGolgiPictureX, this.CisGolgiPictureY, this.PicSizeXd, this.PicSizeYd), this.aTextured);
 		}
 		if (this.showPicture2d)
 		{
-			GUI.Button(new Rect((float)this.CisGolgiPicture2X, (float)this.CisGolgiPicture2Y, (float)this.PicSizeX2d, (float)this.PicSizeY2d), this.aTexture2d);
+			GUI.Button(new Rect(this.CisGolgiPicture2X, this.CisGolgiPicture2Y, this.PicSizeX2d, this.PicSizeY2d), this.aTexture2d);
 		}
 		if (this.doWindowd)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXd, (float)this.HeighYd), this.DoWindowd, this.NameObjectd);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXd, this.HeighYd), this.DoWindowd, this.NameObjectd);
 		}
 		if (this.showPicturee)
 		{
-			GUI.Button(new Rect((float)this.CisCisternaPictureX, (float)this.CisCisternaPictureY, (float)this.PicSizeXe, (float)this.PicSizeYe), this.aTexturee);
+			GUI.Button(new Rect(this.CisCisternaPictureX, this.CisCisternaPictureY, this.PicSizeXe, this.PicSizeYe), this.aTexturee);
 		}
 		if (this.showPicture2e)
 		{
-			GUI.Button(new Rect((float)this.CisCisternaPicture2X, (float)this.CisCisternaPicture2Y, (float)this.PicSizeX2e, (float)this.PicSizeY2e), this.aTexture2e);
+			GUI.Button(new Rect(this.CisCisternaPicture2X, this.CisCisternaPicture2Y, this.PicSizeX2e, this.PicSizeY2e), this.aTexture2e);
 		}
 		if (this.doWindowe)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXe, (float)this.HeighYe), this.DoWindowe, this.NameObjecte);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXe, this.HeighYe), this.DoWindowe, this.NameObjecte);
 		}
 		if (this.showPicturef)
 		{
-			GUI.Button(new Rect((float)this.CristaePictureX, (float)this.CristaePictureY, (float)this.PicSizeXf, (float)this.PicSizeYf), this.aTexturef);
+			GUI.Button(new Rect(this.CristaePictureX, this.CristaePictureY, this.PicSizeXf, this.PicSizeYf), this.aTexturef);
 		}
 		if (this.showPicture2f)
 		{
-			GUI.Button(new Rect((float)this.CristaePicture2X, (float)this.CristaePicture2Y, (float)this.PicSizeX2f, (float)this.PicSizeY2f), this.aTexture2f);
+			GUI.Button(new Rect(this.CristaePicture2X, this.CristaePicture2Y, this.PicSizeX2f, this.PicSizeY2f), this.aTexture2f);
 		}
 		if (this.doWindowf)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf, (float)this.HeighYf), this.DoWindowf, this.NameObjectf);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXf, this.HeighYf), this.DoWindowf, this.NameObjectf);
 		}
 		if (this.showPicturef1)
 		{
-			GUI.Button(new Rect((float)this.MatrixPictureX, (float)this.MatrixPictureY, (float)this.PicSizeXf1, (float)this.PicSizeYf1), this.aTexturef1);
+			GUI.Button(new Rect(this.MatrixPictureX, this.MatrixPictureY, this.PicSizeXf1, this.PicSizeYf1), this.aTexturef1);
 		}
 		if (this.showPicture2f1)
 		{
-			GUI.Button(new Rect((float)this.MatrixPicture2X, (float)this.MatrixPicture2Y, (float)this.PicSizeX2f1, (float)this.PicSizeY2f1), this.aTexture2f1);
+			GUI.Button(new Rect(this.MatrixPicture2X, this.MatrixPicture2Y, this.PicSizeX2f1, this.PicSizeY2f1), this.aTexture2f1);
 		}
 		if (this.doWindowf1)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf1, (float)this.HeighYf1), this.DoWindowf1, this.NameObjectf1);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXf1, this.HeighYf1), this.DoWindowf1, this.NameObjectf1);
 		}
 		if (this.showPicturef12)
 		{
-			GUI.Button(new Rect((float)this.InterspacePictureX, (float)this.InterspacePictureY, (float)this.PicSizeXf12, (float)this.PicSizeYf12), this.aTexturef12);
+			GUI.Button(new Rect(this.InterspacePictureX, this.InterspacePictureY, this.PicSizeXf12, this.PicSizeYf12), this.aTexturef12);
 		}
 		if (this.showPicture2f12)
 		{
-			GUI.Button(new Rect((float)this.InterspacePicture2X, (float)this.InterspacePicture2Y, (float)this.PicSizeX2f12, (float)this.PicSizeY2f12), this.aTexture2f12);
+			GUI.Button(new Rect(this.InterspacePicture2X, this.InterspacePicture2Y, this.PicSizeX2f12, this.PicSizeY2f12), this.aTexture2f12);
 		}
 		if (this.doWindowf12)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf12, (float)this.HeighYf12), this.DoWindowf12, this.NameObjectf12);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXf12, this.HeighYf12), this.DoWindowf12, this.NameObjectf12);
 		}
 		if (this.showPicturef13)
 		{
-			GUI.Button(new Rect((float)this.InterspaceTwoPictureX, (float)this.InterspaceTwoPictureY, (float)this.PicSizeXf13, (float)this.PicSizeYf13), this.aTexturef13);
+			GUI.Button(new Rect(this.InterspaceTwoPictureX, this.InterspaceTwoPictureY, this.PicSizeXf13, this.PicSizeYf13), this.aTexturef13);
 		}
 		if (this.showPicture2f13)
 		{
-			GUI.Button(new Rect((float)this.InterspaceTwoPicture2X, (float)this.InterspaceTwoPicture2Y, (float)this.PicSizeX2f13, (float)this.PicSizeY2f13), this.aTexture2f13);
+			GUI.Button(new Rect(this.InterspaceTwoPicture2X, this.InterspaceTwoPicture2Y, this.PicSizeX2f13, this.PicSizeY2f13), this.aTexture2f13);
 		}
 		if (this.doWindowf13)
 		{
 			// This panel and the f14 panel are centred on screen instead of pinned to the left.
-			GUI.Window(0, new Rect(interspaceX, interspaceY, (float)this.LenghXf13, (float)this.HeighYf13), this.DoWindowf13, this.NameObjectf13);
+			GUI.Window(0, new Rect(interspaceX, interspaceY, this.LenghXf13, this.HeighYf13), this.DoWindowf13, this.NameObjectf13);
 		}
 		if (this.showPicturef14)
 		{
-			GUI.Button(new Rect((float)this.InterspaceThreePictureX, (float)this.InterspaceThreePictureY, (float)this.PicSizeXf14, (float)this.PicSizeYf14), this.aTexturef14);
+			GUI.Button(new Rect(this.InterspaceThreePictureX, this.InterspaceThreePictureY, this.PicSizeXf14, this.PicSizeYf14), this.aTexturef14);
 		}
 		if (this.showPicture2f14)
 		{
-			GUI.Button(new Rect((float)this.InterspaceThreePicture2X, (float)this.InterspaceThreePicture2Y, (float)this.PicSizeX2f14, (float)this.PicSizeY2f14), this.aTexture2f14);
+			GUI.Button(new Rect(this.InterspaceThreePicture2X, this.InterspaceThreePicture2Y, this.PicSizeX2f14, this.PicSizeY2f14), this.aTexture2f14);
 		}
 		if (this.doWindowf14)
 		{
-			GUI.Window(0, new Rect(interspaceX, interspaceY, (float)this.LenghXf14, (float)this.HeighYf14), this.DoWindowf14, this.NameObjectf14);
+			GUI.Window(0, new Rect(interspaceX, interspaceY, this.LenghXf14, this.HeighYf14), this.DoWindowf14, this.NameObjectf14);
 		}
 		if (this.showPicturef15)
 		{
-			GUI.Button(new Rect((float)this.GeneralInfoPictureX, (float)this.GeneralInfoPictureY, (float)this.PicSizeXf15, (float)this.PicSizeYf15), this.aTexturef15);
+			GUI.Button(new Rect(this.GeneralInfoPictureX, this.GeneralInfoPictureY, this.PicSizeXf15, this.PicSizeYf15), this.aTexturef15);
 		}
 		if (this.showPicture2f15)
 		{
-			GUI.Button(new Rect((float)this.GeneralInfoPicture2X, (float)this.GeneralInfoPicture2Y, (float)this.PicSizeX2f15, (float)this.PicSizeY2f15), this.aTexture2f15);
+			GUI.Button(new Rect(this.GeneralInfoPicture2X, this.GeneralInfoPicture2Y, this.PicSizeX2f15, this.PicSizeY2f15), this.aTexture2f15);
 		}
 		if (this.doWindowf15)
 		{
-			GUI.Window(0, new Rect(generalInfoX, generalInfoY, (float)this.LenghXf15, (float)this.HeighYf15), this.DoWindowf15, this.NameObjectf15);
+			GUI.Window(0, new Rect(generalInfoX, generalInfoY, this.LenghXf15, this.HeighYf15), this.DoWindowf15, this.NameObjectf15);
 		}
 		if (this.showPicturef16)
 		{
-			GUI.Button(new Rect((float)this.GeneralInfoTwoPictureX, (float)this.GeneralInfoTwoPictureY, (float)this.PicSizeXf16, (float)this.PicSizeYf16), this.aTexturef16);
+			GUI.Button(new Rect(this.GeneralInfoTwoPictureX, this.GeneralInfoTwoPictureY, this.PicSizeXf16, this.PicSizeYf16), this.aTexturef16);
 		}
 		if (this.showPicture2f16)
 		{
-			GUI.Button(new Rect((float)this.GeneralInfoTwoPicture2X, (float)this.GeneralInfoTwoPicture2Y, (float)this.PicSizeX2f16, (float)this.PicSizeY2f16), this.aTexture2f16);
+			GUI.Button(new Rect(this.GeneralInfoTwoPicture2X, this.GeneralInfoTwoPicture2Y, this.PicSizeX2f16, this.PicSizeY2f16), this.aTexture2f16);
 		}
 		if (this.doWindowf16)
 		{
-			GUI.Window(0, new Rect((float)windowLeft, (float)windowTop, (float)this.LenghXf16, (float)this.HeighYf16), this.DoWindowf16, this.NameObjectf16);
+			GUI.Window(0, new Rect(windowLeft, windowTop, this.LenghXf16, this.HeighYf16), this.DoWindowf16, this.NameObjectf16);
 		}
 	}
 
@@ -2102,26 +2102,26 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		labelStyle.normal.textColor = Color.white;
 		// Rows are 20 pixels apart starting at y 20, so the 20th row sits at y 400. Anything below
 		// the 200-pixel window height is clipped by the window.
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghX, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20), labelStyle);
 		// The marker mesh stays visible while the panel is drawn. Only "close" hides it again.
 		this.myRend1.enabled = true;
 		// With time 1, this puts pointA exactly on pointB on every call.
@@ -2129,7 +2129,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
 		// The button is 80 × 25 at y 175, so with the default height of 200 it ends exactly at the
 		// panel's bottom edge.
-		if (GUI.Button(new Rect((float)this.CloseX, (float)this.CloseY, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
 		{
 			// Closing resets both markers to their pivots so that the next panel starts from the
 			// rest position.
@@ -2141,7 +2141,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		}
 		// This button and the next share the same default rectangle (10, 175). Their positions
 		// must be set in the Inspector for both to be clickable.
-		if (GUI.Button(new Rect((float)this.CloseX2bb, (float)this.CloseY2bb, 160f, 25f), "Intracellular receptor"))
+		if (GUI.Button(new Rect(this.CloseX2bb, this.CloseY2bb, 160f, 25f), "Intracellular receptor"))
 		{
 			// The button switches to the intracellular receptor panel, shown centred, and turns on
 			// its camera.
@@ -2153,7 +2153,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 			this.doWindowf15 = false;
 			this.doWindow = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX3bb, (float)this.CloseY3bb, 160f, 25f), "cell-surface receptor"))
+		if (GUI.Button(new Rect(this.CloseX3bb, this.CloseY3bb, 160f, 25f), "cell-surface receptor"))
 		{
 			// The button only resets the markers. It does not open another panel.
 			this.SurfaceReceptorCamera.enabled = false;
@@ -2170,31 +2170,31 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1b), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2b), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3b), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4b), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5b), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6b), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7b), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8b), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9b), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10b), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11b), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12b), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13b), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14b), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15b), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16b), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17b), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18b), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19b), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20b), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1b), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2b), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3b), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4b), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5b), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6b), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7b), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8b), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9b), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10b), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11b), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12b), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13b), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14b), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15b), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16b), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17b), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18b), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19b), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXb, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20b), labelStyle);
 		// Unlike most panels, this one sends pointA toward pointC, not pointB.
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointC.position, this.time);
 		this.myRend2.enabled = true;
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXb, (float)this.CloseYb, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXb, this.CloseYb, 80f, 25f), "close"))
 		{
 			this.TransGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2203,7 +2203,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 			this.doWindowb = false;
 		}
 		// With default values, "more..." shares the "close" rectangle at (10, 175).
-		if (GUI.Button(new Rect((float)this.CloseX2b, (float)this.CloseY2b, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2b, this.CloseY2b, 80f, 25f), "more..."))
 		{
 			this.TransGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2215,7 +2215,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 			// which lesson opens.
 			Application.LoadLevel(49);
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2b2, (float)this.CloseY2b2, 90f, 25f), "Insertion"))
+		if (GUI.Button(new Rect(this.CloseX2b2, this.CloseY2b2, 90f, 25f), "Insertion"))
 		{
 			this.TransGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2234,30 +2234,30 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1c), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2c), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3c), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4c), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5c), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6c), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7c), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8c), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9c), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10c), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11c), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12c), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13c), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14c), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15c), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16c), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17c), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18c), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19c), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20c), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1c), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2c), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3c), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4c), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5c), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6c), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7c), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8c), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9c), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10c), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11c), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12c), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13c), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14c), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15c), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16c), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17c), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18c), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19c), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXc, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20c), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointD.position, this.time);
 		this.myRend3.enabled = true;
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXc, (float)this.CloseYc, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXc, this.CloseYc, 80f, 25f), "close"))
 		{
 			// Close also switches off SurfaceReceptorCamera along with this panel's camera.
 			this.SurfaceReceptorCamera.enabled = false;
@@ -2269,7 +2269,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		}
 		// "more..." resets the markers but leaves myRend3 and the cameras as they are, because a
 		// new level is loaded right after.
-		if (GUI.Button(new Rect((float)this.CloseX2c, (float)this.CloseY2c, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2c, this.CloseY2c, 80f, 25f), "more..."))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -2287,36 +2287,36 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1d), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2d), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3d), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4d), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5d), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6d), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7d), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8d), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9d), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10d), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11d), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12d), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13d), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14d), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15d), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16d), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17d), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18d), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19d), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20d), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1d), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2d), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3d), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4d), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5d), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6d), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7d), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8d), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9d), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10d), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11d), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12d), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13d), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14d), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15d), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16d), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17d), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18d), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19d), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXd, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20d), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXd, (float)this.CloseYd, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXd, this.CloseYd, 80f, 25f), "close"))
 		{
 			this.CisGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowd = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2d, (float)this.CloseY2d, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2d, this.CloseY2d, 80f, 25f), "more..."))
 		{
 			this.CisGolgiCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2336,36 +2336,36 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1e), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2e), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3e), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4e), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5e), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6e), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7e), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8e), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9e), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10e), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11e), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12e), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13e), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14e), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15e), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16e), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17e), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18e), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19e), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20e), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1e), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2e), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3e), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4e), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5e), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6e), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7e), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8e), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9e), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10e), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11e), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12e), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13e), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14e), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15e), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16e), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17e), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18e), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19e), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXe, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20e), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXe, (float)this.CloseYe, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXe, this.CloseYe, 80f, 25f), "close"))
 		{
 			this.CisCisternaCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowe = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2e, (float)this.CloseY2e, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2e, this.CloseY2e, 80f, 25f), "more..."))
 		{
 			this.CisCisternaCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2382,36 +2382,36 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf, (float)this.CloseYf, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf, this.CloseYf, 80f, 25f), "close"))
 		{
 			this.CristaeCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowf = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2f, (float)this.CloseY2f, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2f, this.CloseY2f, 80f, 25f), "more..."))
 		{
 			this.CristaeCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2428,36 +2428,36 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f1), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f1), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f1), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f1), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f1), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f1), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f1), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f1), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f1), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f1), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f1), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f1), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f1), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f1), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f1), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f1), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f1), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f1), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f1), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f1), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f1), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f1), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f1), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f1), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f1), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f1), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f1), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f1), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f1), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f1), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f1), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f1), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f1), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f1), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f1), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f1), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f1), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f1), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f1), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf1, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f1), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf1, (float)this.CloseYf1, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf1, this.CloseYf1, 80f, 25f), "close"))
 		{
 			this.MatrixCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowf1 = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2f1, (float)this.CloseY2f1, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2f1, this.CloseY2f1, 80f, 25f), "more..."))
 		{
 			this.MatrixCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2474,36 +2474,36 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f12), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f12), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f12), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f12), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f12), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f12), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f12), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f12), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f12), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f12), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f12), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f12), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f12), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f12), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f12), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f12), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f12), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f12), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f12), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f12), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f12), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f12), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f12), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f12), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f12), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f12), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f12), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f12), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f12), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f12), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f12), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f12), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f12), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f12), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f12), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f12), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f12), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f12), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f12), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf12, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f12), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf12, (float)this.CloseYf12, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf12, this.CloseYf12, 80f, 25f), "close"))
 		{
 			this.InterspaceCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowf12 = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2f12, (float)this.CloseY2f12, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2f12, this.CloseY2f12, 80f, 25f), "more..."))
 		{
 			this.InterspaceCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2521,28 +2521,28 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f13), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f13), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f13), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f13), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f13), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f13), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f13), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f13), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f13), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f13), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f13), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f13), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f13), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f13), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f13), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f13), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f13), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f13), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f13), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f13), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f13), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f13), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f13), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f13), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f13), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f13), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f13), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f13), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f13), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f13), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f13), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f13), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f13), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f13), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f13), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f13), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f13), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f13), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f13), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf13, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f13), labelStyle);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf13, (float)this.CloseYf13, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf13, this.CloseYf13, 80f, 25f), "close"))
 		{
 			this.InterspaceTwoCamera.enabled = false;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -2562,28 +2562,28 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f14), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f14), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f14), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f14), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f14), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f14), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f14), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f14), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f14), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f14), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f14), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f14), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f14), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f14), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f14), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f14), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f14), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f14), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f14), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f14), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f14), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f14), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f14), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f14), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f14), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f14), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f14), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f14), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f14), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f14), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f14), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f14), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f14), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f14), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f14), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f14), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f14), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f14), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f14), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf14, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f14), labelStyle);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf14, (float)this.CloseYf14, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf14, this.CloseYf14, 80f, 25f), "close"))
 		{
 			this.InterspaceThreeCamera.enabled = false;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -2593,7 +2593,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 			this.doWindowf15 = true;
 		}
 		// Unlike "close", "more..." also resets pointA and does not reopen the generalinfo panel.
-		if (GUI.Button(new Rect((float)this.CloseX2f14, (float)this.CloseY2f14, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2f14, this.CloseY2f14, 80f, 25f), "more..."))
 		{
 			this.InterspaceThreeCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
@@ -2611,31 +2611,31 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f15), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f15), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f15), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f15), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f15), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f15), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f15), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f15), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f15), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f15), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f15), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f15), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f15), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f15), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f15), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f15), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f15), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f15), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f15), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f15), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f15), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f15), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f15), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f15), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f15), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f15), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f15), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f15), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f15), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f15), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f15), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f15), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f15), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f15), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f15), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f15), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f15), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f15), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f15), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf15, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f15), labelStyle);
 		// With time 1, pointAcam lands on pointBcam at once. "close" and "more..." return it to
 		// pointAcampivot.
 		this.pointAcam.position = Vector3.Lerp(this.pointAcam.position, this.pointBcam.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf15, (float)this.CloseYf15, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf15, this.CloseYf15, 80f, 25f), "close"))
 		{
 			this.GeneralInfoCamera.enabled = false;
 			this.pointAcam.position = this.pointAcampivot.position;
@@ -2644,7 +2644,7 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		}
 		// This button opens the f14 panel, not the f13 panel that the nucleus panel's similar
 		// button opens. It also turns on IntracellularReceptorCamera.
-		if (GUI.Button(new Rect((float)this.CloseX2, (float)this.CloseY2, 160f, 25f), "Intracellular receptor"))
+		if (GUI.Button(new Rect(this.CloseX2, this.CloseY2, 160f, 25f), "Intracellular receptor"))
 		{
 			this.IntracellularReceptorCamera.enabled = true;
 			this.pointAobt.position = this.pointAobtpivot.position;
@@ -2653,13 +2653,13 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		}
 		// CloseX2, CloseX3 and CloseX2f15 all default to (10, 175), the same spot as "close". The
 		// Inspector layout has to separate them.
-		if (GUI.Button(new Rect((float)this.CloseX3, (float)this.CloseY3, 160f, 25f), "cell-surface receptor"))
+		if (GUI.Button(new Rect(this.CloseX3, this.CloseY3, 160f, 25f), "cell-surface receptor"))
 		{
 			this.SurfaceReceptorCamera.enabled = false;
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2f15, (float)this.CloseY2f15, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2f15, this.CloseY2f15, 80f, 25f), "more..."))
 		{
 			this.GeneralInfoCamera.enabled = false;
 			this.pointAcam.position = this.pointAcampivot.position;
@@ -2677,35 +2677,35 @@ public class windowmanagergeneralsignalingsecondcam : MonoBehaviour
 		GUIStyle labelStyle = new GUIStyle();
 		labelStyle.fontSize = 16;
 		labelStyle.normal.textColor = Color.white;
-		GUI.Label(new Rect(5f, 20f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f16), labelStyle);
-		GUI.Label(new Rect(5f, 40f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f16), labelStyle);
-		GUI.Label(new Rect(5f, 60f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f16), labelStyle);
-		GUI.Label(new Rect(5f, 80f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f16), labelStyle);
-		GUI.Label(new Rect(5f, 100f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f16), labelStyle);
-		GUI.Label(new Rect(5f, 120f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f16), labelStyle);
-		GUI.Label(new Rect(5f, 140f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f16), labelStyle);
-		GUI.Label(new Rect(5f, 160f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f16), labelStyle);
-		GUI.Label(new Rect(5f, 180f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f16), labelStyle);
-		GUI.Label(new Rect(5f, 200f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f16), labelStyle);
-		GUI.Label(new Rect(5f, 220f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f16), labelStyle);
-		GUI.Label(new Rect(5f, 240f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f16), labelStyle);
-		GUI.Label(new Rect(5f, 260f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f16), labelStyle);
-		GUI.Label(new Rect(5f, 280f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f16), labelStyle);
-		GUI.Label(new Rect(5f, 300f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f16), labelStyle);
-		GUI.Label(new Rect(5f, 320f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f16), labelStyle);
-		GUI.Label(new Rect(5f, 340f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f16), labelStyle);
-		GUI.Label(new Rect(5f, 360f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f16), labelStyle);
-		GUI.Label(new Rect(5f, 380f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f16), labelStyle);
-		GUI.Label(new Rect(5f, 400f, (float)this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f16), labelStyle);
+		GUI.Label(new Rect(5f, 20f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line1f16), labelStyle);
+		GUI.Label(new Rect(5f, 40f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line2f16), labelStyle);
+		GUI.Label(new Rect(5f, 60f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line3f16), labelStyle);
+		GUI.Label(new Rect(5f, 80f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line4f16), labelStyle);
+		GUI.Label(new Rect(5f, 100f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line5f16), labelStyle);
+		GUI.Label(new Rect(5f, 120f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line6f16), labelStyle);
+		GUI.Label(new Rect(5f, 140f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line7f16), labelStyle);
+		GUI.Label(new Rect(5f, 160f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line8f16), labelStyle);
+		GUI.Label(new Rect(5f, 180f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line9f16), labelStyle);
+		GUI.Label(new Rect(5f, 200f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line10f16), labelStyle);
+		GUI.Label(new Rect(5f, 220f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line11f16), labelStyle);
+		GUI.Label(new Rect(5f, 240f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line12f16), labelStyle);
+		GUI.Label(new Rect(5f, 260f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line13f16), labelStyle);
+		GUI.Label(new Rect(5f, 280f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line14f16), labelStyle);
+		GUI.Label(new Rect(5f, 300f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line15f16), labelStyle);
+		GUI.Label(new Rect(5f, 320f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line16f16), labelStyle);
+		GUI.Label(new Rect(5f, 340f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line17f16), labelStyle);
+		GUI.Label(new Rect(5f, 360f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line18f16), labelStyle);
+		GUI.Label(new Rect(5f, 380f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line19f16), labelStyle);
+		GUI.Label(new Rect(5f, 400f, this.LenghXf16, 25f), RuntimeServices.op_Addition(string.Empty, this.Line20f16), labelStyle);
 		this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, this.time2);
-		if (GUI.Button(new Rect((float)this.CloseXf16, (float)this.CloseYf16, 80f, 25f), "close"))
+		if (GUI.Button(new Rect(this.CloseXf16, this.CloseYf16, 80f, 25f), "close"))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;
 			this.doWindowf16 = false;
 		}
-		if (GUI.Button(new Rect((float)this.CloseX2f16, (float)this.CloseY2f16, 80f, 25f), "more..."))
+		if (GUI.Button(new Rect(this.CloseX2f16, this.CloseY2f16, 80f, 25f), "more..."))
 		{
 			this.pointA.position = this.pointApivot.position;
 			this.pointAobt.position = this.pointAobtpivot.position;

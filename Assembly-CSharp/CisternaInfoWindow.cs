@@ -128,10 +128,10 @@ public class CisternaInfoWindow : MonoBehaviour
 		{
 			// Layer mask 512 is 1 << 9, so only layer-9 colliders within 1000 units can open the
 			// window.
-			int num = 512;
+			int layerMask = 512;
 			RaycastHit raycastHit = default(RaycastHit);
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out raycastHit, 1000, num))
+			if (Physics.Raycast(ray, out raycastHit, 1000, layerMask))
 			{
 				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis cisterna")
@@ -158,8 +158,8 @@ public class CisternaInfoWindow : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		// Centres the window; on an 800x600 screen with 170x200 it lands at (315,200).
-		int num = (Screen.width - LenghX) / 2;
-		int num2 = (Screen.height - HeighY) / 2;
+		int windowLeft = (Screen.width - LenghX) / 2;
+		int windowTop = (Screen.height - HeighY) / 2;
 		// Nothing in these files sets either picture flag true, so pictures appear only if set
 		// from outside.
 		if (showPicture)
@@ -173,7 +173,7 @@ public class CisternaInfoWindow : MonoBehaviour
 		if (doWindow)
 		{
 			// Window ID 0 is also used by the other info window; two open at once share that ID.
-			GUI.Window(0, new Rect(num, num2, LenghX, HeighY), DoWindow, NameObject);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghX, HeighY), DoWindow, NameObject);
 		}
 	}
 

@@ -60,10 +60,10 @@ public class FreeNavigationSelector : MonoBehaviour
 		if (Input.GetMouseButtonDown(0))
 		{
 			// Layer mask: the ray only hits colliders on the masked layer within 1000 units.
-			int num = 512;
+			int layerMask = 512;
 			RaycastHit hitData = default(RaycastHit);
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out hitData, 1000f, num))
+			if (Physics.Raycast(ray, out hitData, 1000f, layerMask))
 			{
 				Debug.Log(hitData.collider.gameObject.name);
 				if (hitData.collider.gameObject.name == "Free navigation")

@@ -127,10 +127,10 @@ public class GolgiNetworkInfoWindow : MonoBehaviour
 		{
 			// Layer mask 512 is 1 << 9, so only layer-9 colliders within 1000 units open the
 			// window.
-			int num = 512;
+			int layerMask = 512;
 			RaycastHit raycastHit = default(RaycastHit);
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out raycastHit, 1000, num))
+			if (Physics.Raycast(ray, out raycastHit, 1000, layerMask))
 			{
 				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis Golgi network")
@@ -156,8 +156,8 @@ public class GolgiNetworkInfoWindow : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		// Centres the window; on an 800x600 screen with 170x200 it lands at (315,200).
-		int num = (Screen.width - LenghX) / 2;
-		int num2 = (Screen.height - HeighY) / 2;
+		int windowLeft = (Screen.width - LenghX) / 2;
+		int windowTop = (Screen.height - HeighY) / 2;
 		if (showPicture)
 		{
 			GUI.Button(new Rect(PicX, PicY, PicSizeX, PicSizeY), aTexture);
@@ -169,7 +169,7 @@ public class GolgiNetworkInfoWindow : MonoBehaviour
 		if (doWindow)
 		{
 			// Shares window ID 0 with CisternaInfoWindow, which matters if both are open together.
-			GUI.Window(0, new Rect(num, num2, LenghX, HeighY), DoWindow, NameObject);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghX, HeighY), DoWindow, NameObject);
 		}
 	}
 

@@ -14,10 +14,10 @@ public class GolgiNetworkRaycastHighlighter : MonoBehaviour
 		{
 			// Layer mask 512 is 1 << 9, so the ray hits only colliders on layer 9 within 1000
 			// units.
-			int num = 512;
+			int layerMask = 512;
 			RaycastHit raycastHit = default(RaycastHit);
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out raycastHit, 1000, num))
+			if (Physics.Raycast(ray, out raycastHit, 1000, layerMask))
 			{
 				Debug.Log(raycastHit.collider.gameObject.name);
 				if (raycastHit.collider.gameObject.name == "cis Golgi network")

@@ -74,8 +74,8 @@ public class ObjectInfoWindow : MonoBehaviour
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			// 512 is the layer mask 1 << 9, so the ray hits only colliders on layer 9 and passes
 			// through everything else, up to 10000 units.
-			int num = 512;
-			if (Physics.Raycast(ray, out hitInfo, 10000f, num))
+			int layerMask = 512;
+			if (Physics.Raycast(ray, out hitInfo, 10000f, layerMask))
 			{
 				Debug.Log(hitInfo.collider.gameObject.name);
 				// Names must match exactly; every listed golgi object opens the same window,

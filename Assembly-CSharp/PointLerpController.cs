@@ -32,11 +32,11 @@ public class PointLerpController : MonoBehaviour
         if (Input.GetMouseButtonDown(0))
         {
             // Only bit 9 is set (512), so the ray hits only layer 9 colliders.
-            int num = 1 << 9;
+            int layerMask = 1 << 9;
             RaycastHit raycastHit = default;
             Camera cam = Camera.main;
             Ray ray = cam.ScreenPointToRay(Input.mousePosition);
-            if (Physics.Raycast(ray, out raycastHit, 1000, num))
+            if (Physics.Raycast(ray, out raycastHit, 1000, layerMask))
             {
                 Debug.Log(raycastHit.collider.gameObject.name);
                 string name = raycastHit.collider.gameObject.name;

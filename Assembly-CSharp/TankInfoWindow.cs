@@ -92,10 +92,10 @@ public class TankInfoWindow : MonoBehaviour
 		if (Input.GetMouseButtonDown(0))
 		{
 			// Layer mask 512 is bit 9, so only colliders on layer 9 can be hit, within 1000 units.
-			int num = 512;
+			int layerMask = 512;
 			RaycastHit hit = default(RaycastHit);
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out hit, 1000f, num))
+			if (Physics.Raycast(ray, out hit, 1000f, layerMask))
 			{
 				Debug.Log(hit.collider.gameObject.name);
 				// Matches by exact object name; renaming the object in the scene stops the panel

@@ -908,13 +908,13 @@ public class asymmetrywindowmanager : MonoBehaviour
         {
             // Layer mask 512 is 1 << 9. Only colliders on layer 9 can be hit, so a structure must
             // be placed on that layer to be clickable.
-            int num = 512;
+            int layerMask = 512;
             RaycastHit hit = new RaycastHit();
             // Camera.main must exist, which means a camera tagged MainCamera. Otherwise this line
             // throws.
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             // The ray only reaches 1000 units. Objects farther from the camera cannot be selected.
-            if (Physics.Raycast(ray, out hit, 1000, num))
+            if (Physics.Raycast(ray, out hit, 1000, layerMask))
             {
                 // Logs every hit name. This helps match scene object names against the strings
                 // compared below.
@@ -1169,11 +1169,11 @@ public class asymmetrywindowmanager : MonoBehaviour
     public virtual void OnGUI()
     {
         // Every window's left edge is fixed at x 20.
-        int num = 20;
+        int windowLeft = 20;
         // The vertical centring uses HeighY for all windows, not each window's own height.
         // Example: on a 1080-pixel-high screen with height 200, the top is (1080 - 200) / 2 = 440.
         // Integer division drops the half pixel on odd differences.
-        int num2 = (Screen.height-HeighY)/2;
+        int windowTop = (Screen.height-HeighY)/2;
         if (showPicture)
         {
             // The return value is ignored, so clicking a picture does nothing beyond drawing the
@@ -1190,7 +1190,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         {
             // Window ID 0 is reused by every window. If two doWindow flags were true at once,
             // IMGUI would treat them as the same window. The one-open rule in Update avoids that.
-            GUI.Window(0, new Rect(num, num2, LenghX, HeighY), new GUI.WindowFunction(DoWindow), NameObject);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghX, HeighY), new GUI.WindowFunction(DoWindow), NameObject);
         }
         if (showPictureb)
         {
@@ -1204,7 +1204,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowb)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXb, HeighYb), new GUI.WindowFunction(DoWindowb), NameObjectb);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXb, HeighYb), new GUI.WindowFunction(DoWindowb), NameObjectb);
         }
         if (showPicturec)
         {
@@ -1218,7 +1218,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowc)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXc, HeighYc), new GUI.WindowFunction(DoWindowc), NameObjectc);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXc, HeighYc), new GUI.WindowFunction(DoWindowc), NameObjectc);
         }
         if (showPictured)
         {
@@ -1232,7 +1232,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowd)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXd, HeighYd), new GUI.WindowFunction(DoWindowd), NameObjectd);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXd, HeighYd), new GUI.WindowFunction(DoWindowd), NameObjectd);
         }
         if (showPicturee)
         {
@@ -1246,7 +1246,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowe)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXe, HeighYe), new GUI.WindowFunction(DoWindowe), NameObjecte);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXe, HeighYe), new GUI.WindowFunction(DoWindowe), NameObjecte);
         }
         if (showPicturef)
         {
@@ -1260,7 +1260,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowf)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXf, HeighYf), new GUI.WindowFunction(DoWindowf), NameObjectf);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXf, HeighYf), new GUI.WindowFunction(DoWindowf), NameObjectf);
         }
         if (showPicturef1)
         {
@@ -1274,7 +1274,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowf1)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXf1, HeighYf1), new GUI.WindowFunction(DoWindowf1), NameObjectf1);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXf1, HeighYf1), new GUI.WindowFunction(DoWindowf1), NameObjectf1);
         }
         if (showPicturef12)
         {
@@ -1288,7 +1288,7 @@ public class asymmetrywindowmanager : MonoBehaviour
         }
         if (doWindowf12)
         {
-            GUI.Window(0, new Rect(num, num2, LenghXf12, HeighYf12), new GUI.WindowFunction(DoWindowf12), NameObjectf12);
+            GUI.Window(0, new Rect(windowLeft, windowTop, LenghXf12, HeighYf12), new GUI.WindowFunction(DoWindowf12), NameObjectf12);
         }
     }
 

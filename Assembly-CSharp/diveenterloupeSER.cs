@@ -60,10 +60,10 @@ public class diveenterloupeSER : MonoBehaviour
 		if (Input.GetMouseButtonDown(0))
 		{
 			// Layer mask: only colliders on the masked layer within 1000 units count.
-			int num = 512;
+			int layerMask = 512;
 			RaycastHit hitData = default(RaycastHit);
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out hitData, 1000f, num))
+			if (Physics.Raycast(ray, out hitData, 1000f, layerMask))
 			{
 				Debug.Log(hitData.collider.gameObject.name);
 				// The exact, case-sensitive name triggers both the move and the delayed scene

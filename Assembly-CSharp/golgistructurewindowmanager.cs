@@ -1554,7 +1554,7 @@ public class golgistructurewindowmanager : MonoBehaviour
             GUI.skin = this.MenuSkin1;
         }
         // Screen height, used to centre each window vertically.
-        int num = Screen.height;
+        int screenHeight = Screen.height;
         if (this.showPicture)
         {
             // The picture buttons' click result is discarded, so they only display the texture.
@@ -1571,7 +1571,7 @@ public class golgistructurewindowmanager : MonoBehaviour
             // centred. For example, a height of 1080 and HeighY of 300 give y = (1080 - 300) / 2 =
             // 390, using integer division. Sharing the id only works while no more than one
             // doWindow flag is true.
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindow, this.NameObject);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindow, this.NameObject);
         }
         if (this.showPictureb)
         {
@@ -1585,7 +1585,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         {
             // Uses the same LenghX and HeighY rectangle as the first window, not the b-suffixed
             // sizes, so every window has the same size.
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowb, this.NameObjectb);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowb, this.NameObjectb);
         }
         if (this.showPicturec)
         {
@@ -1597,7 +1597,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         }
         if (this.doWindowc)
         {
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowc, this.NameObjectc);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowc, this.NameObjectc);
         }
         if (this.showPictured)
         {
@@ -1609,7 +1609,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         }
         if (this.doWindowd)
         {
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowd, this.NameObjectd);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowd, this.NameObjectd);
         }
         if (this.showPicturee)
         {
@@ -1621,7 +1621,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         }
         if (this.doWindowe)
         {
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowe, this.NameObjecte);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowe, this.NameObjecte);
         }
         if (this.showPicturef)
         {
@@ -1633,7 +1633,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         }
         if (this.doWindowf)
         {
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf, this.NameObjectf);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf, this.NameObjectf);
         }
         if (this.showPicturef1)
         {
@@ -1645,7 +1645,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         }
         if (this.doWindowf1)
         {
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf1, this.NameObjectf1);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf1, this.NameObjectf1);
         }
         if (this.showPicturef12)
         {
@@ -1657,7 +1657,7 @@ public class golgistructurewindowmanager : MonoBehaviour
         }
         if (this.doWindowf12)
         {
-            GUI.Window(0, new Rect(20, (num - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf12, this.NameObjectf12);
+            GUI.Window(0, new Rect(20, (screenHeight - this.HeighY) / 2, this.LenghX, this.HeighY), DoWindowf12, this.NameObjectf12);
         }
     }
 

@@ -300,11 +300,11 @@ public class mitochondrionmotilitywindowmanager : MonoBehaviour
         {
             // Layer bit mask 512 is 1 << 9, so the ray only hits colliders on layer 9. Objects
             // meant to open a panel must be on that layer.
-            int num = 512;
+            int layerMask = 512;
             RaycastHit hitInfo = new RaycastHit();
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             // The ray reaches at most 1000 units. A miss leaves all panel flags as they were.
-            if (Physics.Raycast(ray, out hitInfo, 1000f, num))
+            if (Physics.Raycast(ray, out hitInfo, 1000f, layerMask))
             {
                 // Logs the name of every hit object, which helps find the exact names the checks
                 // below compare against.

@@ -343,14 +343,14 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		{
 			// This layer mask has only bit 9 set (0x200 = 1 << 9), so the ray hits colliders on
 			// layer 9 and nothing else. A labelled part on any other layer can't be clicked.
-			int num = 0x200;
+			int layerMask = 0x200;
 			RaycastHit hit;
 			// Camera.main is the camera tagged MainCamera. The ray is cast from it even while one
 			// of the detail cameras is enabled, so picking always follows the main view.
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			// The ray stops at 1000 units. A part farther from the main camera than that gets no
 			// hit, and the click does nothing.
-			if (Physics.Raycast(ray, out hit, 1000f, num))
+			if (Physics.Raycast(ray, out hit, 1000f, layerMask))
 			{
 				// Every hit's object name goes to the console. This lets you read the exact string
 				// each branch below must match.
@@ -639,12 +639,12 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 	public virtual void  OnGUI () 
 	{
 		// Left edge shared by every panel: 20 pixels from the screen's left side.
-		int top = 20;
+		int windowLeft = 20;
 		// Vertical offset that centres a window of height HeighY. For example, on a 1080-pixel
 		// screen with HeighY 200: (1080 - 200) / 2 = 440. The same offset is used for every panel,
 		// so only a panel whose height equals HeighY is exactly centred. Integer division drops a
 		// half pixel on odd differences.
-		int num = (Screen.height - HeighY) / 2;
+		int windowTop = (Screen.height - HeighY) / 2;
 		// Picture buttons are drawn only for their textures, and their click result is ignored.
 		// Update clears every show flag, so they appear only if something else sets them.
 		if (showPicture)
@@ -654,8 +654,8 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		if (doWindow)
 		{
 			// The window's return value is not stored, so the panel can't be dragged to a new
-			// place. It is redrawn at (top, num) on every call.
-			GUI.Window(0, new Rect(top, num, LenghX, HeighY), DoWindow, NameObject);
+			// place. It is redrawn at (windowLeft, windowTop) on every call.
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghX, HeighY), DoWindow, NameObject);
 		}
 		if (showPictureb)
 			GUI.Button(new Rect(TransGolgiPictureX, TransGolgiPictureY, PicSizeXb, PicSizeYb), aTextureb);
@@ -665,7 +665,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		{
 			// Same window ID 0 as the other panels. This is sound only while at most one doWindow
 			// flag is true.
-			GUI.Window(0, new Rect(top, num, LenghXb, HeighYb), DoWindowb, NameObjectb);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXb, HeighYb), DoWindowb, NameObjectb);
 		}
 		if (showPicturec)
 			GUI.Button(new Rect(MedialPictureX, MedialPictureY, PicSizeXc, PicSizeYc), aTexturec);
@@ -673,7 +673,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 			GUI.Button(new Rect(MedialSecondPictureX, MedialSecondPictureY, PicSizeX2c, PicSizeY2c), aTexture2c);
 		if (doWindowc)
 		{
-			GUI.Window(0, new Rect(top, num, LenghXc, HeighYc), DoWindowc, NameObjectc);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXc, HeighYc), DoWindowc, NameObjectc);
 		}
 		if (showPictured)
 			GUI.Button(new Rect(CisGolgiPictureX, CisGolgiPictureY, PicSizeXd, PicSizeYd), aTextured);
@@ -681,7 +681,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 			GUI.Button(new Rect(CisGolgiSecondPictureX, CisGolgiSecondPictureY, PicSizeX2d, PicSizeY2d), aTexture2d);
 		if (doWindowd)
 		{
-			GUI.Window(0, new Rect(top, num, LenghXd, HeighYd), DoWindowd, NameObjectd);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXd, HeighYd), DoWindowd, NameObjectd);
 		}
 		if (showPicturee)
 			GUI.Button(new Rect(CisCisternaPictureX, CisCisternaPictureY, PicSizeXe, PicSizeYe), aTexturee);
@@ -689,7 +689,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 			GUI.Button(new Rect(CisCisternaSecondPictureX, CisCisternaSecondPictureY, PicSizeX2e, PicSizeY2e), aTexture2e);
 		if (doWindowe)
 		{
-			GUI.Window(0, new Rect(top, num, LenghXe, HeighYe), DoWindowe, NameObjecte);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXe, HeighYe), DoWindowe, NameObjecte);
 		}
 		if (showPicturef)
 			GUI.Button(new Rect(CristaePictureX, CristaePictureY, PicSizeXf, PicSizeYf), aTexturef);
@@ -697,7 +697,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 			GUI.Button(new Rect(CristaeSecondPictureX, CristaeSecondPictureY, PicSizeX2f, PicSizeY2f), aTexture2f);
 		if (doWindowf)
 		{
-			GUI.Window(0, new Rect(top, num, LenghXf, HeighYf), DoWindowf, NameObjectf);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXf, HeighYf), DoWindowf, NameObjectf);
 		}
 		if (showPicturef1)
 			GUI.Button(new Rect(MatrixPictureX, MatrixPictureY, PicSizeXf1, PicSizeYf1), aTexturef1);
@@ -705,7 +705,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 			GUI.Button(new Rect(MatrixSecondPictureX, MatrixSecondPictureY, PicSizeX2f1, PicSizeY2f1), aTexture2f1);
 		if (doWindowf1)
 		{
-			GUI.Window(0, new Rect(top, num, LenghXf1, HeighYf1), DoWindowf1, NameObjectf1);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXf1, HeighYf1), DoWindowf1, NameObjectf1);
 		}
 		if (showPicturef12)
 			GUI.Button(new Rect(InterspacePictureX, InterspacePictureY, PicSizeXf12, PicSizeYf12), aTexturef12);
@@ -714,7 +714,7 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		if (doWindowf12)
 		{
 			// This is the last panel, so returning here skips nothing.
-			GUI.Window(0, new Rect(top, num, LenghXf12, HeighYf12), DoWindowf12, NameObjectf12);
+			GUI.Window(0, new Rect(windowLeft, windowTop, LenghXf12, HeighYf12), DoWindowf12, NameObjectf12);
 			return;
 		}
 	}

@@ -732,14 +732,14 @@ public class windowmanagerLAB : MonoBehaviour
         {
             // 512 is 1 << 9, a layer mask that tests only layer 9. Hotspots on any other layer are
             // ignored, and so is anything nearer the camera on another layer.
-            int num = 512;
+            int layerMask = 512;
             RaycastHit hitInfo = default(RaycastHit);
             // Camera.main looks up the camera tagged MainCamera. Without one, this line throws on
             // every left click.
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             // The ray goes at most 1000 world units. A hotspot farther than that from the main
             // camera cannot be clicked.
-            if (Physics.Raycast(ray, out hitInfo, 1000f, num))
+            if (Physics.Raycast(ray, out hitInfo, 1000f, layerMask))
             {
                 // Logs the name of every hit on the mask's layer, which shows the exact string to
                 // use when adding a hotspot.

@@ -496,10 +496,10 @@ public class CisternaInfoWindow2 : MonoBehaviour {
 
 					showPicture2 = false ;
 					// Get the Renderer component
-					Renderer renderer2 = GetComponent<Renderer>();
+					Renderer renderer = GetComponent<Renderer>();
 
 					// Highlight in green
-					renderer2.material.color = Color.green;
+					renderer.material.color = Color.green;
 
 					// The other four windows and their pictures are cleared so that switching
 					// parts replaces the open window rather than stacking a second one.
@@ -892,10 +892,10 @@ doWindowe = false;
 
 			doWindow = false;
 			// cube
-			Renderer renderer2 = GetComponent<Renderer>();
+			Renderer renderer = GetComponent<Renderer>();
 
 			// Reset the color to white
-			renderer2.material.color = Color.white;
+			renderer.material.color = Color.white;
 		}
 	}
 
@@ -955,10 +955,10 @@ doWindowe = false;
 
 			doWindowb = false;
 			// cube
-			Renderer renderer2 = GetComponent<Renderer>();
+			Renderer renderer = GetComponent<Renderer>();
 
 			// Reset the color to white
-			renderer2.material.color = Color.white;
+			renderer.material.color = Color.white;
 		}
 	}
 
@@ -1016,10 +1016,10 @@ doWindowe = false;
 
 			doWindowc = false;
 			// cube
-			Renderer renderer2 = GetComponent<Renderer>();
+			Renderer renderer = GetComponent<Renderer>();
 
 			// Reset the color to white
-			renderer2.material.color = Color.white;
+			renderer.material.color = Color.white;
 		}
 	}
 
@@ -1077,10 +1077,10 @@ doWindowe = false;
 
 			doWindowd = false;
 			// cube
-			Renderer renderer2 = GetComponent<Renderer>();
+			Renderer renderer = GetComponent<Renderer>();
 
 			// Reset the color to white
-			renderer2.material.color = Color.white;
+			renderer.material.color = Color.white;
 		}
 	}
 
@@ -1138,10 +1138,10 @@ doWindowe = false;
 
 			doWindowe = false;
 			// cube
-			Renderer renderer2 = GetComponent<Renderer>();
+			Renderer renderer = GetComponent<Renderer>();
 
 			// Reset the color to white
-			renderer2.material.color = Color.white;
+			renderer.material.color = Color.white;
 		}
 	}
 

@@ -2142,10 +2142,9 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         // The search runs on every GUI event while the window is open. Each tagged object must
         // have a Renderer, or GetComponent returns null and setting enabled throws.
         UnityEngine.GameObject[] arrows = UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix");
-        UnityEngine.GameObject[] arrowsToShow = arrows;
-        for (int index = 0; index < arrowsToShow.Length; index++)
+        for (int index = 0; index < arrows.Length; index++)
         {
-            arrowsToShow[index].GetComponent<UnityEngine.Renderer>().enabled = true;
+            arrows[index].GetComponent<UnityEngine.Renderer>().enabled = true;
         }
         this.pointA1.position = UnityEngine.Vector3.Lerp(this.pointA1.position, this.pointB1.position, this.time);
         if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXapt, this.CloseYapt, 80f, 25f), "close"))
@@ -2153,10 +2152,9 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
             // The search is repeated on close, so the arrows are hidden based on the objects
             // tagged at that moment.
             arrows = UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix");
-            UnityEngine.GameObject[] arrowsToHide = arrows;
-            for (int index = 0; index < arrowsToHide.Length; index++)
+            for (int index = 0; index < arrows.Length; index++)
             {
-                arrowsToHide[index].GetComponent<UnityEngine.Renderer>().enabled = false;
+                arrows[index].GetComponent<UnityEngine.Renderer>().enabled = false;
             }
             // The second marker returns to its own rest point, not to pointApivot.
             this.pointA1.position = this.pointA1pivot.position;
@@ -2245,10 +2243,9 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
         // As in DoWindowf1, every object with this tag needs a Renderer component. The lookup runs
         // on every GUI event while the window is open.
         UnityEngine.GameObject[] arrows = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
-        UnityEngine.GameObject[] arrowsToShow = arrows;
-        for (int index = 0; index < arrowsToShow.Length; index++)
+        for (int index = 0; index < arrows.Length; index++)
         {
-            arrowsToShow[index].GetComponent<UnityEngine.Renderer>().enabled = true;
+            arrows[index].GetComponent<UnityEngine.Renderer>().enabled = true;
         }
         this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
         if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseX, this.CloseY, 80f, 25f), "close"))
@@ -2256,10 +2253,9 @@ public class RibosomeWindowManager : UnityEngine.MonoBehaviour
             // The arrows are hidden before the flag is cleared. Once the flag is false this
             // function stops running, so no later pass would hide them.
             arrows = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
-            UnityEngine.GameObject[] arrowsToHide = arrows;
-            for (int index = 0; index < arrowsToHide.Length; index++)
+            for (int index = 0; index < arrows.Length; index++)
             {
-                arrowsToHide[index].GetComponent<UnityEngine.Renderer>().enabled = false;
+                arrows[index].GetComponent<UnityEngine.Renderer>().enabled = false;
             }
             this.pointA.position = this.pointApivot.position;
             this.doWindowf12 = false;

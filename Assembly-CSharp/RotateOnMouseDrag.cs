@@ -12,14 +12,10 @@ public class RotateOnMouseDrag : MonoBehaviour
     {
         if (Input.GetMouseButton(0))
         {
-            Transform transform = cubeThing;
             // Mouse axes give per-frame deltas, so a 0.5 delta at speed 10 turns 5 degrees about
             // local up.
-            Vector3 vector3 = Vector3.up *(Input.GetAxis("Mouse X") )* (speed);
-            transform.Rotate(vector3);
-            Transform transform1 = cubeThing;
-            Vector3 vector31 = Vector3.left *(Input.GetAxis("Mouse Y")) * (speed);
-            transform1.Rotate(vector31);
+            cubeThing.Rotate(Vector3.up *(Input.GetAxis("Mouse X") )* (speed));
+            cubeThing.Rotate(Vector3.left *(Input.GetAxis("Mouse Y")) * (speed));
         }
         return;
     }

@@ -932,32 +932,29 @@ public class actinfilamentbundlingwindowmanager : UnityEngine.MonoBehaviour
                 // above, so clicking any layer-9 object shows all three filament groups again.
                 UnityEngine.GameObject[] objects = UnityEngine.GameObject.FindGameObjectsWithTag("intermediatefilament");
                 int i = 0;
-                UnityEngine.GameObject[] ItemArray = objects;
                 // The count is read once before the loop. Objects tagged after this call are not
                 // included until the next click.
-                for (int count = ItemArray.Length; i < count; i = i + 1)
+                for (int count = objects.Length; i < count; i = i + 1)
                 {
                     // Every object with this tag must have a Renderer, or GetComponent returns
                     // null and the loop throws. If that happens, the rest of the filament groups
                     // are left unchanged.
-                    ItemArray[i].GetComponent<UnityEngine.Renderer>().enabled = true;
+                    objects[i].GetComponent<UnityEngine.Renderer>().enabled = true;
                 }
                 // Same as above for the "actine" tag; the spelling must match the tag defined in
                 // the project exactly.
                 UnityEngine.GameObject[] objects2 = UnityEngine.GameObject.FindGameObjectsWithTag("actine");
                 int ix = 0;
-                UnityEngine.GameObject[] ItemArray2 = objects2;
-                for (int count2 = ItemArray2.Length; ix < count2; ix = ix + 1)
+                for (int count2 = objects2.Length; ix < count2; ix = ix + 1)
                 {
-                    ItemArray2[ix].GetComponent<UnityEngine.Renderer>().enabled = true;
+                    objects2[ix].GetComponent<UnityEngine.Renderer>().enabled = true;
                 }
                 // Same as above for the "microtubule" tag.
                 UnityEngine.GameObject[] objects3 = UnityEngine.GameObject.FindGameObjectsWithTag("microtubule");
                 int iz = 0;
-                UnityEngine.GameObject[] ItemArray3 = objects3;
-                for (int count3 = ItemArray3.Length; iz < count3; iz = iz + 1)
+                for (int count3 = objects3.Length; iz < count3; iz = iz + 1)
                 {
-                    ItemArray3[iz].GetComponent<UnityEngine.Renderer>().enabled = true;
+                    objects3[iz].GetComponent<UnityEngine.Renderer>().enabled = true;
                 }
             }
         }

@@ -1031,9 +1031,9 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		// Renderer. Otherwise GetComponent returns null, and setting enabled throws, ending the
 		// window function for that event. An empty result just skips the loop.
 		GameObject[] array = GameObject.FindGameObjectsWithTag("arrowmatrix");
-		foreach (GameObject gameObject in array)
+		foreach (GameObject arrow in array)
 		{
-			gameObject.GetComponent<Renderer>().enabled = true;
+			arrow.GetComponent<Renderer>().enabled = true;
 		}
 		pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
 		if (GUI.Button(new Rect(CloseXf1, CloseYf1, 80f, 25f), "close"))
@@ -1041,9 +1041,9 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 			// The search is repeated at close time so that every current tagged object is hidden,
 			// not just those found earlier in this call.
 			array = GameObject.FindGameObjectsWithTag("arrowmatrix");
-			foreach (GameObject gameObject2 in array)
+			foreach (GameObject arrow in array)
 			{
-				gameObject2.GetComponent<Renderer>().enabled = false;
+				arrow.GetComponent<Renderer>().enabled = false;
 			}
 			pointA.position = pointApivot.position;
 			doWindowf1 = false;
@@ -1051,9 +1051,9 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		if (GUI.Button(new Rect(CloseX2f1, CloseY2f1, 80f, 25f), "more..."))
 		{
 			array = GameObject.FindGameObjectsWithTag("arrowmatrix");
-			foreach (GameObject gameObject3 in array)
+			foreach (GameObject arrow in array)
 			{
-				gameObject3.GetComponent<Renderer>().enabled = false;
+				arrow.GetComponent<Renderer>().enabled = false;
 			}
 			pointA.position = pointApivot.position;
 			doWindowf1 = false;
@@ -1091,17 +1091,17 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		GUI.Label(new Rect(5, 400, LenghXf12, 25f), string.Empty + Line20f12, gUIStyle);
 		// Each object with this tag must have a Renderer, for the same reason as in DoWindowf1.
 		GameObject[] array = GameObject.FindGameObjectsWithTag("arrowinterspace");
-		foreach (GameObject gameObject in array)
+		foreach (GameObject arrow in array)
 		{
-			gameObject.GetComponent<Renderer>().enabled = true;
+			arrow.GetComponent<Renderer>().enabled = true;
 		}
 		pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
 		if (GUI.Button(new Rect(CloseXf12, CloseYf12, 80f, 25f), "close"))
 		{
 			array = GameObject.FindGameObjectsWithTag("arrowinterspace");
-			foreach (GameObject gameObject2 in array)
+			foreach (GameObject arrow in array)
 			{
-				gameObject2.GetComponent<Renderer>().enabled = false;
+				arrow.GetComponent<Renderer>().enabled = false;
 			}
 			pointA.position = pointApivot.position;
 			doWindowf12 = false;
@@ -1109,9 +1109,9 @@ public class mitochondrionushapeandmobilitywindowmanager : MonoBehaviour
 		if (GUI.Button(new Rect(CloseX2f12, CloseY2f12, 80f, 25f), "more..."))
 		{
 			array = GameObject.FindGameObjectsWithTag("arrowinterspace");
-			foreach (GameObject gameObject3 in array)
+			foreach (GameObject arrow in array)
 			{
-				gameObject3.GetComponent<Renderer>().enabled = false;
+				arrow.GetComponent<Renderer>().enabled = false;
 			}
 			pointA.position = pointApivot.position;
 			doWindowf12 = false;

@@ -1699,13 +1699,11 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		// this panel is open. FindGameObjectsWithTag throws if the tag is not defined in the
 		// project's tag list.
 		UnityEngine.GameObject[] array = UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix");
-		UnityEngine.GameObject[] array2 = array;
-		for (int i = 0; i < array2.Length; i++)
+		for (int i = 0; i < array.Length; i++)
 		{
-			UnityEngine.GameObject gameObject = array2[i];
 			// Every object with this tag must have a Renderer. Otherwise GetComponent returns null
 			// and the call fails.
-			gameObject.GetComponent<UnityEngine.Renderer>().enabled = true;
+			array[i].GetComponent<UnityEngine.Renderer>().enabled = true;
 		}
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf1, this.CloseYf1, 80f, 25f), "close"))
@@ -1713,11 +1711,9 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 			// Looking the markers up again on close hides every object that carries the tag at
 			// that moment.
 			array = UnityEngine.GameObject.FindGameObjectsWithTag("arrowmatrix");
-			UnityEngine.GameObject[] array3 = array;
-			for (int j = 0; j < array3.Length; j++)
+			for (int j = 0; j < array.Length; j++)
 			{
-				UnityEngine.GameObject gameObject2 = array3[j];
-				gameObject2.GetComponent<UnityEngine.Renderer>().enabled = false;
+				array[j].GetComponent<UnityEngine.Renderer>().enabled = false;
 			}
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf1 = false;
@@ -1756,21 +1752,17 @@ public class roughERstructurewindows : UnityEngine.MonoBehaviour
 		UnityEngine.GUI.Label(new UnityEngine.Rect(5f, 400f, this.LenghXf12, 25f), string.Empty + this.Line20f12, gUIStyle);
 		// Same pattern as the matrix panel, but for the "arrowinterspace" tag.
 		UnityEngine.GameObject[] array = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
-		UnityEngine.GameObject[] array2 = array;
-		for (int i = 0; i < array2.Length; i++)
+		for (int i = 0; i < array.Length; i++)
 		{
-			UnityEngine.GameObject gameObject = array2[i];
-			gameObject.GetComponent<UnityEngine.Renderer>().enabled = true;
+			array[i].GetComponent<UnityEngine.Renderer>().enabled = true;
 		}
 		this.pointA.position = UnityEngine.Vector3.Lerp(this.pointA.position, this.pointB.position, this.time);
 		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.CloseXf12, this.CloseYf12, 80f, 25f), "close"))
 		{
 			array = UnityEngine.GameObject.FindGameObjectsWithTag("arrowinterspace");
-			UnityEngine.GameObject[] array3 = array;
-			for (int j = 0; j < array3.Length; j++)
+			for (int j = 0; j < array.Length; j++)
 			{
-				UnityEngine.GameObject gameObject2 = array3[j];
-				gameObject2.GetComponent<UnityEngine.Renderer>().enabled = false;
+				array[j].GetComponent<UnityEngine.Renderer>().enabled = false;
 			}
 			this.pointA.position = this.pointApivot.position;
 			this.doWindowf12 = false;

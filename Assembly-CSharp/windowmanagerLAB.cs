@@ -1045,29 +1045,26 @@ public class windowmanagerLAB : MonoBehaviour
                 // again, even if no panel opens.
                 GameObject[] array = GameObject.FindGameObjectsWithTag("intermediatefilament");
                 int i = 0;
-                GameObject[] array2 = array;
                 // The tag lists are fetched once per click. FindGameObjectsWithTag returns only
                 // active objects, so inactive filaments are not turned on.
-                for (int length = array2.Length; i < length; i++)
+                for (int length = array.Length; i < length; i++)
                 {
                     // GetComponent returns null for a tagged object without a Renderer, and the
                     // assignment then throws. That stops the rest of the loop and the later tags
                     // for this click.
-                    array2[i].GetComponent<Renderer>().enabled = true;
+                    array[i].GetComponent<Renderer>().enabled = true;
                 }
                 GameObject[] array3 = GameObject.FindGameObjectsWithTag("actine");
                 int j = 0;
-                GameObject[] array4 = array3;
-                for (int length2 = array4.Length; j < length2; j++)
+                for (int length2 = array3.Length; j < length2; j++)
                 {
-                    array4[j].GetComponent<Renderer>().enabled = true;
+                    array3[j].GetComponent<Renderer>().enabled = true;
                 }
                 GameObject[] array5 = GameObject.FindGameObjectsWithTag("microtubule");
                 int k = 0;
-                GameObject[] array6 = array5;
-                for (int length3 = array6.Length; k < length3; k++)
+                for (int length3 = array5.Length; k < length3; k++)
                 {
-                    array6[k].GetComponent<Renderer>().enabled = true;
+                    array5[k].GetComponent<Renderer>().enabled = true;
                 }
             }
         }

@@ -2010,9 +2010,9 @@ public void DoWindowd (int windowID)
 	
 	// While this window is open, this hide runs on every GUI call. It overrides the show that
 	// Update performs on each click.
-	var circvess2 = GameObject.FindGameObjectsWithTag("Ribomito");
-	foreach(var canalve in circvess2)
-    canalve.GetComponent<Renderer>().enabled = false;
+	var ribosomes = GameObject.FindGameObjectsWithTag("Ribomito");
+	foreach(var ribosome in ribosomes)
+    ribosome.GetComponent<Renderer>().enabled = false;
 	
 	var LeftLabels = GameObject.Find ("OilTank04");
 	var RightLabels = GameObject.Find ("OilTank08");
@@ -2040,9 +2040,9 @@ public void DoWindowd (int windowID)
 	{
 		// The close branch shows again exactly the set of objects hidden above. Keep the two lists
 		// the same.
-		var circvess = GameObject.FindGameObjectsWithTag("Ribomito");
-	foreach(var canal in circvess)
-    canal.GetComponent<Renderer>().enabled = true;
+		var hiddenRibosomes = GameObject.FindGameObjectsWithTag("Ribomito");
+	foreach(var ribosome in hiddenRibosomes)
+    ribosome.GetComponent<Renderer>().enabled = true;
 	
 	
 	var LeftLabel = GameObject.Find ("OilTank04");
@@ -2103,9 +2103,9 @@ public void DoWindowe (int windowID)
 	GUI.Label (new Rect (5 , LineYPos20, LenghX, 25), string.Empty + Line20e, myStyle);
 	GUI.EndScrollView();
 	
-	var circvess11 = GameObject.FindGameObjectsWithTag("Ribomito");
-	foreach(var canalve1 in circvess11)
-    canalve1.GetComponent<Renderer>().enabled = false;
+	var ribosomes = GameObject.FindGameObjectsWithTag("Ribomito");
+	foreach(var ribosome in ribosomes)
+    ribosome.GetComponent<Renderer>().enabled = false;
 	
 	// This window hides only the OilTank03 and OilTank07 labels, and its close button shows only
 	// those two again.
@@ -2117,9 +2117,9 @@ public void DoWindowe (int windowID)
 	pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
 	if (GUI.Button (new Rect(CloseX, CloseY, 80,25), "close"))
 	{
-		var circvess1 = GameObject.FindGameObjectsWithTag("Ribomito");
-	foreach(var canal1 in circvess1)
-    canal1.GetComponent<Renderer>().enabled = true;
+		var hiddenRibosomes = GameObject.FindGameObjectsWithTag("Ribomito");
+	foreach(var ribosome in hiddenRibosomes)
+    ribosome.GetComponent<Renderer>().enabled = true;
 	
 	var LeftLabel1 = GameObject.Find ("OilTank03");
 	var RightLabel1 = GameObject.Find ("OilTank07");
@@ -2159,9 +2159,9 @@ public void DoWindowe (int windowID)
 	GUI.Label (new Rect (5 , LineYPos20, LenghX, 25), string.Empty + Line20f, myStyle);
 	GUI.EndScrollView();
 	
-	var circvess22 = GameObject.FindGameObjectsWithTag("Ribomito");
-	foreach(var canalve2 in circvess22)
-    canalve2.GetComponent<Renderer>().enabled = false;
+	var ribosomes = GameObject.FindGameObjectsWithTag("Ribomito");
+	foreach(var ribosome in ribosomes)
+    ribosome.GetComponent<Renderer>().enabled = false;
 	
 	// Both label pairs are hidden here. The intmit objects stay as they are.
 	var LeftLabelb = GameObject.Find ("OilTank03");
@@ -2176,9 +2176,9 @@ public void DoWindowe (int windowID)
 	pointA.position = Vector3.Lerp(pointA.position, pointB.position, time);
 	if (GUI.Button (new Rect(CloseX, CloseY, 80,25), "close"))
 	{
-		var circvess2 = GameObject.FindGameObjectsWithTag("Ribomito");
-	foreach(var canal2 in circvess2)
-    canal2.GetComponent<Renderer>().enabled = true;
+		var hiddenRibosomes = GameObject.FindGameObjectsWithTag("Ribomito");
+	foreach(var ribosome in hiddenRibosomes)
+    ribosome.GetComponent<Renderer>().enabled = true;
 	
 	var LeftLabel = GameObject.Find ("OilTank03");
 	var RightLabel = GameObject.Find ("OilTank07");

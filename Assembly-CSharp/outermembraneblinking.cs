@@ -12,15 +12,15 @@ public class outermembraneblinking : MonoBehaviour
         GetComponent<Renderer>().material.color = Color.green;
         // The object enabled here is the same one hidden on exit; Find returns null when no
         // active object has that name, and the next line then throws.
-        var SphereEx2 = GameObject.Find("outer membrane title");
-                SphereEx2.GetComponent<Renderer>().enabled = true;
+        var title = GameObject.Find("outer membrane title");
+                title.GetComponent<Renderer>().enabled = true;
     }
 
     public void  OnMouseExit()
     {
         GetComponent<Renderer>().material.color = Color.white;
-        var SphereEx2 = GameObject.Find("outer membrane title");
-                        SphereEx2.GetComponent<Renderer>().enabled = false;
+        var title = GameObject.Find("outer membrane title");
+                        title.GetComponent<Renderer>().enabled = false;
     }
 
     public void  Main()

@@ -408,7 +408,7 @@ public class SERwindowmanager : MonoBehaviour
                 // Each branch sets one panel flag to true and all others to false, so only one
                 // text panel shows at a time. It also sets the picture flags to false, so a fresh
                 // click never shows stale images.
-                if (hit.collider.gameObject.name == "loupe")
+                if (hit.collider.gameObject.name == "loupe2")
                 {
                     doWindow = true;
                     showPicture = false;
@@ -447,8 +447,6 @@ public class SERwindowmanager : MonoBehaviour
                     showPicture2f12 = false;
                 }
 
-                // This block tests the same name as the one above, and it runs after it in the
-                // same click. Its assignments are what remain, leaving doWindowb shown with cam4.
                 if (hit.collider.gameObject.name == "loupe")
                 {
                     doWindow = false;

@@ -156,9 +156,11 @@ public class ManagerATests
 	}
 
 	[Fact]
-	public void SmoothERLoupeEndsOnPanelBAndItsCamera()
+	public void SmoothERLoupesOpenPanelsAAndBWithTheirCameras()
 	{
-		var s = Scene("SERwindowmanager", "loupe layer 9;nucleolus layer 9;nucleolus");
+		var s = Scene("SERwindowmanager", "loupe layer 9;nucleolus layer 9;nucleolus;loupe2 layer 9");
+		Open(s, 3, "trans cisterna", "Line1");
+		Assert.Equal("cam2", On("cam2 cam3 cam4"));
 		Open(s, 0, "trans Golgi network", "Line1b");
 		Assert.Equal("cam4", On("cam2 cam3 cam4"));
 		Open(s, 1, "cis Golgi network", "Line1d");
